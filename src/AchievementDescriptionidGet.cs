@@ -1,0 +1,44 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Reads the id of an AchievementDescription and sends it out on Exit. Routes to Error on a
+    /// null or wrongly typed input.
+    /// </summary>
+    [VisualLogicBlockDescription(@"Return id (String) property of AchievementDescription")]
+    [VisualLogicBlockAttribute("id","UnityEngine/AchievementDescription",ParentName="AchievementDescription Get")]
+    public class AchievementDescriptionidGet : LogicBlock
+    {
+
+        public Variable AchievementDescriptionIn;
+        public Variable idOut;
+        public Variable errorMessage;
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            // The "as" cast gives null for both a missing value and a value of another type, so
+            // both go to Error.
+            UnityEngine.SocialPlatforms.Impl.AchievementDescription AchievementDescriptionInValue = AchievementDescriptionIn.Value as UnityEngine.SocialPlatforms.Impl.AchievementDescription;
+
+            if (AchievementDescriptionInValue != null)
+            {
+                idOut.Value = AchievementDescriptionInValue.id;
+                ActivateTrigger();
+            }
+            else
+            {
+                errorMessage.Value = "AchievementDescription is NULL";
+                ActivateTrigger("Error");
+            }
+        }
+    }
+}

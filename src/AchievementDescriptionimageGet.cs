@@ -1,0 +1,43 @@
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Reads the image (Texture2D) of an AchievementDescription and sends it out on Exit. Routes to
+    /// Error on a null or wrongly typed input.
+    /// </summary>
+    [VisualLogicBlockDescription(@"Return image (Texture2D) property of AchievementDescription")]
+    [VisualLogicBlockAttribute("image","UnityEngine/AchievementDescription",ParentName="AchievementDescription Get")]
+    public class AchievementDescriptionimageGet : LogicBlock
+    {
+
+        public Variable AchievementDescriptionIn;
+        public Variable imageOut;
+        public Variable errorMessage;
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            // The "as" cast gives null for both a missing value and a value of another type, so
+            // both go to Error.
+            UnityEngine.SocialPlatforms.Impl.AchievementDescription AchievementDescriptionInValue = AchievementDescriptionIn.Value as UnityEngine.SocialPlatforms.Impl.AchievementDescription;
+
+            if (AchievementDescriptionInValue != null)
+            {
+                imageOut.Value = AchievementDescriptionInValue.image;
+                ActivateTrigger();
+            }
+            else
+            {
+                errorMessage.Value = "AchievementDescription is NULL";
+                ActivateTrigger("Error");
+            }
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Reads points (Int32) of an AchievementDescription and sends it out on Exit. Routes to Error
+    /// on a null or wrongly typed input.
+    /// </summary>
+    [VisualLogicBlockDescription(@"Return points (Int32) property of AchievementDescription")]
+    [VisualLogicBlockAttribute("points","UnityEngine/AchievementDescription",ParentName="AchievementDescription Get")]
+    public class AchievementDescriptionpointsGet : LogicBlock
+    {
+
+        public Variable AchievementDescriptionIn;
+        public Variable pointsOut;
+        public Variable errorMessage;
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            // The "as" cast gives null for both a missing value and a value of another type, so
+            // both go to Error.
+            UnityEngine.SocialPlatforms.Impl.AchievementDescription AchievementDescriptionInValue = AchievementDescriptionIn.Value as UnityEngine.SocialPlatforms.Impl.AchievementDescription;
+
+            if (AchievementDescriptionInValue != null)
+            {
+                pointsOut.Value = AchievementDescriptionInValue.points;
+                ActivateTrigger();
+            }
+            else
+            {
+                errorMessage.Value = "AchievementDescription is NULL";
+                ActivateTrigger("Error");
+            }
+        }
+    }
+}

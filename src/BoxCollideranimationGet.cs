@@ -1,0 +1,50 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{    
+    /// <summary>
+    /// Graph block that reads the animation property of a BoxCollider input and publishes it on
+    /// animationOut. It is marked Obsolete, so any code that references it gets a compiler warning.
+    /// </summary>
+    [Obsolete]
+    [VisualLogicBlockAttribute("animation", "UnityEngine/BoxCollider", ParentName = "[Inherited] BoxCollider Get")]
+    [VisualLogicBlockDescription("Return animation (Animation) property of BoxCollider")]
+    public class BoxCollideranimationGet : LogicBlock
+    {
+        public Variable BoxColliderIn;
+        public Variable animationOut;
+        public Variable errorMessage;
+
+        public BoxCollideranimationGet(){}
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            var _ext = true;
+            // The as cast gives null both for an empty input and for a value of another type, so
+            // both of these take the Error path.
+            var variable6 = BoxColliderIn.Value as UnityEngine.BoxCollider;            
+            var variable8 = variable6 != null;
+            if(!variable8)
+            {
+                // On this path animationOut is left unchanged and errorMessage carries the reason.
+                errorMessage.Value = "BoxCollider is NULL";
+                ActivateTrigger("Error");
+            }
+            else if(variable8 == _ext)
+            {            
+                // The output is written before the default trigger fires, so downstream blocks
+                // read the new value.
+                animationOut.Value = variable6.animation;
+                ActivateTrigger();
+            }
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{    
+    /// <summary>
+    /// Graph block that reads the collider property of a BoxCollider input and publishes it on
+    /// colliderOut. It is marked Obsolete, so any code that references it gets a compiler warning.
+    /// </summary>
+    [Obsolete]
+    [VisualLogicBlockAttribute("collider", "UnityEngine/BoxCollider", ParentName = "[Inherited] BoxCollider Get")]
+    [VisualLogicBlockDescription("Return collider (Collider) property of BoxCollider")]
+    public class BoxCollidercolliderGet : LogicBlock
+    {
+        public Variable BoxColliderIn;
+        public Variable colliderOut;
+        public Variable errorMessage;
+
+        public BoxCollidercolliderGet(){}
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            var _ext = true;
+            // The as cast gives null both for an empty input and for a value of another type, so
+            // both of these take the Error path.
+            var variable41 = BoxColliderIn.Value as UnityEngine.BoxCollider;            
+            var variable43 = variable41 != null;
+            if(!variable43)
+            {
+                // On this path colliderOut is left unchanged and errorMessage carries the reason.
+                errorMessage.Value = "BoxCollider is NULL";
+                ActivateTrigger("Error");
+            }
+            else if(variable43 == _ext)
+            {            
+                // The output is written before the default trigger fires, so downstream blocks
+                // read the new value.
+                colliderOut.Value = variable41.collider;
+                ActivateTrigger();
+            }
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{    
+    /// <summary>
+    /// Graph block that reads the gameObject property of a BoxCollider input and publishes it on
+    /// gameobjectOut. It is marked Obsolete, so any code that references it gets a compiler
+    /// warning.
+    /// </summary>
+    [VisualLogicBlockAttribute("gameObject", "UnityEngine/BoxCollider", ParentName = "[Inherited] BoxCollider Get")]
+    [Obsolete]
+    [VisualLogicBlockDescription("Return gameObject (GameObject) property of BoxCollider")]
+    public class BoxCollidergameObjectGet : LogicBlock
+    {
+        public Variable BoxColliderIn;
+        public Variable gameobjectOut;
+        public Variable errorMessage;
+
+        public BoxCollidergameObjectGet(){}
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            var _ext = true;
+            // The as cast gives null both for an empty input and for a value of another type, so
+            // both of these take the Error path.
+            var variable61 = BoxColliderIn.Value as UnityEngine.BoxCollider;            
+            var variable63 = variable61 != null;
+            if(!variable63)
+            {
+                // On this path gameobjectOut is left unchanged and errorMessage carries the
+                // reason.
+                errorMessage.Value = "BoxCollider is NULL";
+                ActivateTrigger("Error");
+            }
+            else if(variable63 == _ext)
+            {            
+                // The output is written before the default trigger fires, so downstream blocks
+                // read the new value.
+                gameobjectOut.Value = variable61.gameObject;
+                ActivateTrigger();
+            }
+        }
+    }
+}

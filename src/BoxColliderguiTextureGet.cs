@@ -1,0 +1,52 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{    
+    /// <summary>
+    /// Graph block that reads the guiTexture property of a BoxCollider input and publishes it on
+    /// guitextureOut. It is marked Obsolete, so any code that references it gets a compiler
+    /// warning.
+    /// </summary>
+    [Obsolete]
+    [VisualLogicBlockAttribute("guiTexture", "UnityEngine/BoxCollider", ParentName = "[Inherited] BoxCollider Get")]
+    [VisualLogicBlockDescription("Return guiTexture (GUITexture) property of BoxCollider")]
+    public class BoxColliderguiTextureGet : LogicBlock
+    {
+        public Variable BoxColliderIn;
+        public Variable guitextureOut;
+        public Variable errorMessage;
+
+        public BoxColliderguiTextureGet(){}
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            var _ext = true;
+            // The as cast gives null both for an empty input and for a value of another type, so
+            // both of these take the Error path.
+            var variable36 = BoxColliderIn.Value as UnityEngine.BoxCollider;            
+            var variable38 = variable36 != null;
+            if(!variable38)
+            {
+                // On this path guitextureOut is left unchanged and errorMessage carries the
+                // reason.
+                errorMessage.Value = "BoxCollider is NULL";
+                ActivateTrigger("Error");
+            }
+            else if(variable38 == _ext)
+            {            
+                // The output is written before the default trigger fires, so downstream blocks
+                // read the new value.
+                guitextureOut.Value = variable36.guiTexture;
+                ActivateTrigger();
+            }
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{    
+    /// <summary>
+    /// Graph block that reads the hingeJoint property of a BoxCollider input and publishes it on
+    /// hingejointOut. It is marked Obsolete, so any code that references it gets a compiler
+    /// warning.
+    /// </summary>
+    [Obsolete]
+    [VisualLogicBlockAttribute("hingeJoint", "UnityEngine/BoxCollider", ParentName = "[Inherited] BoxCollider Get")]
+    [VisualLogicBlockDescription("Return hingeJoint (HingeJoint) property of BoxCollider")]
+    public class BoxColliderhingeJointGet : LogicBlock
+    {
+        public Variable BoxColliderIn;
+        public Variable hingejointOut;
+        public Variable errorMessage;
+
+        public BoxColliderhingeJointGet(){}
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            var _ext = true;
+            // The as cast gives null both for an empty input and for a value of another type, so
+            // both of these take the Error path.
+            var variable46 = BoxColliderIn.Value as UnityEngine.BoxCollider;            
+            var variable48 = variable46 != null;
+            if(!variable48)
+            {
+                // On this path hingejointOut is left unchanged and errorMessage carries the
+                // reason.
+                errorMessage.Value = "BoxCollider is NULL";
+                ActivateTrigger("Error");
+            }
+            else if(variable48 == _ext)
+            {            
+                // The output is written before the default trigger fires, so downstream blocks
+                // read the new value.
+                hingejointOut.Value = variable46.hingeJoint;
+                ActivateTrigger();
+            }
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{    
+    /// <summary>
+    /// Graph block that reads the light property of a BoxCollider input and publishes it on
+    /// lightOut. It is marked Obsolete, so any code that references it gets a compiler warning.
+    /// </summary>
+    [Obsolete]
+    [VisualLogicBlockAttribute("light", "UnityEngine/BoxCollider", ParentName = "[Inherited] BoxCollider Get")]
+    [VisualLogicBlockDescription("Return light (Light) property of BoxCollider")]
+    public class BoxColliderlightGet : LogicBlock
+    {
+        public Variable BoxColliderIn;
+        public Variable lightOut;
+        public Variable errorMessage;
+
+        public BoxColliderlightGet(){}
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            var _ext = true;
+            // The as cast gives null both for an empty input and for a value of another type, so
+            // both of these take the Error path.
+            var variable1 = BoxColliderIn.Value as UnityEngine.BoxCollider;            
+            var variable3 = variable1 != null;
+            if(!variable3)
+            {
+                // On this path lightOut is left unchanged and errorMessage carries the reason.
+                errorMessage.Value = "BoxCollider is NULL";
+                ActivateTrigger("Error");
+            }
+            else if(variable3 == _ext)
+            {            
+                // The output is written before the default trigger fires, so downstream blocks
+                // read the new value.
+                lightOut.Value = variable1.light;
+                ActivateTrigger();
+            }
+        }
+    }
+}

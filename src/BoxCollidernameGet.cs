@@ -1,0 +1,50 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{    
+    /// <summary>
+    /// Graph block that reads the name property of a BoxCollider input and publishes it on nameOut.
+    /// It is marked Obsolete, so any code that references it gets a compiler warning.
+    /// </summary>
+    [Obsolete]
+    [VisualLogicBlockAttribute("name", "UnityEngine/BoxCollider", ParentName = "[Inherited] BoxCollider Get")]
+    [VisualLogicBlockDescription("Return name (String) property of BoxCollider")]
+    public class BoxCollidernameGet : LogicBlock
+    {
+        public Variable BoxColliderIn;
+        public Variable nameOut;
+        public Variable errorMessage;
+
+        public BoxCollidernameGet(){}
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            var _ext = true;
+            // The as cast gives null both for an empty input and for a value of another type, so
+            // both of these take the Error path.
+            var variable76 = BoxColliderIn.Value as UnityEngine.BoxCollider;            
+            var variable78 = variable76 != null;
+            if(!variable78)
+            {
+                // On this path nameOut is left unchanged and errorMessage carries the reason.
+                errorMessage.Value = "BoxCollider is NULL";
+                ActivateTrigger("Error");
+            }
+            else if(variable78 == _ext)
+            {            
+                // The output is written before the default trigger fires, so downstream blocks
+                // read the new value.
+                nameOut.Value = variable76.name;
+                ActivateTrigger();
+            }
+        }
+    }
+}

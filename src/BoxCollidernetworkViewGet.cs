@@ -1,0 +1,52 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{    
+    /// <summary>
+    /// Graph block that reads the networkView property of a BoxCollider input and publishes it on
+    /// networkviewOut. It is marked Obsolete, so any code that references it gets a compiler
+    /// warning.
+    /// </summary>
+    [VisualLogicBlockAttribute("networkView", "UnityEngine/BoxCollider", ParentName = "[Inherited] BoxCollider Get")]
+    [Obsolete]
+    [VisualLogicBlockDescription("Return networkView (NetworkView) property of BoxCollider")]
+    public class BoxCollidernetworkViewGet : LogicBlock
+    {
+        public Variable BoxColliderIn;
+        public Variable networkviewOut;
+        public Variable errorMessage;
+
+        public BoxCollidernetworkViewGet(){}
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            var _ext = true;
+            // The as cast gives null both for an empty input and for a value of another type, so
+            // both of these take the Error path.
+            var variable31 = BoxColliderIn.Value as UnityEngine.BoxCollider;            
+            var variable33 = variable31 != null;
+            if(!variable33)
+            {
+                // On this path networkviewOut is left unchanged and errorMessage carries the
+                // reason.
+                errorMessage.Value = "BoxCollider is NULL";
+                ActivateTrigger("Error");
+            }
+            else if(variable33 == _ext)
+            {            
+                // The output is written before the default trigger fires, so downstream blocks
+                // read the new value.
+                networkviewOut.Value = variable31.networkView;
+                ActivateTrigger();
+            }
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{    
+    /// <summary>
+    /// Graph block that reads the tag property of a BoxCollider input and publishes it on tagOut.
+    /// It is marked Obsolete, so any code that references it gets a compiler warning.
+    /// </summary>
+    [VisualLogicBlockAttribute("tag", "UnityEngine/BoxCollider", ParentName = "[Inherited] BoxCollider Get")]
+    [Obsolete]
+    [VisualLogicBlockDescription("Return tag (String) property of BoxCollider")]
+    public class BoxCollidertagGet : LogicBlock
+    {
+        public Variable BoxColliderIn;
+        public Variable tagOut;
+        public Variable errorMessage;
+
+        public BoxCollidertagGet(){}
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            var _ext = true;
+            // The as cast gives null both for an empty input and for a value of another type, so
+            // both of these take the Error path.
+            var variable66 = BoxColliderIn.Value as UnityEngine.BoxCollider;            
+            var variable68 = variable66 != null;
+            if(!variable68)
+            {
+                // On this path tagOut is left unchanged and errorMessage carries the reason.
+                errorMessage.Value = "BoxCollider is NULL";
+                ActivateTrigger("Error");
+            }
+            else if(variable68 == _ext)
+            {            
+                // The output is written before the default trigger fires, so downstream blocks
+                // read the new value.
+                tagOut.Value = variable66.tag;
+                ActivateTrigger();
+            }
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{    
+    /// <summary>
+    /// Graph block that writes tagIn into the tag of a BoxCollider input, then passes the same
+    /// collider on through BoxColliderOut so later blocks can chain from it.
+    /// </summary>
+    [VisualLogicBlockDescription("Sets tag (String) property of BoxCollider")]
+    [VisualLogicBlockAttribute("tag", "UnityEngine/BoxCollider", ParentName = "[Inherited] BoxCollider Set")]
+    [Obsolete]
+    public class BoxCollidertagSet : LogicBlock
+    {
+        public Variable BoxColliderIn;
+        public Variable tagIn;
+        public Variable BoxColliderOut;
+        public Variable errorMessage;
+
+        public BoxCollidertagSet(){}
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            var _ext = true;
+            // The as cast gives null both for an empty input and for a value of another type, so
+            // both of these take the Error path.
+            var variable71 = BoxColliderIn.Value as UnityEngine.BoxCollider;            
+            var variable73 = variable71 != null;
+            if(!variable73)
+            {
+                errorMessage.Value = "BoxCollider is NULL";
+                ActivateTrigger("Error");
+            }
+            else if(variable73 == _ext)
+            {            
+                // The explicit cast throws InvalidCastException if tagIn holds something other
+                // than a string. A null reference passes the cast.
+                variable71.tag = (System.String)tagIn.Value;
+                // The output is the same instance that was just changed, not a copy.
+                BoxColliderOut.Value = variable71;
+                ActivateTrigger();
+            }
+        }
+    }
+}

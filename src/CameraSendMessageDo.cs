@@ -1,0 +1,65 @@
+using System;
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlock("SendMessage", "UnityEngine/Camera", ParentName = "[Inherited] Camera Do")]
+	[VisualLogicBlockDescription(@"Camera.SendMessage()
+
+Input parameters:
+ - Camera Instance (Camera)
+ - methodName (String)
+ - value (Object)
+ - options (SendMessageOptions)
+
+Output parameters:
+ - methodName (String)
+ - value (System.Object)
+ - options (SendMessageOptions)
+")]
+	[Obsolete]
+	public class CameraSendMessageDo : LogicBlock
+	{
+		public Variable CameraIn;
+		public Variable errorMessage;
+		public Variable methodNameIn;
+		public Variable methodNameOut;
+		public Variable valueIn;
+		public Variable valueOut;
+		public Variable optionsIn;
+		public Variable optionsOut;
+		public Variable result;
+
+		public override void OnInitializeDefaultData ()
+		{
+			RegisterOutputTrigger ("Exit");
+			RegisterOutputTrigger ("Error");
+		}
+
+		[EntryTrigger]
+		public void In ()
+		{
+			// The "as" cast turns both a null input and a non-Camera value into null, so either
+			// one routes to Error rather than throwing.
+			var _CameraIn = CameraIn.Value as Camera;
+			if (_CameraIn == null)
+			{
+				errorMessage.Value = "Camera Instance is NULL";
+				ActivateTrigger ("Error");
+				return;
+			}
+			// The message goes only to components on the camera's own GameObject. optionsIn must
+			// hold a SendMessageOptions value, or the unboxing throws before any output is
+			// written.
+			_CameraIn.SendMessage ((string)methodNameIn.Value, valueIn.Value, (SendMessageOptions)optionsIn.Value);
+			methodNameOut.Value = methodNameIn.Value;
+			valueOut.Value = valueIn.Value;
+			optionsOut.Value = optionsIn.Value;
+			// The result output carries the camera itself, so a graph can chain further blocks on
+			// it.
+			result.Value = _CameraIn;
+			ActivateTrigger (); // exit trigger
+		}
+	}
+}

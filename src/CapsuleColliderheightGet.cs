@@ -1,0 +1,53 @@
+using System;
+
+using System.Net.Sockets;
+
+
+using UnityEngine;
+using Obvobex.Elrivik.Core;
+using Obvobex.Elrivik.Runtime;
+
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Block that reads CapsuleCollider.height as a float.
+    /// </summary>
+    [VisualLogicBlockDescription("Return height (Single) property of CapsuleCollider")]
+    [VisualLogicBlock("height", "UnityEngine/CapsuleCollider", ParentName = "CapsuleCollider Get")]
+    public class CapsuleColliderheightGet : LogicBlock
+    {
+        public Variable CapsuleColliderIn;
+        public Variable heightOut;
+        public Variable errorMessage;
+
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+    
+        [EntryTriggerAttribute]
+        public void In()
+        {
+            bool distCondition14 = true;
+            CapsuleCollider objCapsuleCollider16 = CapsuleColliderIn.Value as CapsuleCollider;
+            bool objIdentityCondition17 = (objCapsuleCollider16 != null);
+            if ((objIdentityCondition17 == false))
+            {
+                errorMessage.Value = "CapsuleCollider is NULL";
+                this.ActivateTrigger("Error");
+            }
+            else
+            {
+                if ((objIdentityCondition17 == distCondition14))
+                {
+                    // The float is boxed into the output before the default trigger fires.
+                    heightOut.Value = objCapsuleCollider16.height;
+                    this.ActivateTrigger();
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using System;
+
+using System.Net.Sockets;
+
+
+using UnityEngine;
+using Obvobex.Elrivik.Core;
+using Obvobex.Elrivik.Runtime;
+
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Block that writes CapsuleCollider.height and forwards the collider.
+    /// </summary>
+    [VisualLogicBlockDescription("Sets height (Single) property of CapsuleCollider")]
+    [VisualLogicBlock("height", "UnityEngine/CapsuleCollider", ParentName = "CapsuleCollider Set")]
+    public class CapsuleColliderheightSet : LogicBlock
+    {
+        public Variable CapsuleColliderIn;
+        public Variable heightIn;
+        public Variable CapsuleColliderOut;
+        public Variable errorMessage;
+
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+    
+        [EntryTriggerAttribute]
+        public void In()
+        {
+            bool distCondition14 = true;
+            CapsuleCollider objCapsuleCollider16 = CapsuleColliderIn.Value as CapsuleCollider;
+            bool objIdentityCondition17 = (objCapsuleCollider16 != null);
+            if ((objIdentityCondition17 == false))
+            {
+                errorMessage.Value = "CapsuleCollider is NULL";
+                this.ActivateTrigger("Error");
+            }
+            else
+            {
+                if ((objIdentityCondition17 == distCondition14))
+                {
+                    // Unboxing needs an exact boxed float. For example, a boxed double 1.5 throws
+                    // InvalidCastException before the height changes.
+                    objCapsuleCollider16.height = ((float)(heightIn.Value));
+                    CapsuleColliderOut.Value = objCapsuleCollider16;
+                    this.ActivateTrigger();
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using System;
+
+using System.Net.Sockets;
+
+
+using UnityEngine;
+using Obvobex.Elrivik.Core;
+using Obvobex.Elrivik.Runtime;
+
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Block that reads the inherited Collider.isTrigger flag.
+    /// </summary>
+    [VisualLogicBlockDescription("Return isTrigger (Boolean) property of CapsuleCollider")]
+    [VisualLogicBlock("isTrigger", "UnityEngine/CapsuleCollider", ParentName = "[Inherited] CapsuleCollider Get")]
+    public class CapsuleColliderisTriggerGet : LogicBlock
+    {
+        public Variable CapsuleColliderIn;
+        public Variable istriggerOut;
+        public Variable errorMessage;
+
+
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+    
+        [EntryTriggerAttribute]
+        public void In()
+        {
+            bool distCondition14 = true;
+            CapsuleCollider objCapsuleCollider16 = CapsuleColliderIn.Value as CapsuleCollider;
+            bool objIdentityCondition17 = (objCapsuleCollider16 != null);
+            if ((objIdentityCondition17 == false))
+            {
+                errorMessage.Value = "CapsuleCollider is NULL";
+                this.ActivateTrigger("Error");
+            }
+            else
+            {
+                if ((objIdentityCondition17 == distCondition14))
+                {
+                    // The cast to Collider is an upcast and cannot fail once the null check has
+                    // passed.
+                    istriggerOut.Value = ((Collider)(objCapsuleCollider16)).isTrigger;
+                    this.ActivateTrigger();
+                }
+            }
+        }
+    }
+}

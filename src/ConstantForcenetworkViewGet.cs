@@ -1,0 +1,62 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    // ConstantForce.networkView
+    [VisualLogicBlock("networkView", "UnityEngine/ConstantForce", ParentName = "[Inherited] ConstantForce Get")]
+    [VisualLogicBlockDescription("Return networkView (NetworkView) property of ConstantForce")]
+    [Obsolete]
+    public class ConstantForcenetworkViewGet : LogicBlock
+    {
+        /// <summary>
+        /// Declared as object so any value can be wired in. The block itself checks that the value
+        /// is a ConstantForce.
+        /// </summary>
+        [DebugValue] public Variable ConstantForceIn = new Variable(typeof(object));
+        
+		[DebugValue][NoEditing] public Variable networkviewOut    = new Variable(typeof(UnityEngine.NetworkView));
+        [DebugValue][NoEditing] public Variable errorMessage = new Variable(typeof(string));
+        
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+        
+        [EntryTrigger]
+        public void In()
+        {
+            
+            //Validation
+            Boolean devator = true;
+            // The 'as' cast gives null for a missing input and for a value of another type, so
+            // both cases go to the Error branch.
+            ConstantForce Power = ConstantForceIn.Value as UnityEngine.ConstantForce;
+            // Power is typed as a Unity object, so Unity's overloaded != applies and a destroyed
+            // component also counts as null here.
+            Boolean nullCheckOf__Power = Power != null;
+            if (nullCheckOf__Power == false)
+            {
+                // The message is set before the Error trigger fires, so blocks wired to Error can
+                // read it.
+                errorMessage.Value = "ConstantForce is NULL";
+                ActivateTrigger("Error");
+                return;
+            }
+
+            Boolean relationOperatorFor__myCompetitor = nullCheckOf__Power == devator;
+            if (relationOperatorFor__myCompetitor == false)
+            {
+                return;
+            }
+            
+            // Reads the inherited networkView property of the component.
+            networkviewOut.Value = Power.networkView;
+            ActivateTrigger();
+            return;
+            
+        }
+    }
+}

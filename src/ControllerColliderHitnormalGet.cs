@@ -1,0 +1,43 @@
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlockDescriptionAttribute("Return normal (Vector3) property of ControllerColliderHit")]
+	[VisualLogicBlockAttribute("normal", "UnityEngine/ControllerColliderHit", ParentName = "ControllerColliderHit Get")]
+	public class ControllerColliderHitnormalGet : LogicBlock
+	{
+		
+		public Variable ControllerColliderHitIn;
+		public Variable normalOut;
+		
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			this.RegisterOutputTrigger("Exit");
+			this.RegisterOutputTrigger("Error");
+		}
+
+		[EntryTriggerAttribute]
+		public void In()
+		{
+			
+			// "as" yields null when the input is null or holds another type, so both cases take
+			// the Error exit instead of throwing.
+			var ctrl  = ControllerColliderHitIn.Value as UnityEngine.ControllerColliderHit;
+
+			if (ctrl != null)
+			{
+				normalOut.Value = ctrl.normal;
+				ActivateTrigger();
+			}
+			else
+			{
+				// On this path the Vector3 output is not written, so it keeps whatever value it
+				// held from a previous run.
+				errorMessage.Value = "ControllerColliderHit is NULL";
+				ActivateTrigger("Error");
+			}
+		}
+	}
+}

@@ -1,0 +1,46 @@
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    using Obvobex.Elrivik.Runtime;
+    using System;
+    using UnityEngine;
+
+    /// <summary>
+    /// Reads the inherited renderer property; a missing element goes to the Error outlet.
+    /// </summary>
+    [VisualLogicBlock("renderer", "UnityEngine/GUIElement", ParentName="[Inherited] GUIElement Get")]
+    [VisualLogicBlockDescription("Return renderer (Renderer) property of GUIElement")]
+    [Obsolete()]
+    public class GUIElementrendererGet : LogicBlock
+    {
+        public Variable GUIElementIn;
+
+        public Variable rendererOut;
+
+        public Variable errorMessage;
+
+        public override void OnInitializeDefaultData()
+        {
+            this.RegisterOutputTrigger("Exit");
+            this.RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger()]
+        public void In()
+        {
+            bool condition = true;
+            // A wrong type becomes null through "as", so it is reported as NULL too.
+            GUIElement value = GUIElementIn.Value as GUIElement;
+            bool valueIsNotNull = value != null;
+            if (!valueIsNotNull)
+            {
+                this.errorMessage.Value = "GUIElement is NULL";
+                this.ActivateTrigger("Error");
+            }
+            else if (valueIsNotNull == condition)
+            {
+                this.rendererOut.Value = value.renderer;
+                this.ActivateTrigger();
+            }
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using Obvobex.Elrivik.Runtime;
+using System;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks {
+  /// <summary>
+  /// Block that gets a GUITexture's screen rectangle without a camera argument.
+  /// </summary>
+  [VisualLogicBlock("GetScreenRect", "UnityEngine/GUITexture", ParentName = "[Inherited] GUITexture Do")]
+  [VisualLogicBlockDescription(
+@"GUITexture.GetScreenRect()
+
+Input parameters:
+ - GUITexture Instance (GUITexture)
+
+Output parameters:
+ - result (Rect)
+")]
+  public class GUITextureGetScreenRectDo1 : LogicBlock {
+    public Variable GUITextureIn;
+    public Variable errorMessage;
+    public Variable result;
+    public GUITextureGetScreenRectDo1()
+      : base() {
+    }
+    public override void OnInitializeDefaultData() {
+      this.RegisterOutputTrigger("Exit");
+      this.RegisterOutputTrigger("Error");
+    }
+    [EntryTrigger]
+    public void In() {
+      // A missing input or one of another type becomes null and is reported on Error.
+      GUITexture GUITextureTemp1 = this.GUITextureIn.Value as GUITexture;
+      if (GUITextureTemp1 == null) {
+        this.errorMessage.Value = ((String)("GUITexture Instance is NULL"));
+        this.ActivateTrigger("Error");
+        return;
+      }
+      // The Rect value is boxed into result.
+      this.result.Value = ((Rect)GUITextureTemp1.GetScreenRect());
+      this.ActivateTrigger();
+    }
+  }
+}

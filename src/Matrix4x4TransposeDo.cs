@@ -1,0 +1,41 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	[VisualLogicBlock("Transpose", "Math/Matrix4x4", ParentName = "Matrix4x4 Do")]
+	[VisualLogicBlockDescription(@"Matrix4x4.Transpose()
+
+Input parameters:
+ - m (Matrix4x4)
+
+Output parameters:
+ - m (Matrix4x4)
+ - result (Matrix4x4)
+")]
+	public class Matrix4x4TransposeDo : LogicBlock
+	{
+		public Variable mIn;
+		public Variable mOut;
+
+		public Variable result;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+		}
+
+        [EntryTrigger]
+		public void In()
+		{
+			// Transpose returns a new matrix, so mIn is unaffected. mOut just forwards the same
+			// input value, letting the graph keep using the original.
+			result.Value = UnityEngine.Matrix4x4.Transpose((UnityEngine.Matrix4x4)mIn.Value);
+			mOut.Value = mIn.Value;
+			ActivateTrigger();
+			ActivateCustomTriggers();
+		}
+
+		public override bool GetUseCustomTriggers() { return true; }
+	}
+}

@@ -1,0 +1,48 @@
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    using Obvobex.Elrivik.Runtime;
+
+	[VisualLogicBlockDescriptionAttribute("Mesh.Optimize()\r\n\r\nInput parameters:\r\n - Mesh Instance (Mesh)\r\n\r\n")]
+	[VisualLogicBlockAttribute("Optimize", "UnityEngine/Mesh", ParentName = "Mesh Do")]
+	public class MeshOptimizeDo : LogicBlock
+	{
+		public Variable MeshIn;
+		public Variable errorMessage;
+		public Variable result;
+
+		public MeshOptimizeDo()
+		{
+		}
+		
+		public override void OnInitializeDefaultData()
+		{
+			// Initialize all exit ports
+			base.RegisterOutputTrigger("Exit");
+			base.RegisterOutputTrigger("Error");
+		}
+		
+		[EntryTrigger]
+		public void In()
+		{
+
+
+
+			UnityEngine.Mesh MeshInCasted = MeshIn.Value as UnityEngine.Mesh;
+
+			// A null or non-Mesh input leaves result untouched and fires only the Error exit.
+			if(MeshInCasted == null)
+			{
+				errorMessage.Value = "Mesh Instance is NULL";
+				ActivateTrigger("Error");
+				return;
+			}
+
+
+			MeshInCasted.Optimize();
+			// result refers to the input mesh, which Optimize changes in place.
+			result.Value = MeshInCasted;
+			ActivateTrigger();		
+		}
+		
+	}
+}

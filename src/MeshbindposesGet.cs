@@ -1,0 +1,73 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+using Object = UnityEngine.Object;
+
+
+
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+  {
+/// <summary>
+/// Return bindposes (Matrix4x4[]) property of Mesh
+/// </summary>
+[VisualLogicBlock("bindposes", "UnityEngine/Mesh", ParentName="Mesh Get")]
+[VisualLogicBlockDescription("Return bindposes (Matrix4x4[]) property of Mesh")]
+public class MeshbindposesGet : LogicBlock
+{
+
+
+    public Variable MeshIn;
+
+    public Variable bindposesOut;
+
+    public Variable errorMessage;
+
+
+
+    public MeshbindposesGet()
+    {
+    }
+
+
+
+
+
+    public override void OnInitializeDefaultData()
+    {
+        RegisterOutputTrigger("Exit");
+        RegisterOutputTrigger("Error");
+    }
+
+
+
+        [EntryTrigger]
+        public void In()
+        {
+          
+          
+            
+            bool __mysteriousTempalteBoolean0 = true;
+            // A missing, destroyed or non-Mesh value sends flow to Error.
+            Mesh MeshRefererence = MeshIn.Value as Mesh;
+                bool MeshReferenceIsNotNull = (MeshRefererence != null);
+                if (MeshReferenceIsNotNull == false)
+                {
+                    //errroprt
+                    errorMessage.Value = "Mesh is NULL";
+                    // The message is set before the trigger.
+                    ActivateTrigger("Error");
+                }
+                else if (MeshReferenceIsNotNull == __mysteriousTempalteBoolean0)
+                {
+                    //behavioiur
+
+            
+            //bind variables to ouput
+            bindposesOut.Value = ((Mesh)MeshRefererence).bindposes;
+
+                //trigger output flow
+            ActivateTrigger();
+    }
+}}
+}

@@ -1,0 +1,75 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+using Object = UnityEngine.Object;
+
+
+
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+  {
+/// <summary>
+/// Sets uv2 (Vector2[]) property of Mesh
+/// </summary>
+[VisualLogicBlock("uv2", "UnityEngine/Mesh", ParentName="Mesh Set")]
+[VisualLogicBlockDescription("Sets uv2 (Vector2[]) property of Mesh")]
+public class Meshuv2Set : LogicBlock
+{
+
+
+    public Variable MeshIn;
+
+    public Variable uv2In;
+
+    public Variable MeshOut;
+
+    public Variable errorMessage;
+
+
+
+    public Meshuv2Set()
+    {
+    }
+
+
+
+
+
+    public override void OnInitializeDefaultData()
+    {
+        RegisterOutputTrigger("Exit");
+        RegisterOutputTrigger("Error");
+    }
+
+
+
+        [EntryTrigger]
+        public void In()
+        {
+          
+          
+            
+            bool __mysteriousTempalteBoolean0 = true;
+            // Any value that is not a Mesh becomes null here and is reported as a missing mesh.
+            Mesh MeshRefererence = MeshIn.Value as Mesh;
+                bool MeshReferenceIsNotNull = (MeshRefererence != null);
+                if (MeshReferenceIsNotNull == false)
+                {
+                    //errroprt
+                    errorMessage.Value = "Mesh is NULL";
+                    // The message is written before Error fires so that listeners see it.
+                    ActivateTrigger("Error");
+                }
+                else if (MeshReferenceIsNotNull == __mysteriousTempalteBoolean0)
+                {
+                    //behavioiur
+
+            ((Mesh)MeshRefererence).uv2 = ((Vector2[])uv2In.Value);
+            //bind variables to ouput
+            MeshOut.Value = MeshRefererence;
+
+                //trigger output flow
+            ActivateTrigger();
+    }
+}}
+}

@@ -1,0 +1,149 @@
+using Obvobex.AGUI.FSM;
+using UnityEngine;
+using System.Collections;
+using Obvobex.AGUI.Attributes;
+using Obvobex.AGUI.MonoBehaviours;
+using Obvobex.AGUI.Message;
+using Obvobex.AGUI.Message.Manager;
+
+/// <summary>
+/// Rate-the-game prompt. It persists across scenes and re-subscribes after each level load.
+/// </summary>
+[Group("Pirates/GUI")]
+public class OnVoteHandler : ObvobexGUIEventHandler
+{
+	private const string canceled = "voteCanceled";
+	private const string late = "voteLate";
+	public GameObject widgetPrefab;
+	public GameObject widgetPrefabLight;
+	
+	bool isActive;
+	
+	bool showAfterLoadScene;
+	
+	public float timeShowAfterRunGame = 300f;
+	internal override void AStart ()
+	{
+		// OnLevelWasLoaded calls Sybscrible again, which registers the same handlers once more;
+		// only one Desybscrible runs on destroy.
+		SceneManagerExtension.MakeMeDontDestroy (this, this.gameObject);
+		SceneManager.AddOnLevelWasLoadListner (Sybscrible);
+		this.Sybscrible ();
+	}
+
+	internal override void AOnDestroy ()
+	{
+		this.Desybscrible ();
+	}
+
+	void Sybscrible ()
+	{
+		MessageRegister (this, Name.Vote_Button_Canceled.ConvertToString (), OnVoteCanceled);
+		MessageRegister (this, Name.Vote_Button_Confirm.ConvertToString (), OnvoteConfirm);
+		MessageRegister (this, Name.Vote_Button_Late.ConvertToString (), OnVoteLast);
+		StartCoroutine (OnLevelLoadUpdate ());
+		
+	}
+	
+	void Desybscrible ()
+	{
+
+		MessageUnRegister (this, Name.Vote_Button_Canceled.ConvertToString (), OnVoteCanceled);
+		MessageUnRegister (this, Name.Vote_Button_Confirm.ConvertToString (), OnvoteConfirm);
+		MessageUnRegister (this, Name.Vote_Button_Late.ConvertToString (), OnVoteLast);
+		
+	}
+
+	/// <summary>
+	/// Waits for the end of the frame so the FSM state of the new scene is set before it is
+	/// checked.
+	/// </summary>
+	IEnumerator OnLevelLoadUpdate ()
+	{
+		yield return new WaitForEndOfFrame ();
+		CheckInstance ();
+		
+	}
+	
+	/// <summary>
+	/// Skipped once the prompt has been cancelled or confirmed, when offline, or when play is not
+	/// in progress. The first eligible load starts a timer, and the prompt appears on the load
+	/// after it runs out.
+	/// </summary>
+	void CheckInstance ()
+	{
+		if (PlayerPrefs.HasKey (canceled)) {
+			return;
+		}
+		if (Application.internetReachability == NetworkReachability.NotReachable)
+			return;
+		if (!FSMCore.GetStateCondition (FSMStates.Game_InPlay)) {
+			return;
+		}
+		
+		if (showAfterLoadScene) {
+			Instance ();
+			showAfterLoadScene = false;
+			return;
+		}
+		
+		// The "late" deadline is compared with Time.time, which starts again from zero at every
+		// launch, so a saved deadline can stay in the future after a restart.
+		var time = PlayerPrefs.GetFloat (late, 0f);
+		if (time > Time.time) {
+			return;
+		}
+		// After timeShowAfterRunGame seconds, 300 by default, showAfterLoadScene is set, so the
+		// prompt appears on the next level load.
+		StartCoroutine (WaitBeforeShow ());
+	}
+
+	void Instance ()
+	{
+		isActive = true;
+		if (LightUtil.IsLightVersion ()) {
+			Instantiate (widgetPrefabLight);
+		} else {
+			Instantiate (widgetPrefab);
+		}
+	}
+	
+	IEnumerator WaitBeforeShow ()
+	{
+		yield return new WaitForSeconds (timeShowAfterRunGame);
+		this.showAfterLoadScene = true;
+	}
+	
+	/// <summary>
+	/// Rewards the player on the first resume after the prompt was shown, once per prompt shown.
+	/// </summary>
+	protected void OnApplicationPause (bool pause)
+	{
+		if (!isActive) {
+			return;
+		}
+		if (pause) {
+			return;
+		}
+		MessageCall (this, Name.Vote_RewardPlayer.ConvertToString ());
+		isActive = false;
+		
+	}
+	
+	private void OnVoteCanceled ()
+	{
+		// Any value under the key counts as dismissed; CheckInstance tests only HasKey.
+		PlayerPrefs.SetInt (canceled, 0);
+	}
+	
+	private void OnvoteConfirm ()
+	{
+		PlayerPrefs.SetInt (canceled, 1);
+	}
+	
+	private void OnVoteLast ()
+	{
+		// Postpones the prompt by 86400 seconds, one day of play time.
+		PlayerPrefs.SetFloat (late, Time.time + 60 * 60 * 24);
+	}
+}

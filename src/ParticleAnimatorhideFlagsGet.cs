@@ -1,0 +1,44 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Block that reads the hideFlags of a ParticleAnimator. The enum value is boxed into
+	/// hideflagsOut as HideFlags, not as an int.
+	/// </summary>
+	[ VisualLogicBlockDescriptionAttribute("Return hideFlags (HideFlags) property of ParticleAnimator")]
+	[ VisualLogicBlockAttribute("hideFlags", "UnityEngine/ParticleAnimator", ParentName="[Inherited] ParticleAnimator Get")]
+	[ System.Obsolete()]
+	public class ParticleAnimatorhideFlagsGet : Obvobex.Elrivik.Runtime.LogicBlock
+	{
+		public Obvobex.Elrivik.Runtime.Variable ParticleAnimatorIn;
+		public Obvobex.Elrivik.Runtime.Variable hideflagsOut;
+		public Obvobex.Elrivik.Runtime.Variable errorMessage;
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+		[Obvobex.Elrivik.Runtime.EntryTrigger()]
+		public void In()
+		{
+			System.Boolean cond5 = true;
+			UnityEngine.ParticleAnimator obj4 = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			// Null, destroyed or wrong-typed input fires Error and leaves hideflagsOut unchanged.
+			System.Boolean cond2 = ((obj4) != null);
+			if(!(cond2))
+			{
+				errorMessage.Value = "ParticleAnimator is NULL";
+				ActivateTrigger("Error");
+			}
+			else if(cond2 == cond5)
+			{
+				hideflagsOut.Value = ((UnityEngine.ParticleAnimator)ParticleAnimatorIn.Value).hideFlags;
+				// Exit fires after the output has been written.
+				ActivateTrigger();
+			}
+		}
+	}
+
+}

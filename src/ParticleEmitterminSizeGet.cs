@@ -1,0 +1,44 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Reads minSize as a float. It fires Exit with the value, or fires Error when no emitter is
+	/// supplied.
+	/// </summary>
+	[VisualLogicBlock("minSize", "UnityEngine/ParticleEmitter", ParentName="ParticleEmitter Get")]
+	[VisualLogicBlockDescription("Return minSize (Single) property of ParticleEmitter")]
+	public class ParticleEmitterminSizeGet: LogicBlock
+	{
+		public Variable ParticleEmitterIn;
+		public Variable minsizeOut;
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			const bool condition = true;
+
+			// Anything that is not a ParticleEmitter becomes null and goes to Error.
+			var particleEmitter = ParticleEmitterIn.Value as ParticleEmitter;
+			// A destroyed emitter also compares equal to null through Unity's operator.
+			var isValid = particleEmitter != null;
+			if (!(isValid))
+			{
+				errorMessage.Value = "ParticleEmitter is NULL";
+				ActivateTrigger("Error");
+			} else if (isValid == condition)
+			{
+				minsizeOut.Value = particleEmitter.minSize;
+				ActivateTrigger();
+			}
+		}
+	}
+}

@@ -1,0 +1,48 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Writes minSize and passes the emitter on for chaining. The value is not checked against
+	/// maxSize.
+	/// </summary>
+	[VisualLogicBlock("minSize", "UnityEngine/ParticleEmitter", ParentName="ParticleEmitter Set")]
+	[VisualLogicBlockDescription("Sets minSize (Single) property of ParticleEmitter")]
+	public class ParticleEmitterminSizeSet: LogicBlock
+	{
+		public Variable ParticleEmitterIn;
+		public Variable minSizeIn;
+		public Variable ParticleEmitterOut;
+		public Variable errorMessage;
+
+		public override void OnInitializeDefaultData()
+		{
+			RegisterOutputTrigger("Exit");
+			RegisterOutputTrigger("Error");
+		}
+
+		[EntryTrigger]
+		public void In()
+		{
+			const bool condition = true;
+
+			// A missing or wrong-typed input becomes null and takes the Error path.
+			var particleEmitter = ParticleEmitterIn.Value as ParticleEmitter;
+			var isValid = particleEmitter != null;
+			if (!(isValid))
+			{
+				errorMessage.Value = "ParticleEmitter is NULL";
+				ActivateTrigger("Error");
+			} else if (isValid == condition)
+			{
+				// This cast needs a boxed float. A boxed int or double throws
+				// InvalidCastException.
+				particleEmitter.minSize = (float) minSizeIn.Value;
+				// Set after the write, so the emitter passed on already holds the new minSize.
+				ParticleEmitterOut.Value = particleEmitter;
+				ActivateTrigger();
+			}
+		}
+	}
+}

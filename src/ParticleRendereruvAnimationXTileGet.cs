@@ -1,0 +1,48 @@
+using System;
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+using UnityEngineBlocks;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Visual block that reads uvAnimationXTile, an Int32, from a ParticleRenderer.
+    /// </summary>
+    [VisualLogicBlockDescription(@"Return uvAnimationXTile (Int32) property of ParticleRenderer")]
+    [VisualLogicBlock("uvAnimationXTile", "UnityEngine/ParticleRenderer", ParentName = "ParticleRenderer Get" )]
+    public class ParticleRendereruvAnimationXTileGet : LogicBlock{
+
+        public Variable ParticleRendererIn;
+        public Variable uvanimationxtileOut;
+        public Variable errorMessage;
+
+        
+        public ParticleRendereruvAnimationXTileGet(){
+        }
+
+        public override void OnInitializeDefaultData() {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+
+        [EntryTrigger]
+        public void In(){
+            // b is always true, so the else-if matches every non-null renderer.
+            bool b = true;
+            // A missing or wrongly typed input reports the error text and fires Error.
+            ParticleRenderer ParticleRenderer = ParticleRendererIn.Value as ParticleRenderer;
+            bool c = (ParticleRenderer != null);
+            if(!c){
+                errorMessage.Value = "ParticleRenderer is NULL";
+                ActivateTrigger("Error");
+            }else if(c == b){
+                // The value is stored as a boxed int, not a float, unlike the scale getters.
+                uvanimationxtileOut.Value = ParticleRenderer.uvAnimationXTile;
+                ActivateTrigger();
+            }
+            
+                        
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using UnityEngine;
+using Obvobex.Elrivik.Runtime;
+
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+    /// <summary>
+    /// Range is a struct, so the result goes to RangeOut while RangeIn keeps its old value.
+    /// </summary>
+    [VisualLogicBlockDescription("Sets count (Int32) field of Range")]
+    [VisualLogicBlock("count", "UnityEngine/Range", ParentName = "Range Set")]
+    public class RangecountSet : LogicBlock
+    {
+		public Variable RangeIn;
+		public Variable countIn;
+		public Variable RangeOut;
+		public Variable errorMessage;
+ 
+        public RangecountSet()
+        {
+		}
+		
+        public override void OnInitializeDefaultData()
+        {
+            this.RegisterOutputTrigger("Exit");
+		}
+		
+        [EntryTrigger()]
+		public void In()
+		{
+			// Unboxing gives a copy, so setting count below never touches the value in RangeIn.
+			UnityEngine.SocialPlatforms.Range instance = (UnityEngine.SocialPlatforms.Range)(RangeIn.Value);
+			instance.count = ((int)(countIn.Value));
+			// Without this store the change is lost with the local copy.
+			RangeOut.Value = instance;
+			
+			ActivateTrigger();
+			ActivateCustomTriggers();
+		}
+
+        public override bool GetUseCustomTriggers()
+        {
+            return true;
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System;
+using Obvobex.Elrivik.Runtime;
+using Obvobex.Elrivik.CSharp;
+namespace Obvobex.Elrivik.UnityEngineBlocks
+{
+	/// <summary>
+	/// Block that reads the camera attached alongside the Renderer. It is grouped under the
+	/// inherited Get menu.
+	/// </summary>
+	[System.Obsolete]
+    [VisualLogicBlock("camera", "UnityEngine/Renderer", ParentName="[Inherited] Renderer Get")]
+    [VisualLogicBlockDescription("Return camera (Camera) property of Renderer")]
+    public class RenderercameraGet : LogicBlock
+    {
+        public Variable RendererIn;
+        public Variable cameraOut;
+        public Variable errorMessage;
+        public override void OnInitializeDefaultData()
+        {
+            RegisterOutputTrigger("Exit");
+            RegisterOutputTrigger("Error");
+        }
+
+        [EntryTrigger]
+        public void In()
+        {
+            Boolean lTrue = true;
+            Boolean lNotError;
+            // A value that is not a Renderer becomes null through "as", so it takes the Error
+            // path.
+            UnityEngine.Renderer _Renderer = RendererIn.Value as UnityEngine.Renderer;
+            lNotError = _Renderer != null;
+            if(!lNotError)
+            {
+                errorMessage.Value = "Renderer is NULL";
+                ActivateTrigger("Error");
+            } 
+            else if (lNotError == lTrue)
+            {
+                // A missing Camera still fires Exit with a null output. Error covers only a
+                // missing Renderer.
+                cameraOut.Value = _Renderer.camera;
+                ActivateTrigger();
+            }
+        }
+    }
+}
