@@ -1,6 +1,7 @@
 using System;
 using Obvobex.Elrivik.Runtime;
 using UnityEngine;
+using UnityEngine.SocialPlatforms;
 
 namespace Obvobex.Elrivik.UnityEngineBlocks
 {

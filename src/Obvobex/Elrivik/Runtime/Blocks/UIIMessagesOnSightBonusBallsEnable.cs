@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.Runtime.Blocks
         /// </summary>
         public void OnChangeBallState(bool on)
         {
-            Debug.Log("Use balls!");
+            UnityEngine.Debug.Log("Use balls!");
             ActivateTrigger();
             ActivateCustomTriggers();
         }

@@ -1,0 +1,9 @@
+namespace Obvobex.Elrivik.Runtime
+{
+	/// <summary>Whether a port takes data in or gives it out.</summary>
+	public enum DataMode
+	{
+		In,
+		Out
+	}
+}
