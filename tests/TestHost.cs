@@ -1,0 +1,32 @@
+using Obvobex.Elrivik.Runtime;
+using UnityEngine;
+using Xunit;
+
+namespace Tests
+{
+	/// <summary>The engine stand-in keeps its scene in statics, so the tests that use it run one at a time.</summary>
+	[CollectionDefinition("Engine", DisableParallelization = true)]
+	public class EngineCollection
+	{
+	}
+
+	/// <summary>The host's part, as the start does it: a graph on a GameObject, then the engine's lifecycle.</summary>
+	public static class TestHost
+	{
+		/// <summary>A fresh scene with one inactive GameObject that hosts an ElrivikComponent.</summary>
+		public static ElrivikComponent NewGraph(string name = "Graph")
+		{
+			EngineHost.Reset();
+			GameObject host = new GameObject(name);
+			host.SetActive(false);
+			return host.AddComponent<ElrivikComponent>();
+		}
+
+		/// <summary>Activates the graph's GameObject (OnEnable) and runs one frame (Start, Update).</summary>
+		public static void Run(this ElrivikComponent graph)
+		{
+			graph.gameObject.SetActive(true);
+			EngineHost.Frame();
+		}
+	}
+}
