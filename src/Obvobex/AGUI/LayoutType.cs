@@ -1,0 +1,12 @@
+namespace Obvobex.AGUI
+{
+	public enum LayoutType
+	{
+		None,
+		ScrollView,
+		VScrollbar,
+		VScrollbarArea,
+		VScrollbarHandle,
+		VScrollbarUButton
+	}
+}
