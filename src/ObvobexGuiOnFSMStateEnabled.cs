@@ -1,6 +1,6 @@
 using Obvobex.AGUI.Attributes;
 using Obvobex.AGUI.FSM;
-using Obvobex.AGUI.Message.Manager;
+using static Obvobex.AGUI.Message.Manager;
 using Obvobex.AGUI.MonoBehaviours;
 using UnityEngine;
 

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Obvobex.AGUI.Attributes;
 using Obvobex.AGUI.Helpers;
 using Obvobex.AGUI.Message;
-using Obvobex.AGUI.Message.Manager;
+using static Obvobex.AGUI.Message.Manager;
 using Obvobex.AGUI.MonoBehaviours;
 using UnityEngine;
 

@@ -4,7 +4,7 @@ using Obvobex.AGUI.FSM;
 using Obvobex.AGUI.Attributes;
 using Obvobex.AGUI.MonoBehaviours;
 using Obvobex.AGUI.Message;
-using Obvobex.AGUI.Message.Manager;
+using static Obvobex.AGUI.Message.Manager;
 using Obvobex.AGUI.Helpers;
 
 /// <summary>

@@ -1,4 +1,4 @@
-using Obvobex.AGUI.Message.Manager;
+using static Obvobex.AGUI.Message.Manager;
 using Obvobex.Elrivik.Runtime.Core;
 
 namespace Obvobex.Elrivik.Runtime.Blocks

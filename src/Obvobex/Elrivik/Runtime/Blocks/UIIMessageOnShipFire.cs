@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Obvobex.Elrivik.Runtime;
 using Obvobex.Elrivik.Runtime.Core;
-using Obvobex.AGUI.Message.Manager;
+using static Obvobex.AGUI.Message.Manager;
  
 namespace Obvobex.Elrivik.Runtime.Blocks 
 {

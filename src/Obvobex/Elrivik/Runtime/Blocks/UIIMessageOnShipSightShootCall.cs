@@ -1,6 +1,6 @@
 using Obvobex.Elrivik.Runtime.Core;
 using UnityEngine;
-using Obvobex.AGUI.Message.Manager;
+using static Obvobex.AGUI.Message.Manager;
 
 namespace Obvobex.Elrivik.Runtime.Blocks
 {
