@@ -107,7 +107,7 @@ namespace Obvobex.AGUI.MonoBehaviours
 			Collider area = collider;
 			RaycastHit hit;
 			guiBase.isOver = camera != null && area != null && area.enabled &&
-				area.Raycast(camera.ScreenPointToRay(Input.mousePosition), out hit, float.PositiveInfinity);
+				area.Raycast(camera.ScreenPointToRay(Input.mousePosition), out hit, camera.farClipPlane);
 
 			if (usingFsm && !FSMCore.IsAnyStateValid(fsmStates))
 			{
