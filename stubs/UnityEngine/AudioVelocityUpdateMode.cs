@@ -1,0 +1,7 @@
+// Stand-in for the engine's UnityEngine.AudioVelocityUpdateMode (see README): declared by the core part; its members come with part P5.
+namespace UnityEngine
+{
+	public enum AudioVelocityUpdateMode
+	{
+	}
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's UnityEngine.ConstantForce (see README): declared by the core part; its members come with part P3.
+namespace UnityEngine
+{
+	public class ConstantForce : Behaviour
+	{
+	}
+}

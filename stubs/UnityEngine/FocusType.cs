@@ -1,0 +1,7 @@
+// Stand-in for the engine's UnityEngine.FocusType (see README): declared by the core part; its members come with part P7.
+namespace UnityEngine
+{
+	public enum FocusType
+	{
+	}
+}

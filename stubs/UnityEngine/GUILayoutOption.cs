@@ -1,0 +1,7 @@
+// Stand-in for the engine's UnityEngine.GUILayoutOption (see README): declared by the core part; its members come with part P6.
+namespace UnityEngine
+{
+	public class GUILayoutOption
+	{
+	}
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's UnityEngine.GeometryUtility (see README): declared by the core part; its members come with part P2.
+namespace UnityEngine
+{
+	public class GeometryUtility
+	{
+	}
+}

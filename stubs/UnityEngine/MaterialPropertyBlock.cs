@@ -1,0 +1,7 @@
+// Stand-in for the engine's UnityEngine.MaterialPropertyBlock (see README): declared by the core part; its members come with part P4.
+namespace UnityEngine
+{
+	public class MaterialPropertyBlock
+	{
+	}
+}

@@ -1,0 +1,10 @@
+// Stand-in for the engine's UnityEngine.ParticleSystem (see README): declared by the core part; its members come with part P5.
+namespace UnityEngine
+{
+	public class ParticleSystem : Component
+	{
+		public struct Particle
+		{
+		}
+	}
+}

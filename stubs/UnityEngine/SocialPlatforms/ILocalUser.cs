@@ -1,0 +1,7 @@
+// Stand-in for the engine's UnityEngine.SocialPlatforms.ILocalUser (see README): declared by the core part; its members come with part P8.
+namespace UnityEngine.SocialPlatforms
+{
+	public interface ILocalUser : IUserProfile
+	{
+	}
+}

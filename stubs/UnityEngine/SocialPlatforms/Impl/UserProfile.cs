@@ -1,0 +1,9 @@
+// Stand-in for the engine's UnityEngine.SocialPlatforms.Impl.UserProfile (see README): declared by the core part; its members come with part P8.
+using UnityEngine.SocialPlatforms;
+
+namespace UnityEngine.SocialPlatforms.Impl
+{
+	public class UserProfile : IUserProfile
+	{
+	}
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's UnityEngine.SphereCollider (see README): declared by the core part; its members come with part P3.
+namespace UnityEngine
+{
+	public class SphereCollider : Collider
+	{
+	}
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's UnityEngine.TouchScreenKeyboard (see README): declared by the core part; its members come with part P8.
+namespace UnityEngine
+{
+	public class TouchScreenKeyboard
+	{
+	}
+}
