@@ -45,6 +45,9 @@ namespace UnityEngine
 			}
 			if (!more || m_done) {
 				Stop();
+				// Whoever waits for this one goes on in the same frame.
+				foreach (Coroutine c in s_running.ToArray())
+					if (ReferenceEquals(c.m_wait, this) && !c.m_done) c.Step();
 				return;
 			}
 			m_wait = m_routine.Current;

@@ -79,7 +79,7 @@ namespace UnityEngine
 		static float Degrees(double radians)
 		{
 			float d = (float)(radians * 180.0 / Math.PI) % 360f;
-			return d < 0f ? d + 360f : d;
+			return d < 0f ? d + 360f : d + 0f;
 		}
 
 		public static Quaternion FromToRotation(Vector3 fromDirection, Vector3 toDirection)
