@@ -1,5 +1,4 @@
 // Stand-in for the engine's UnityEngine.Time (see README): game time, kept and advanced by the host's frames; real time from a clock.
-using System;
 using System.Diagnostics;
 
 namespace UnityEngine
@@ -21,6 +20,7 @@ namespace UnityEngine
 		public static int renderedFrameCount { get { return s_frameCount; } }
 		public static float realtimeSinceStartup { get { return (float)s_clock.Elapsed.TotalSeconds; } }
 		public static float fixedDeltaTime { get; set; } = 0.02f;
+		// Kept only: the host's frame step is taken as the frame's length as it is.
 		public static float maximumDeltaTime { get; set; } = 1f / 3f;
 		public static float timeScale { get; set; } = 1f;
 		// When above zero, every frame lasts 1/captureFramerate seconds whatever the real time.
@@ -29,7 +29,7 @@ namespace UnityEngine
 		internal static void Advance(float realDelta)
 		{
 			if (captureFramerate > 0) realDelta = 1f / captureFramerate;
-			s_deltaTime = Math.Min(realDelta, maximumDeltaTime) * timeScale;
+			s_deltaTime = realDelta * timeScale;
 			s_time += s_deltaTime;
 			s_frameCount++;
 			s_smoothDeltaTime = s_frameCount == 1 ? s_deltaTime : s_smoothDeltaTime + (s_deltaTime - s_smoothDeltaTime) * 0.2f;
