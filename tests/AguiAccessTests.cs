@@ -441,7 +441,7 @@ namespace Tests
 			joystick.variableIn.Value = stick;
 			transform.variableIn.Value = stick.transform;
 			stick.transform.position = new Vector3(4, 5, 6);
-			EngineHost.SetScreenSize(1920, 1080);
+			Screen.SetResolution(1920, 1080, false);
 
 			Mouse(new Vector3(7, 8, 0), true);
 			start.Go();
