@@ -104,6 +104,8 @@ namespace Tests
 			ObvobexGuiOnClick click = Element<ObvobexGuiOnClick>(Name.Click_RestartLevel);
 
 			Mouse(Vector3.zero, true);
+			Mouse(Over, false);
+			Mouse(Over, true);
 			Mouse(Vector3.zero, false);
 			Assert.Equal(0, received.Runs);
 
@@ -331,7 +333,11 @@ namespace Tests
 			EngineHost.Frame();
 
 			EngineHost.Frame(1f);
+			Event.current = new Event { type = EventType.Layout };
 			banner.SendMessage("OnGUI");
+			Event.current = new Event { type = EventType.Repaint };
+			banner.SendMessage("OnGUI");
+			Event.current = new Event { type = EventType.Layout };
 			EngineHost.Frame(4f);
 			banner.SendMessage("OnGUI");
 
