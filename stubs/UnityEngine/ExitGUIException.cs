@@ -4,7 +4,7 @@ using System;
 namespace UnityEngine
 {
 	/// <summary>GUIUtility.ExitGUI throws it; whoever runs the GUI pass catches it. The rest is System.Exception's.</summary>
-	public sealed class ExitGUIException : Exception
+	public class ExitGUIException : Exception
 	{
 		public ExitGUIException()
 		{

@@ -2,7 +2,7 @@
 namespace UnityEngine
 {
 	/// <summary>A sizing rule made by GUILayout.Width, MinHeight, ExpandWidth...; GUILayoutUtility applies it.</summary>
-	public sealed class GUILayoutOption
+	public class GUILayoutOption
 	{
 		internal enum Type
 		{
