@@ -46,5 +46,35 @@ namespace UnityEngine
 				m33 = 1f
 			};
 		}
+
+		// For the GUI calls (P6) until the math part's Matrix4x4 lands.
+		public static Matrix4x4 identity { get { return new Matrix4x4 { m00 = 1f, m11 = 1f, m22 = 1f, m33 = 1f }; } }
+
+		public Vector3 MultiplyPoint3x4(Vector3 v)
+		{
+			return new Vector3(m00 * v.x + m01 * v.y + m02 * v.z + m03, m10 * v.x + m11 * v.y + m12 * v.z + m13, m20 * v.x + m21 * v.y + m22 * v.z + m23);
+		}
+
+		// Gauss-Jordan elimination with partial pivoting; a singular matrix gives zero.
+		public Matrix4x4 inverse
+		{
+			get {
+				Matrix4x4 a = this, inv = identity;
+				for (int c = 0; c < 4; c++) {
+					int p = c;
+					for (int r = c + 1; r < 4; r++) if (System.Math.Abs(a[r, c]) > System.Math.Abs(a[p, c])) p = r;
+					if (a[p, c] == 0f) return new Matrix4x4();
+					for (int k = 0; k < 4; k++) { float t = a[c, k]; a[c, k] = a[p, k]; a[p, k] = t; t = inv[c, k]; inv[c, k] = inv[p, k]; inv[p, k] = t; }
+					float d = a[c, c];
+					for (int k = 0; k < 4; k++) { a[c, k] /= d; inv[c, k] /= d; }
+					for (int r = 0; r < 4; r++) {
+						if (r == c) continue;
+						float f = a[r, c];
+						for (int k = 0; k < 4; k++) { a[r, k] -= f * a[c, k]; inv[r, k] -= f * inv[c, k]; }
+					}
+				}
+				return inv;
+			}
+		}
 	}
 }
