@@ -35,6 +35,11 @@ namespace UnityEngine
 		private static readonly List<Group> groups = new List<Group>();
 		private static Rect lastRect;
 
+		static GUILayoutUtility()
+		{
+			NewPass();
+		}
+
 		public static Rect GetRect(float width, float height) { return GetRect(width, height, (GUILayoutOption[])null); }
 		public static Rect GetRect(float width, float height, GUIStyle style) { return GetRect(width, height, (GUILayoutOption[])null); }
 		public static Rect GetRect(float width, float height, GUIStyle style, params GUILayoutOption[] options) { return GetRect(width, height, options); }
@@ -132,14 +137,16 @@ namespace UnityEngine
 			groups.Add(new Group { width = screenRect.width, height = screenRect.height, clips = true, area = true });
 		}
 
-		/// <summary>A scroll view: a group whose content is shifted by the scroll position (not below 0), and clipped when its size is fixed.</summary>
+		/// <summary>A scroll view: a group placed from its own corner, its content shifted by the scroll position (not below 0) and clipped when its size is fixed.</summary>
 		internal static Vector2 BeginScrollView(Vector2 scrollPosition, GUILayoutOption[] options)
 		{
 			GUIUtility.NextID();
 			scrollPosition = GUI.ClampScroll(scrollPosition, float.MaxValue, float.MaxValue);
 			Group view = Begin(false, options);
 			bool clip = view.width >= 0f && view.height >= 0f;
-			GUI.PushClip(new Rect(view.x, view.y, view.width, view.height), new Vector2(-scrollPosition.x - view.x, -scrollPosition.y - view.y), clip, 0);
+			GUI.PushClip(new Rect(view.x, view.y, view.width, view.height), new Vector2(-scrollPosition.x, -scrollPosition.y), clip, 0);
+			view.x = 0f;
+			view.y = 0f;
 			view.clips = true;
 			return scrollPosition;
 		}
