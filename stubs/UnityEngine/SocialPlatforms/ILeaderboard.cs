@@ -1,0 +1,8 @@
+// Stand-in for the engine's UnityEngine.SocialPlatforms.ILeaderboard (see README): the code names the type but uses none of
+// its members.
+namespace UnityEngine.SocialPlatforms
+{
+	public interface ILeaderboard
+	{
+	}
+}
