@@ -11,7 +11,7 @@ using System.Runtime.InteropServices;
 
 namespace UnityEngine
 {
-	public sealed class Application
+	public class Application
 	{
 		public delegate void LogCallback(string condition, string stackTrace, LogType type);
 
@@ -180,12 +180,20 @@ namespace UnityEngine
 		public static bool HasUserAuthorization(UserAuthorization mode) { return false; }
 
 		/// <summary>The handler replaces the last one; null takes it away.</summary>
-		public static void RegisterLogCallback(LogCallback handler) { s_LogCallback = handler; }
+		public static void RegisterLogCallback(LogCallback handler)
+		{
+			s_LogCallback = handler;
+			Debug.logged = CallLogCallbacks;
+		}
 
-		public static void RegisterLogCallbackThreaded(LogCallback handler) { s_LogCallbackThreaded = handler; }
+		public static void RegisterLogCallbackThreaded(LogCallback handler)
+		{
+			s_LogCallbackThreaded = handler;
+			Debug.logged = CallLogCallbacks;
+		}
 
 		/// <summary>Debug's messages come here.</summary>
-		internal static void CallLogCallbacks(string condition, string stackTrace, LogType type)
+		private static void CallLogCallbacks(string condition, string stackTrace, LogType type)
 		{
 			if (s_LogCallback != null)
 				s_LogCallback(condition, stackTrace, type);
@@ -215,7 +223,8 @@ namespace UnityEngine
 			foreach (KeyValuePair<AsyncOperation, int> load in started)
 			{
 				Load(load.Value);
-				load.Key.Complete();
+				load.Key.progress = 1f;
+				load.Key.isDone = true;
 			}
 		}
 

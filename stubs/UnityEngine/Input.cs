@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-	public sealed class Input
+	public class Input
 	{
 		private static readonly HashSet<KeyCode> keys = new HashSet<KeyCode>();
 		private static readonly HashSet<KeyCode> keysBefore = new HashSet<KeyCode>();
@@ -148,8 +148,9 @@ namespace UnityEngine
 		internal static void SetAxis(string name, float value) { axes[name] = value; }
 
 		/// <summary>A finger already on the screen is replaced by its new state.</summary>
-		internal static void AddTouch(Touch touch)
+		internal static void AddTouch(int fingerId, TouchPhase phase, Vector2 position, Vector2 deltaPosition, float deltaTime, int tapCount)
 		{
+			Touch touch = new Touch { fingerId = fingerId, phase = phase, position = position, deltaPosition = deltaPosition, deltaTime = deltaTime, tapCount = tapCount };
 			touchList.RemoveAll(t => t.fingerId == touch.fingerId);
 			touchList.Add(touch);
 		}

@@ -7,7 +7,7 @@ using System.Text.Json;
 
 namespace UnityEngine
 {
-	public sealed class PlayerPrefs
+	public class PlayerPrefs
 	{
 		private const string FileName = "PlayerPrefs.json";
 

@@ -2,7 +2,7 @@
 // values set through SetResolution, the settable members and the host (EngineHost.SetScreen).
 namespace UnityEngine
 {
-	public sealed class Screen
+	public class Screen
 	{
 		// A player window's size before anything sets one.
 		private const int StartWidth = 1024;

@@ -7,7 +7,7 @@ using System.Text;
 
 namespace UnityEngine
 {
-	public sealed class SystemInfo
+	public class SystemInfo
 	{
 		public static string operatingSystem { get { return RuntimeInformation.OSDescription; } }
 

@@ -1,35 +1,14 @@
-// Stand-in for the engine's UnityEngine.Touch (see README): one finger on the screen, as the host gave it.
+// Stand-in for the engine's UnityEngine.Touch (see README): a touch's values as the input part fills them in (the core part added
+// the members BundledVariables.g.cs reads); more members come with part P8.
 namespace UnityEngine
 {
 	public struct Touch
 	{
-		private readonly int m_FingerId;
-		private readonly Vector2 m_Position;
-		private readonly Vector2 m_DeltaPosition;
-		private readonly float m_DeltaTime;
-		private readonly int m_TapCount;
-		private readonly TouchPhase m_Phase;
-
-		internal Touch(int fingerId, TouchPhase phase, Vector2 position, Vector2 deltaPosition, float deltaTime, int tapCount)
-		{
-			m_FingerId = fingerId;
-			m_Phase = phase;
-			m_Position = position;
-			m_DeltaPosition = deltaPosition;
-			m_DeltaTime = deltaTime;
-			m_TapCount = tapCount;
-		}
-
-		public int fingerId { get { return m_FingerId; } }
-
-		public Vector2 position { get { return m_Position; } }
-
-		public Vector2 deltaPosition { get { return m_DeltaPosition; } }
-
-		public float deltaTime { get { return m_DeltaTime; } }
-
-		public int tapCount { get { return m_TapCount; } }
-
-		public TouchPhase phase { get { return m_Phase; } }
+		public int fingerId { get; internal set; }
+		public Vector2 position { get; internal set; }
+		public Vector2 deltaPosition { get; internal set; }
+		public float deltaTime { get; internal set; }
+		public int tapCount { get; internal set; }
+		public TouchPhase phase { get; internal set; }
 	}
 }
