@@ -1,5 +1,5 @@
-// Stand-in for the engine's UnityEngine.Touch (see README): a touch's values as the input part fills them in (the core part added
-// the members BundledVariables.g.cs reads); more members come with part P8.
+// Stand-in for the engine's UnityEngine.Touch (see README): a finger on the screen, with the values the host gave it
+// (EngineHost.AddTouch).
 namespace UnityEngine
 {
 	public struct Touch
