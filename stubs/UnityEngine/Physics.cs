@@ -203,7 +203,7 @@ namespace UnityEngine
 			hit = default(RaycastHit);
 			float travel = 0f;
 			float gap = Gap(collider, core, radius, Vector3.zero, out Vector3 a, out Vector3 b);
-			if (gap < 0f)
+			if (gap <= 0f)
 				return false;
 			for (int step = 0; step < MaxSteps; step++)
 			{
