@@ -111,7 +111,7 @@ namespace Tests
 			Place<BoxCollider>(Vector3.zero);
 
 			Assert.False(Physics.Raycast(Vector3.zero, Vector3.up));
-			Assert.True(Physics.Raycast(Vector3.down * 2f, Vector3.up));
+			Assert.True(Physics.Raycast(new Vector3(0f, -2f, 0f), Vector3.up));
 		}
 
 		[Fact]

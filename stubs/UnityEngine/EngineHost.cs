@@ -25,6 +25,7 @@ namespace UnityEngine
 			Coroutine.Clear();
 			lock (Resources.s_assets) Resources.s_assets.Clear();
 			Time.Reset();
+			Physics.Reset();
 		}
 
 		// Puts an asset where Resources.Load finds it; a GameObject given here leaves the scene and becomes a prefab.

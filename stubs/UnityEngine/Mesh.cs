@@ -3,5 +3,7 @@ namespace UnityEngine
 {
 	public class Mesh : Object
 	{
+		// Added by the physics part (P3) until the rendering part's Mesh lands: the box a MeshCollider stands for.
+		public Bounds bounds { get; set; }
 	}
 }

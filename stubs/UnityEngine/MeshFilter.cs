@@ -3,5 +3,7 @@ namespace UnityEngine
 {
 	public class MeshFilter : Component
 	{
+		// Added by the physics part (P3) until the rendering part's MeshFilter lands: UnityEngineBlocks.generated.cs reads it.
+		public Mesh mesh { get; set; }
 	}
 }

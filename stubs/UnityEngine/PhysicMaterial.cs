@@ -19,12 +19,12 @@ namespace UnityEngine
 			dynamicFriction = source.dynamicFriction;
 			staticFriction = source.staticFriction;
 			bounciness = source.bounciness;
-			frictionDirection2 = source.frictionDirection2;
 			dynamicFriction2 = source.dynamicFriction2;
 			staticFriction2 = source.staticFriction2;
+			frictionDirection = source.frictionDirection;
+			frictionDirection2 = source.frictionDirection2;
 			frictionCombine = source.frictionCombine;
 			bounceCombine = source.bounceCombine;
-			frictionDirection = source.frictionDirection;
 		}
 
 		public float dynamicFriction { get; set; }

@@ -94,10 +94,13 @@ namespace UnityEngine
 			List<Collider> colliders = Colliders();
 			if (colliders.Count == 0)
 				return position;
-			Bounds box = colliders[0].bounds;
+			Vector3 min = colliders[0].bounds.min, max = colliders[0].bounds.max;
 			foreach (Collider collider in colliders)
-				box.Encapsulate(collider.bounds);
-			return Vector3.Min(Vector3.Max(position, box.min), box.max);
+			{
+				min = Vector3.Min(min, collider.bounds.min);
+				max = Vector3.Max(max, collider.bounds.max);
+			}
+			return Vector3.Min(Vector3.Max(position, min), max);
 		}
 
 		public bool SweepTest(Vector3 direction, out RaycastHit hitInfo) => SweepTest(direction, out hitInfo, float.PositiveInfinity);
