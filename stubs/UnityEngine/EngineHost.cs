@@ -32,6 +32,7 @@ namespace UnityEngine
 			Input.Reset();
 			Screen.Reset();
 			TouchScreenKeyboard.Reset();
+			Physics.Reset();
 		}
 
 		// Puts an asset where Resources.Load finds it; a GameObject given here leaves the scene and becomes a prefab.

@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.ForceMode (see README): declared by the core part; the values the code names are here (engine numbers), other members come with part P3.
+// Stand-in for the engine's UnityEngine.ForceMode (see README): the values the code names.
 namespace UnityEngine
 {
 	public enum ForceMode
