@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.CollisionDetectionMode (see README): declared by the core part; its members come with part P3.
+// Stand-in for the engine's UnityEngine.CollisionDetectionMode (see README): the values the code names.
 namespace UnityEngine
 {
 	public enum CollisionDetectionMode

@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.LocationService (see README): declared by the core part; its members come with part P8.
+// Stand-in for the engine's UnityEngine.LocationService (see README): Input.location's object; the code reads none of its members.
 namespace UnityEngine
 {
 	public class LocationService
