@@ -1,7 +1,11 @@
-// Stand-in for the engine's UnityEngine.FontStyle (see README): declared by the core part; its members come with part P7.
+// Stand-in for the engine's UnityEngine.FontStyle (see README): the engine's values.
 namespace UnityEngine
 {
 	public enum FontStyle
 	{
+		Normal = 0,
+		Bold = 1,
+		Italic = 2,
+		BoldAndItalic = 3
 	}
 }

@@ -1,7 +1,9 @@
-// Stand-in for the engine's UnityEngine.GUIStyleState (see README): declared by the core part; its members come with part P7.
+// Stand-in for the engine's UnityEngine.GUIStyleState (see README): how a style looks in one state, kept as set.
 namespace UnityEngine
 {
 	public class GUIStyleState
 	{
+		public Texture2D background { get; set; }
+		public Color textColor { get; set; }
 	}
 }

@@ -1,7 +1,16 @@
-// Stand-in for the engine's UnityEngine.TextAnchor (see README): declared by the core part; its members come with part P7.
+// Stand-in for the engine's UnityEngine.TextAnchor (see README): the engine's values, row by row from the top left.
 namespace UnityEngine
 {
 	public enum TextAnchor
 	{
+		UpperLeft = 0,
+		UpperCenter = 1,
+		UpperRight = 2,
+		MiddleLeft = 3,
+		MiddleCenter = 4,
+		MiddleRight = 5,
+		LowerLeft = 6,
+		LowerCenter = 7,
+		LowerRight = 8
 	}
 }
