@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.EventModifiers (see README): declared by the core part; the values the code names are here (engine numbers), other members come with part P7.
+// Stand-in for the engine's UnityEngine.EventModifiers (see README): the values the code names (engine numbers).
 namespace UnityEngine
 {
 	public enum EventModifiers
