@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.RigidbodyInterpolation (see README): declared by the core part; its members come with part P3.
+// Stand-in for the engine's UnityEngine.RigidbodyInterpolation (see README): the values the code names.
 namespace UnityEngine
 {
 	public enum RigidbodyInterpolation
