@@ -126,7 +126,7 @@ namespace UnityEngine
 				this.particles.Add(particles[i]);
 		}
 
-		public void Clear()
+		public new void Clear()
 		{
 			Clear(true);
 		}
