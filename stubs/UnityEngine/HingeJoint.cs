@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.HingeJoint (see README): declared by the core part; its members come with part P3.
+// Stand-in for the engine's UnityEngine.HingeJoint (see README): no simulation; a Joint.
 namespace UnityEngine
 {
 	public class HingeJoint : Joint

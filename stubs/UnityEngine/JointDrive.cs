@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.JointDrive (see README): declared by the core part; its members come with part P3.
+// Stand-in for the engine's UnityEngine.JointDrive (see README): a value the joints keep.
 namespace UnityEngine
 {
 	public struct JointDrive
