@@ -7,7 +7,14 @@ namespace UnityEngine
 	{
 		static AudioListener()
 		{
+			Reset();
+		}
+
+		/// <summary>Back to full volume, not paused (the host's Reset).</summary>
+		internal static void Reset()
+		{
 			volume = 1f;
+			pause = false;
 		}
 
 		public static float volume { get; set; }

@@ -3,13 +3,21 @@ namespace UnityEngine
 {
 	public class AudioSettings
 	{
-		private static int bufferLength = 1024;
-		private static int buffers = 4;
+		private static int bufferLength;
+		private static int buffers;
 
 		static AudioSettings()
 		{
+			Reset();
+		}
+
+		/// <summary>Back to the defaults (the host's Reset).</summary>
+		internal static void Reset()
+		{
 			outputSampleRate = 44100;
 			speakerMode = AudioSpeakerMode.Stereo;
+			bufferLength = 1024;
+			buffers = 4;
 		}
 
 		/// <summary>The stand-in's output device: a stereo pair.</summary>

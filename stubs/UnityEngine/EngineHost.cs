@@ -26,6 +26,8 @@ namespace UnityEngine
 			lock (Resources.s_assets) Resources.s_assets.Clear();
 			Time.Reset();
 			Physics.Reset();
+			AudioListener.Reset();
+			AudioSettings.Reset();
 		}
 
 		// Puts an asset where Resources.Load finds it; a GameObject given here leaves the scene and becomes a prefab.
