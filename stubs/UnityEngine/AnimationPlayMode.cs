@@ -1,7 +1,10 @@
-// Stand-in for the engine's UnityEngine.AnimationPlayMode (see README): declared by the core part; its members come with part P5.
+// Stand-in for the engine's UnityEngine.AnimationPlayMode (see README).
 namespace UnityEngine
 {
 	public enum AnimationPlayMode
 	{
+		Stop = 0,
+		Queue = 1,
+		Mix = 2
 	}
 }

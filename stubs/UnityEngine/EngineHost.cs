@@ -33,6 +33,8 @@ namespace UnityEngine
 			Screen.Reset();
 			TouchScreenKeyboard.Reset();
 			Physics.Reset();
+			AudioListener.Reset();
+			AudioSettings.Reset();
 		}
 
 		// Puts an asset where Resources.Load finds it; a GameObject given here leaves the scene and becomes a prefab.
