@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.Color (see README): declared by the core part; its members come with part P4. Here: what the GUI calls (P6) need until then.
+// Stand-in for the engine's UnityEngine.Color (see README): declared by the core part; its members come with part P4. Here: white, the GUI colours' start (P6), until then.
 namespace UnityEngine
 {
 	public struct Color

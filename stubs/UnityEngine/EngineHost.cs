@@ -33,6 +33,8 @@ namespace UnityEngine
 			Screen.Reset();
 			TouchScreenKeyboard.Reset();
 			Physics.Reset();
+			AudioListener.Reset();
+			AudioSettings.Reset();
 			GUI.Reset();
 		}
 

@@ -1,7 +1,8 @@
-// Stand-in for the engine's UnityEngine.ParticleSystemRenderMode (see README): declared by the core part; its members come with part P5.
+// Stand-in for the engine's UnityEngine.ParticleSystemRenderMode (see README).
 namespace UnityEngine
 {
 	public enum ParticleSystemRenderMode
 	{
+		Billboard = 0
 	}
 }

@@ -1,7 +1,9 @@
-// Stand-in for the engine's UnityEngine.QueueMode (see README): declared by the core part; its members come with part P5.
+// Stand-in for the engine's UnityEngine.QueueMode (see README): when a queued state starts.
 namespace UnityEngine
 {
 	public enum QueueMode
 	{
+		CompleteOthers = 0,
+		PlayNow = 2
 	}
 }
