@@ -1,7 +1,7 @@
 // Stand-in for the engine's UnityEngine.GeometryUtility (see README): real math, no engine.
 namespace UnityEngine
 {
-	public sealed class GeometryUtility
+	public class GeometryUtility
 	{
 		/// <summary>The camera's six frustum planes (see the matrix overload).</summary>
 		public static Plane[] CalculateFrustumPlanes(Camera camera)

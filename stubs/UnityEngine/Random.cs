@@ -4,7 +4,7 @@ using System;
 namespace UnityEngine
 {
 	/// <summary>A xorshift128 generator; setting seed restarts it, so one seed gives one sequence.</summary>
-	public sealed class Random
+	public class Random
 	{
 		static int s_Seed;
 		static uint s_X, s_Y, s_Z, s_W;
