@@ -3,12 +3,6 @@ namespace UnityEngine
 {
 	public class GeometryUtility
 	{
-		/// <summary>The camera's six frustum planes (see the matrix overload).</summary>
-		public static Plane[] CalculateFrustumPlanes(Camera camera)
-		{
-			return CalculateFrustumPlanes(camera.projectionMatrix * camera.worldToCameraMatrix);
-		}
-
 		/// <summary>The six planes of a world-to-clip-space matrix's frustum, normals inwards: left, right, bottom, top, near, far.</summary>
 		public static Plane[] CalculateFrustumPlanes(Matrix4x4 worldToProjectionMatrix)
 		{
