@@ -120,7 +120,11 @@ namespace UnityEngine
 		public static Quaternion LookRotation(Vector3 forward, Vector3 upwards)
 		{
 			Vector3 f = forward.normalized;
-			if (f == Vector3.zero) return identity;
+			if (f == Vector3.zero)
+			{
+				Debug.Log("Look rotation viewing vector is zero");
+				return identity;
+			}
 			Vector3 r = Vector3.Cross(upwards, f).normalized;
 			if (r == Vector3.zero) return FromToRotation(Vector3.forward, f);
 			Vector3 u = Vector3.Cross(f, r);
@@ -221,7 +225,7 @@ namespace UnityEngine
 
 		public override string ToString()
 		{
-			return string.Format(System.Globalization.CultureInfo.InvariantCulture, "({0:F1}, {1:F1}, {2:F1}, {3:F1})", x, y, z, w);
+			return string.Format(System.Globalization.CultureInfo.InvariantCulture, "({0:F1}, {1:F1}, {2:F1}, {3:F1})", x + 0f, y + 0f, z + 0f, w + 0f);
 		}
 	}
 }
