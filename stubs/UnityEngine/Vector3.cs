@@ -123,9 +123,10 @@ namespace UnityEngine
 			return vector.sqrMagnitude > maxLength * maxLength ? vector.normalized * maxLength : vector;
 		}
 
-		/// <summary>The unsigned angle in degrees, 0..180.</summary>
+		/// <summary>The unsigned angle in degrees, 0..180; 0 when either is (about) zero.</summary>
 		public static float Angle(Vector3 from, Vector3 to)
 		{
+			if (from.sqrMagnitude < kEpsilon * kEpsilon || to.sqrMagnitude < kEpsilon * kEpsilon) return 0f;
 			return Mathf.Acos(Mathf.Clamp(Dot(from.normalized, to.normalized), -1f, 1f)) * Mathf.Rad2Deg;
 		}
 
