@@ -1,7 +1,13 @@
-// Stand-in for the engine's UnityEngine.ScreenOrientation (see README): declared by the core part; its members come with part P8.
+// Stand-in for the engine's UnityEngine.ScreenOrientation (see README).
 namespace UnityEngine
 {
 	public enum ScreenOrientation
 	{
+		Unknown = 0,
+		Portrait = 1,
+		PortraitUpsideDown = 2,
+		LandscapeLeft = 3,
+		LandscapeRight = 4,
+		AutoRotation = 5
 	}
 }
