@@ -35,6 +35,7 @@ namespace UnityEngine
 			Physics.Reset();
 			AudioListener.Reset();
 			AudioSettings.Reset();
+			GUI.Reset();
 		}
 
 		// Puts an asset where Resources.Load finds it; a GameObject given here leaves the scene and becomes a prefab.

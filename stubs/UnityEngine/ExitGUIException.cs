@@ -1,7 +1,13 @@
-// Stand-in for the engine's UnityEngine.ExitGUIException (see README): declared by the core part; its members come with part P6.
+// Stand-in for the engine's UnityEngine.ExitGUIException (see README): thrown by GUIUtility.ExitGUI to leave the GUI pass.
+using System;
+
 namespace UnityEngine
 {
-	public class ExitGUIException : System.Exception
+	/// <summary>GUIUtility.ExitGUI throws it; whoever runs the GUI pass catches it. The rest is System.Exception's.</summary>
+	public class ExitGUIException : Exception
 	{
+		public ExitGUIException()
+		{
+		}
 	}
 }
