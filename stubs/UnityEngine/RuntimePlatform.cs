@@ -1,8 +1,10 @@
-// Stand-in for the engine's UnityEngine.RuntimePlatform (see README): declared by the core part; the values the code names are here (engine numbers), other members come with part P8.
+// Stand-in for the engine's UnityEngine.RuntimePlatform (see README): the desktop players this stand-in can run as.
 namespace UnityEngine
 {
 	public enum RuntimePlatform
 	{
-		WindowsPlayer = 2
+		OSXPlayer = 1,
+		WindowsPlayer = 2,
+		LinuxPlayer = 13
 	}
 }

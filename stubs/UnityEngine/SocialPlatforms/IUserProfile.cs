@@ -1,4 +1,5 @@
-// Stand-in for the engine's UnityEngine.SocialPlatforms.IUserProfile (see README): declared by the core part; its members come with part P8.
+// Stand-in for the engine's UnityEngine.SocialPlatforms.IUserProfile (see README): the code names the type but uses none of
+// its members.
 namespace UnityEngine.SocialPlatforms
 {
 	public interface IUserProfile
