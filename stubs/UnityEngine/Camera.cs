@@ -1,6 +1,7 @@
 // Stand-in for the engine's UnityEngine.Camera (see README): real view/projection math and point conversions; draws nothing.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -12,7 +13,6 @@ namespace UnityEngine
 	/// </summary>
 	public class Camera : Behaviour
 	{
-		static readonly List<Camera> cameras = new List<Camera>();
 		float? customAspect;
 		Matrix4x4? customProjection;
 		Matrix4x4? customWorldToCamera;
@@ -23,7 +23,6 @@ namespace UnityEngine
 
 		public Camera()
 		{
-			cameras.Add(this);
 			fieldOfView = 60f;
 			nearClipPlane = 0.3f;
 			farClipPlane = 1000f;
@@ -77,9 +76,7 @@ namespace UnityEngine
 		{
 			get
 			{
-				List<Camera> live = cameras.FindAll(c => c != null && c.enabled && c.gameObject.activeInHierarchy);
-				live.Sort((a, b) => a.depth.CompareTo(b.depth));
-				return live.ToArray();
+				return FindObjectsOfType(typeof(Camera)).Cast<Camera>().Where(c => c.enabled).OrderBy(c => c.depth).ToArray();
 			}
 		}
 
@@ -368,7 +365,6 @@ namespace UnityEngine
 
 		internal static void ResetStatics()
 		{
-			cameras.Clear();
 			current = null;
 		}
 	}
