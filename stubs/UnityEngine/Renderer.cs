@@ -122,7 +122,7 @@ namespace UnityEngine
 				Bounds box = bounds;
 				foreach (Camera camera in Camera.allCameras)
 				{
-					if (GeometryUtility.TestPlanesAABB(GeometryUtility.CalculateFrustumPlanes(camera), box))
+					if (GeometryUtility.TestPlanesAABB(GeometryUtility.CalculateFrustumPlanes(camera.projectionMatrix * camera.worldToCameraMatrix), box))
 					{
 						return true;
 					}

@@ -6,6 +6,8 @@ namespace UnityEngine
 	/// <summary>Base of the textures: size and sampling settings. Nothing is uploaded anywhere.</summary>
 	public class Texture : Object
 	{
+		// The limits set last.
+		internal static int s_anisoForcedMin = -1, s_anisoGlobalMax = -1;
 		int textureWidth;
 		int textureHeight;
 
@@ -39,31 +41,26 @@ namespace UnityEngine
 			set { QualitySettings.masterTextureLimit = value; }
 		}
 
-		internal static int anisoMin;
-		internal static int anisoMax;
-
 		public static void SetGlobalAnisotropicFilteringLimits(int forcedMin, int globalMax)
 		{
-			anisoMin = forcedMin;
-			anisoMax = globalMax;
+			s_anisoForcedMin = forcedMin;
+			s_anisoGlobalMax = globalMax;
 		}
 
-		/// <summary>There is no graphics device, so no texture has a native name: 0.</summary>
-		public int GetNativeTextureID()
-		{
-			return 0;
-		}
-
-		/// <summary>There is no graphics device, so no texture has a native pointer: zero.</summary>
+		// There is no graphics device, so no texture has a native one.
 		public IntPtr GetNativeTexturePtr()
 		{
 			return IntPtr.Zero;
 		}
 
+		public int GetNativeTextureID()
+		{
+			return 0;
+		}
+
 		internal static void ResetStatics()
 		{
-			anisoMin = 0;
-			anisoMax = 0;
+			s_anisoForcedMin = s_anisoGlobalMax = -1;
 		}
 	}
 }
