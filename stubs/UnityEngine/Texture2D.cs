@@ -25,13 +25,11 @@ namespace UnityEngine
 
 		public Texture2D(int width, int height, TextureFormat format, bool mipmap, bool linear)
 		{
-			this.linear = linear;
 			Resize(width, height, format, mipmap);
 		}
 
 		public TextureFormat format { get; private set; }
 		public int mipmapCount { get { return mips.Length; } }
-		internal bool linear { get; private set; }
 
 		public override int width { get { return base.width; } set { Resize(value, height); } }
 		public override int height { get { return base.height; } set { Resize(width, value); } }
@@ -335,11 +333,12 @@ namespace UnityEngine
 
 		/// <summary>
 		/// Packs the textures in rows into this texture, as small as a power of two allows; when they do not
-		/// fit in maximumAtlasSize they are halved until they do. Returns each one's place in UV units.
+		/// fit in maximumAtlasSize they are halved until they do (null when even one texel each does not fit).
+		/// Returns each one's place in UV units.
 		/// </summary>
 		public Rect[] PackTextures(Texture2D[] textures, int padding, int maximumAtlasSize, bool makeNoLongerReadable)
 		{
-			for (float scale = 1f; ; scale /= 2f)
+			for (float scale = 1f; scale * maximumAtlasSize >= 1f; scale /= 2f)
 			{
 				int[] xs = new int[textures.Length], ys = new int[textures.Length], ws = new int[textures.Length], hs = new int[textures.Length];
 				int x = 0, y = 0, rowHeight = 0, usedWidth = 1, usedHeight = 1;
@@ -382,6 +381,7 @@ namespace UnityEngine
 				Apply(true, makeNoLongerReadable);
 				return rects;
 			}
+			return null;
 		}
 
 		static int NextPowerOfTwo(int value)
