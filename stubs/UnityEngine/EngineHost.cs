@@ -25,6 +25,7 @@ namespace UnityEngine
 			Coroutine.Clear();
 			lock (Resources.s_assets) Resources.s_assets.Clear();
 			Time.Reset();
+			Physics.Reset();
 			// The rendering part's settings: quality level, active and pooled render targets, current camera.
 			QualitySettings.ResetStatics(); Texture.ResetStatics(); RenderTexture.ResetStatics(); Shader.ResetStatics(); Camera.ResetStatics();
 		}
