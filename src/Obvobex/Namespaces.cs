@@ -18,3 +18,4 @@ namespace Obvobex.Elrivik.Mobile.Platform { }
 namespace Obvobex.Runtime { }
 namespace Conversions { }
 namespace UnityEngineBlocks { }
+namespace UnityEngine.Events { }

@@ -1,7 +1,11 @@
-// Stand-in for the engine's UnityEngine.DeviceType (see README): declared by the core part; its members come with part P8.
+// Stand-in for the engine's UnityEngine.DeviceType (see README).
 namespace UnityEngine
 {
 	public enum DeviceType
 	{
+		Unknown = 0,
+		Handheld = 1,
+		Console = 2,
+		Desktop = 3
 	}
 }

@@ -7,6 +7,7 @@ namespace UnityEngine
 		// coroutines, LateUpdate, end-of-frame coroutines, and last what Destroy marked for this frame.
 		public static void Frame(float deltaTime = 1f / 60f)
 		{
+			Application.BeginFrame();
 			Time.Advance(deltaTime);
 			MonoBehaviour.StartPending();
 			while (Time.FixedStep()) MonoBehaviour.SendToAll("FixedUpdate");
@@ -16,6 +17,7 @@ namespace UnityEngine
 			MonoBehaviour.SendToAll("LateUpdate");
 			Coroutine.Resume(true);
 			Object.DestroyDue();
+			Input.EndFrame();
 		}
 
 		// Empties the scene, the resources and the time (for test isolation).
@@ -25,7 +27,14 @@ namespace UnityEngine
 			Coroutine.Clear();
 			lock (Resources.s_assets) Resources.s_assets.Clear();
 			Time.Reset();
+			Application.Reset();
+			PlayerPrefs.Reset();
+			Input.Reset();
+			Screen.Reset();
+			TouchScreenKeyboard.Reset();
 			Physics.Reset();
+			AudioListener.Reset();
+			AudioSettings.Reset();
 			// The rendering part's settings: quality level, active and pooled render targets, current camera.
 			QualitySettings.ResetStatics(); Texture.ResetStatics(); RenderTexture.ResetStatics(); Shader.ResetStatics(); Camera.ResetStatics();
 		}
@@ -36,6 +45,31 @@ namespace UnityEngine
 			asset.m_isAsset = true;
 			if (asset is GameObject) ((GameObject)asset).MarkAsset();
 			lock (Resources.s_assets) Resources.s_assets.Add(new System.Collections.Generic.KeyValuePair<string, Object>(path, asset));
+		}
+
+		// The platform part: what the player's machine, its user and the build give.
+		public static void SetLevels(params string[] names) { Application.SetLevels(names); }
+		public static void SetPersistentDataPath(string path) { Application.SetPersistentDataPath(path); }
+		public static void SetScreen(float dpi, params Resolution[] resolutions) { Screen.SetDisplay(dpi, resolutions); }
+		public static void SetKey(KeyCode key, bool held) { Input.SetKey(key, held); }
+		public static void SetKey(string name, bool held) { Input.SetKey(name, held); }
+		public static void SetButton(string name, bool held) { Input.SetButton(name, held); }
+		public static void SetMouseButton(int button, bool held) { Input.SetMouseButton(button, held); }
+		public static void SetAxis(string name, float value) { Input.SetAxis(name, value); }
+		public static void SetMousePosition(Vector3 position) { Input.s_MousePosition = position; }
+		public static void SetInputString(string typed) { Input.s_InputString = typed; }
+		public static void SetDeviceOrientation(DeviceOrientation orientation) { Input.s_DeviceOrientation = orientation; }
+		public static void AddTouch(int fingerId, TouchPhase phase, Vector2 position, Vector2 deltaPosition, float deltaTime, int tapCount) { Input.AddTouch(fingerId, phase, position, deltaPosition, deltaTime, tapCount); }
+		public static void SetAcceleration(Vector3 acceleration, float deltaTime) { Input.AddAcceleration(acceleration, deltaTime); }
+		public static void CloseKeyboard(TouchScreenKeyboard keyboard, bool canceled) { keyboard.Close(canceled); }
+		public static void SetGyroscope(Quaternion attitude, Vector3 rotationRate, Vector3 rotationRateUnbiased, Vector3 gravity, Vector3 userAcceleration)
+		{
+			Gyroscope gyro = Input.gyro;
+			gyro.m_Attitude = attitude;
+			gyro.m_RotationRate = rotationRate;
+			gyro.m_RotationRateUnbiased = rotationRateUnbiased;
+			gyro.m_Gravity = gravity;
+			gyro.m_UserAcceleration = userAcceleration;
 		}
 	}
 }

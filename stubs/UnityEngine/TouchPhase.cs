@@ -1,7 +1,12 @@
-// Stand-in for the engine's UnityEngine.TouchPhase (see README): declared by the core part; its members come with part P8.
+// Stand-in for the engine's UnityEngine.TouchPhase (see README).
 namespace UnityEngine
 {
 	public enum TouchPhase
 	{
+		Began = 0,
+		Moved = 1,
+		Stationary = 2,
+		Ended = 3,
+		Canceled = 4
 	}
 }
