@@ -35,6 +35,7 @@ namespace UnityEngine
 			Physics.Reset();
 			AudioListener.Reset();
 			AudioSettings.Reset();
+			GUI.Reset();
 			// The rendering part's settings: quality level, active and pooled render targets, current camera.
 			QualitySettings.ResetStatics(); Texture.ResetStatics(); RenderTexture.ResetStatics(); Shader.ResetStatics(); Camera.ResetStatics();
 		}
