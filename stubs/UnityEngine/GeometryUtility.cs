@@ -3,6 +3,12 @@ namespace UnityEngine
 {
 	public class GeometryUtility
 	{
+		/// <summary>The planes of the camera's view frustum.</summary>
+		public static Plane[] CalculateFrustumPlanes(Camera camera)
+		{
+			return CalculateFrustumPlanes(camera.projectionMatrix * camera.worldToCameraMatrix);
+		}
+
 		/// <summary>The six planes of a world-to-clip-space matrix's frustum, normals inwards: left, right, bottom, top, near, far.</summary>
 		public static Plane[] CalculateFrustumPlanes(Matrix4x4 worldToProjectionMatrix)
 		{
