@@ -1,7 +1,11 @@
-// Stand-in for the engine's UnityEngine.CameraClearFlags (see README): declared by the core part; its members come with part P4.
+// Stand-in for the engine's UnityEngine.CameraClearFlags (see README): the values the stand-in names.
 namespace UnityEngine
 {
 	public enum CameraClearFlags
 	{
+		Skybox = 1,
+		SolidColor = 2,
+		Depth = 3,
+		Nothing = 4,
 	}
 }

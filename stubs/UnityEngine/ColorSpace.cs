@@ -1,7 +1,10 @@
-// Stand-in for the engine's UnityEngine.ColorSpace (see README): declared by the core part; its members come with part P4.
+// Stand-in for the engine's UnityEngine.ColorSpace (see README): the values the stand-in names.
 namespace UnityEngine
 {
 	public enum ColorSpace
 	{
+		Uninitialized = -1,
+		Gamma = 0,
+		Linear = 1,
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.Cubemap (see README): declared by the core part; its members come with part P4.
+// Stand-in for the engine's UnityEngine.Cubemap (see README): a texture that nothing renders into.
 namespace UnityEngine
 {
 	public class Cubemap : Texture

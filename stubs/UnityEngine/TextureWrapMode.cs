@@ -1,7 +1,9 @@
-// Stand-in for the engine's UnityEngine.TextureWrapMode (see README): declared by the core part; its members come with part P4.
+// Stand-in for the engine's UnityEngine.TextureWrapMode (see README): the values the stand-in names.
 namespace UnityEngine
 {
 	public enum TextureWrapMode
 	{
+		Repeat = 0,
+		Clamp = 1,
 	}
 }
