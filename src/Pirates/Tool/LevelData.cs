@@ -2,6 +2,7 @@ using System;
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
+using ACCESS.Message;
 
 namespace Pirates.Tool
 {
