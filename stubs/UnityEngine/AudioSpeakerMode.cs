@@ -1,7 +1,10 @@
-// Stand-in for the engine's UnityEngine.AudioSpeakerMode (see README): declared by the core part; its members come with part P5.
+// Stand-in for the engine's UnityEngine.AudioSpeakerMode (see README).
 namespace UnityEngine
 {
 	public enum AudioSpeakerMode
 	{
+		Raw = 0,
+		Mono = 1,
+		Stereo = 2
 	}
 }

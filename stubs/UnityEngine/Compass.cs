@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.Compass (see README): declared by the core part; its members come with part P8.
+// Stand-in for the engine's UnityEngine.Compass (see README): Input.compass's object; the code reads none of its members.
 namespace UnityEngine
 {
 	public class Compass

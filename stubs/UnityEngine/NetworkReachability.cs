@@ -1,8 +1,10 @@
-// Stand-in for the engine's UnityEngine.NetworkReachability (see README): declared by the core part; the values the code names are here (engine numbers), other members come with part P8.
+// Stand-in for the engine's UnityEngine.NetworkReachability (see README).
 namespace UnityEngine
 {
 	public enum NetworkReachability
 	{
-		NotReachable = 0
+		NotReachable = 0,
+		ReachableViaCarrierDataNetwork = 1,
+		ReachableViaLocalAreaNetwork = 2
 	}
 }

@@ -1,7 +1,9 @@
-// Stand-in for the engine's UnityEngine.UserAuthorization (see README): declared by the core part; its members come with part P8.
+// Stand-in for the engine's UnityEngine.UserAuthorization (see README).
 namespace UnityEngine
 {
 	public enum UserAuthorization
 	{
+		WebCam = 1,
+		Microphone = 2
 	}
 }
