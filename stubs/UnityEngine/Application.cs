@@ -23,6 +23,11 @@ namespace UnityEngine
 		private static string s_PersistentDataPath;
 		private static LogCallback s_LogCallback;
 		private static LogCallback s_LogCallbackThreaded;
+		// The frames a level load takes (the host's, EngineHost.SetLevelLoadFrames), and the frames each has had.
+		private static int s_LoadFrames = 1;
+		private static readonly Dictionary<AsyncOperation, int> s_LoadFramesPassed = new Dictionary<AsyncOperation, int>();
+		// The reachability the host gave (EngineHost.SetInternetReachability); none is this machine's.
+		private static NetworkReachability? s_Reachability;
 
 		static Application()
 		{
@@ -92,6 +97,8 @@ namespace UnityEngine
 		{
 			get
 			{
+				if (s_Reachability.HasValue)
+					return s_Reachability.Value;
 				return NetworkInterface.GetIsNetworkAvailable()
 					? NetworkReachability.ReachableViaLocalAreaNetwork : NetworkReachability.NotReachable;
 			}
@@ -215,13 +222,37 @@ namespace UnityEngine
 			s_PersistentDataPath = path;
 		}
 
-		/// <summary>At the start of a frame: the loads asked for before it are done.</summary>
+		internal static void SetLoadFrames(int frames)
+		{
+			s_LoadFrames = Math.Max(1, frames);
+		}
+
+		internal static void SetInternetReachability(NetworkReachability reachability)
+		{
+			s_Reachability = reachability;
+		}
+
+		/// <summary>
+		/// At the start of a frame: a load asked for before it has one more frame; its progress is the share of its
+		/// frames passed, and after the last it is done.
+		/// </summary>
 		internal static void BeginFrame()
 		{
 			KeyValuePair<AsyncOperation, int>[] started = s_Started.ToArray();
 			s_Started.Clear();
 			foreach (KeyValuePair<AsyncOperation, int> load in started)
 			{
+				int passed;
+				s_LoadFramesPassed.TryGetValue(load.Key, out passed);
+				passed++;
+				if (passed < s_LoadFrames)
+				{
+					s_LoadFramesPassed[load.Key] = passed;
+					load.Key.progress = (float)passed / s_LoadFrames;
+					s_Started.Add(load);
+					continue;
+				}
+				s_LoadFramesPassed.Remove(load.Key);
 				Load(load.Value);
 				load.Key.progress = 1f;
 				load.Key.isDone = true;
@@ -232,6 +263,9 @@ namespace UnityEngine
 		{
 			s_Levels.Clear();
 			s_Started.Clear();
+			s_LoadFramesPassed.Clear();
+			s_LoadFrames = 1;
+			s_Reachability = null;
 			s_LoadedLevel = -1;
 			s_LoadedLevelName = "";
 			s_Quitting = false;

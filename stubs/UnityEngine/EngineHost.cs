@@ -48,6 +48,8 @@ namespace UnityEngine
 		// The platform part: what the player's machine, its user and the build give.
 		public static void SetLevels(params string[] names) { Application.SetLevels(names); }
 		public static void SetPersistentDataPath(string path) { Application.SetPersistentDataPath(path); }
+		public static void SetLevelLoadFrames(int frames) { Application.SetLoadFrames(frames); }
+		public static void SetInternetReachability(NetworkReachability reachability) { Application.SetInternetReachability(reachability); }
 		public static void SetScreen(float dpi, params Resolution[] resolutions) { Screen.SetDisplay(dpi, resolutions); }
 		public static void SetKey(KeyCode key, bool held) { Input.SetKey(key, held); }
 		public static void SetKey(string name, bool held) { Input.SetKey(name, held); }
