@@ -184,10 +184,15 @@ namespace UnityEngine
 			return FindObjectsOfType(type).FirstOrDefault();
 		}
 
-		// Live objects of the type, less assets and what sits on inactive GameObjects.
+		// Live objects of the type, less assets and what sits on inactive GameObjects, in an array of that type
+		// (as the engine gives it, so `as DeathObject[]` and `(Camera[])` hold).
 		public static Object[] FindObjectsOfType(Type type)
 		{
-			return Live().Where(o => type.IsInstanceOfType(o) && !o.m_isAsset && o.InActiveScene()).ToArray();
+			Object[] found = Live().Where(o => type.IsInstanceOfType(o) && !o.m_isAsset && o.InActiveScene()).ToArray();
+			if (!type.IsSubclassOf(typeof(Object))) return found;
+			Array typed = Array.CreateInstance(type, found.Length);
+			Array.Copy(found, typed, found.Length);
+			return (Object[])typed;
 		}
 
 		public static Object[] FindSceneObjectsOfType(Type type)
@@ -222,7 +227,11 @@ namespace UnityEngine
 		// Empties the scene and the pending destroys (the host's reset).
 		internal static void Clear()
 		{
-			lock (s_live) s_live.Clear();
+			// What the scene held is gone: a script's static reference to it now compares equal to null.
+			lock (s_live) {
+				foreach (Object o in s_live) o.m_destroyed = true;
+				s_live.Clear();
+			}
 			lock (s_doomed) s_doomed.Clear();
 		}
 
