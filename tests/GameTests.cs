@@ -505,7 +505,7 @@ namespace Tests
 		{
 			NewRun();
 			OnVoteHandler vote = NewVotePrompt();
-			Frames(31, 10f);
+			Frames(33, 10f);
 			Assert.Equal(0, Widgets());
 
 			SceneManager.Instance.LoadLevel("Level_2_1");
@@ -532,7 +532,7 @@ namespace Tests
 			NewVotePrompt();
 			if (!online)
 				EngineHost.SetInternetReachability(NetworkReachability.NotReachable);
-			Frames(31, 10f);
+			Frames(33, 10f);
 			SceneManager.Instance.LoadLevel("Level_2_1");
 			Frames(3);
 			Assert.Equal(online ? 1 : 0, Widgets());
@@ -540,7 +540,7 @@ namespace Tests
 				Bus.MessageCall(this, answer);
 
 			SceneManager.Instance.LoadLevel("Level_3_1");
-			Frames(31, 10f);
+			Frames(33, 10f);
 			SceneManager.Instance.LoadLevel("Level_1_2");
 			Frames(3);
 			Assert.Equal(answer == null && online ? 1 : 0, Widgets());
