@@ -36,6 +36,8 @@ namespace UnityEngine
 			AudioListener.Reset();
 			AudioSettings.Reset();
 			GUI.Reset();
+			// The rendering part's settings: quality level, active and pooled render targets, current camera.
+			QualitySettings.ResetStatics(); Texture.ResetStatics(); RenderTexture.ResetStatics(); Shader.ResetStatics(); Camera.ResetStatics();
 		}
 
 		// Puts an asset where Resources.Load finds it; a GameObject given here leaves the scene and becomes a prefab.

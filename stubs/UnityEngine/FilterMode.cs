@@ -1,7 +1,10 @@
-// Stand-in for the engine's UnityEngine.FilterMode (see README): declared by the core part; its members come with part P4.
+// Stand-in for the engine's UnityEngine.FilterMode (see README): the values the stand-in names.
 namespace UnityEngine
 {
 	public enum FilterMode
 	{
+		Point = 0,
+		Bilinear = 1,
+		Trilinear = 2,
 	}
 }
