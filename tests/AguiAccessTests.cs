@@ -15,17 +15,6 @@ namespace Tests
 	public class AguiAccessTests
 	{
 		/// <summary>Records each run of its entry trigger.</summary>
-		private class Probe : LogicBlock
-		{
-			public int Runs;
-
-			[EntryTrigger]
-			public void In()
-			{
-				Runs++;
-			}
-		}
-
 		/// <summary>Fires its one output trigger when the test says so.</summary>
 		private class Starter : LogicBlock
 		{
@@ -107,11 +96,11 @@ namespace Tests
 			Mouse(Over, false);
 			Mouse(Over, true);
 			Mouse(Vector3.zero, false);
-			Assert.Equal(0, received.Runs);
+			Assert.Equal(0, received.Runs.Count);
 
 			Mouse(Over, true);
 			Mouse(Over, false);
-			Assert.Equal(1, received.Runs);
+			Assert.Equal(1, received.Runs.Count);
 			Assert.Same(click, block.sender.Value);
 			Assert.Same(click.gameObject, block.senderGo.Value);
 		}
@@ -268,7 +257,7 @@ namespace Tests
 			Assert.Equal(new[] { "on", "off" }, events);
 			Assert.True(AguiFsm.GetStateCondition(FSMStates.AIM_OFF));
 			Assert.Equal(false, sight.sightOn.Value);
-			Assert.Equal(1, sightOff.Runs);
+			Assert.Equal(1, sightOff.Runs.Count);
 		}
 
 		[Fact]
@@ -396,8 +385,8 @@ namespace Tests
 			Assert.Equal(new object[] { 2, new Vector3(1, 2, 3), true }, new[] { sightShoot.index.Value, sightShoot.point.Value, sightShoot.bonus.Value });
 			Assert.Equal(true, score.isPlayerWin.Value);
 			Assert.Equal(3, ball.Index.Value);
-			Assert.Equal(1, balls.Runs);
-			Assert.Equal(1, fired.Runs);
+			Assert.Equal(1, balls.Runs.Count);
+			Assert.Equal(1, fired.Runs.Count);
 		}
 
 		[Fact]
@@ -427,7 +416,7 @@ namespace Tests
 			Object.DestroyImmediate(graph.gameObject);
 			AguiFsm.SetStateOn(FSM2VisualStudio.Comix.ON, this);
 
-			Assert.Equal(new[] { 1, 1, 1, 1 }, new[] { enabled.Runs, disabled.Runs, on.Runs, off.Runs });
+			Assert.Equal(new[] { 1, 1, 1, 1 }, new[] { enabled.Runs.Count, disabled.Runs.Count, on.Runs.Count, off.Runs.Count });
 		}
 
 		[Fact]
@@ -454,7 +443,7 @@ namespace Tests
 
 			Assert.Equal(new object[] { 1, true, true, new Vector2(7, 8) }, new[] { joystick.tapCountOut.Value, joystick.isFingerDownOut.Value, joystick.isTapBeganOut.Value, joystick.positionOut.Value });
 			Assert.Equal(new Vector3(4, 5, 6), transform.positionOut.Value);
-			Assert.Equal(1, wide.Runs);
+			Assert.Equal(1, wide.Runs.Count);
 		}
 
 		[Fact]

@@ -11,18 +11,6 @@ namespace Tests
 	public class GuiCallsTests
 	{
 		/// <summary>Records each run, with the value of seen at that moment.</summary>
-		private class Probe : LogicBlock
-		{
-			public readonly List<object> Runs = new List<object>();
-			public Variable seen;
-
-			[EntryTrigger]
-			public void In()
-			{
-				Runs.Add(seen.Value);
-			}
-		}
-
 		/// <summary>The host's part: a new event becomes the current one, which starts a GUI pass.</summary>
 		private static void Send(EventType type, float x, float y, char character = '\0')
 		{

@@ -11,17 +11,6 @@ namespace Tests
 	public class MathTests
 	{
 		/// <summary>Counts the runs of its entry trigger.</summary>
-		private class Probe : LogicBlock
-		{
-			public int Runs;
-
-			[EntryTrigger]
-			public void In()
-			{
-				Runs++;
-			}
-		}
-
 		private static Probe[] Route(ElrivikComponent graph, LogicBlock compare)
 		{
 			Probe onTrue = graph.AddBlock(new Probe()), onFalse = graph.AddBlock(new Probe());
@@ -60,7 +49,7 @@ namespace Tests
 			Assert.Equal(3f, moved.x, 4);
 			Assert.Equal(2f, moved.y, 4);
 			Assert.Equal(3f, moved.z, 4);
-			Assert.Equal(new[] { 1, 0 }, new[] { routes[0].Runs, routes[1].Runs });
+			Assert.Equal(new[] { 1, 0 }, new[] { routes[0].Runs.Count, routes[1].Runs.Count });
 		}
 
 		[Fact]
@@ -76,7 +65,7 @@ namespace Tests
 			same.bIn.Value = 1000.01f;
 			same.In();
 
-			Assert.Equal(new[] { 1, 1 }, new[] { routes[0].Runs, routes[1].Runs });
+			Assert.Equal(new[] { 1, 1 }, new[] { routes[0].Runs.Count, routes[1].Runs.Count });
 			Assert.Equal(false, same.result.Value);
 		}
 
@@ -95,7 +84,7 @@ namespace Tests
 			hit.In();
 
 			Assert.Equal(4f, distance, 4);
-			Assert.Equal(new[] { 1, 1 }, new[] { routes[0].Runs, routes[1].Runs });
+			Assert.Equal(new[] { 1, 1 }, new[] { routes[0].Runs.Count, routes[1].Runs.Count });
 		}
 
 		[Fact]
@@ -123,7 +112,7 @@ namespace Tests
 			test.In();
 
 			Assert.Equal(6, ((Plane[])planes.result.Value).Length);
-			Assert.Equal(new[] { 1, 2 }, new[] { routes[0].Runs, routes[1].Runs });
+			Assert.Equal(new[] { 1, 2 }, new[] { routes[0].Runs.Count, routes[1].Runs.Count });
 		}
 
 		[Fact]
@@ -142,7 +131,7 @@ namespace Tests
 
 			Assert.Equal("Object creation error!", make.errorMessage.Value);
 			Assert.Null(make.result.Value);
-			Assert.Equal(new[] { 0, 1 }, new[] { onExit.Runs, onError.Runs });
+			Assert.Equal(new[] { 0, 1 }, new[] { onExit.Runs.Count, onError.Runs.Count });
 		}
 
 		[Fact]

@@ -11,18 +11,6 @@ namespace Tests
 	public class PhysicsTests
 	{
 		/// <summary>Records the value it is shown each time it runs.</summary>
-		private class Probe : LogicBlock
-		{
-			public readonly List<object> Seen = new List<object>();
-			public Variable value;
-
-			[EntryTrigger]
-			public void In()
-			{
-				Seen.Add(value.Value);
-			}
-		}
-
 		private static T Place<T>(Vector3 position, int layer = 0) where T : Collider
 		{
 			GameObject shape = new GameObject(typeof(T).Name);
@@ -44,7 +32,7 @@ namespace Tests
 			ray.Link("FALSE", missed);
 			point.Link("Exit", hit);
 			point.RaycastHitIn = ray.hitInfoOut;
-			hit.value = point.pointOut;
+			hit.seen = point.pointOut;
 			graph.Run();
 
 			ray.originIn.Value = new Vector3(0f, 0.25f, 0f);
@@ -55,10 +43,10 @@ namespace Tests
 			box.transform.position = new Vector3(3f, 0f, 5f);
 			ray.In();
 
-			Vector3 at = (Vector3)Assert.Single(hit.Seen);
+			Vector3 at = (Vector3)Assert.Single(hit.Runs);
 			Assert.Equal(0.25f, at.y, 3);
 			Assert.Equal(4.5f, at.z, 3);
-			Assert.Single(missed.Seen);
+			Assert.Single(missed.Runs);
 		}
 
 		[Fact]
@@ -74,8 +62,8 @@ namespace Tests
 			get.Link("Exit", read);
 			get.Link("Error", error);
 			get.RigidbodyIn = set.RigidbodyOut;
-			read.value = get.massOut;
-			error.value = get.errorMessage;
+			read.seen = get.massOut;
+			error.seen = get.errorMessage;
 			graph.Run();
 
 			set.RigidbodyIn.Value = body;
@@ -85,8 +73,8 @@ namespace Tests
 			get.In();
 
 			Assert.Equal(3.5f, body.mass);
-			Assert.Equal(new object[] { 3.5f }, read.Seen);
-			Assert.Equal(new object[] { "Rigidbody is NULL" }, error.Seen);
+			Assert.Equal(new object[] { 3.5f }, read.Runs);
+			Assert.Equal(new object[] { "Rigidbody is NULL" }, error.Runs);
 		}
 
 		[Fact]
@@ -172,7 +160,7 @@ namespace Tests
 			ignore.In();
 			controller.Move(new Vector3(5f, 0f, 0f));
 
-			Assert.Single(ignored.Seen);
+			Assert.Single(ignored.Runs);
 			Assert.Equal(5f, controller.transform.position.x, 3);
 			Assert.Equal(CollisionFlags.None, controller.collisionFlags);
 		}

@@ -12,17 +12,6 @@ namespace Tests
 	public class RenderingTests
 	{
 		/// <summary>Counts the runs of its entry trigger.</summary>
-		private class Probe : LogicBlock
-		{
-			public int Runs;
-
-			[EntryTrigger]
-			public void In()
-			{
-				Runs++;
-			}
-		}
-
 		/// <summary>A camera at (0, 0, -10) looking down +z that renders into a 640x480 texture.</summary>
 		private static Camera NewCamera(bool orthographic = false)
 		{
@@ -126,7 +115,7 @@ namespace Tests
 			load.In();
 
 			Assert.Equal(false, load.result.Value);
-			Assert.Equal(1, onFalse.Runs);
+			Assert.Equal(1, onFalse.Runs.Count);
 			Assert.Equal(4, ((Texture2D)load.Texture2DIn.Value).width);
 		}
 
@@ -146,8 +135,8 @@ namespace Tests
 			bounds.In();
 
 			Assert.Equal("Renderer is NULL", bounds.errorMessage.Value);
-			Assert.Equal(2, onError.Runs);
-			Assert.Equal(0, onExit.Runs);
+			Assert.Equal(2, onError.Runs.Count);
+			Assert.Equal(0, onExit.Runs.Count);
 		}
 
 		[Fact]

@@ -11,7 +11,7 @@ namespace Tests
 	public class RuntimeTests
 	{
 		/// <summary>Records each run of its entry trigger.</summary>
-		private class Probe : LogicBlock
+		private class Recorder : LogicBlock
 		{
 			public readonly List<string> Runs = new List<string>();
 			public Variable seen;
@@ -60,8 +60,8 @@ namespace Tests
 		{
 			ElrivikComponent graph = TestHost.NewGraph();
 			SpaceCompareDo compare = graph.AddBlock(new SpaceCompareDo());
-			Probe onTrue = graph.AddBlock(new Probe());
-			Probe onFalse = graph.AddBlock(new Probe());
+			Recorder onTrue = graph.AddBlock(new Recorder());
+			Recorder onFalse = graph.AddBlock(new Recorder());
 			compare.Link("TRUE", onTrue);
 			compare.Link("FALSE", onFalse, "Other");
 			onTrue.seen = compare.result;
@@ -81,8 +81,8 @@ namespace Tests
 		{
 			ElrivikComponent graph = TestHost.NewGraph();
 			TransformTranslateDo translate = graph.AddBlock(new TransformTranslateDo());
-			Probe onExit = graph.AddBlock(new Probe());
-			Probe onError = graph.AddBlock(new Probe());
+			Recorder onExit = graph.AddBlock(new Recorder());
+			Recorder onError = graph.AddBlock(new Recorder());
 			translate.Link("Exit", onExit);
 			translate.Link("Error", onError);
 			translate.translationOut.Value = "before";
@@ -103,8 +103,8 @@ namespace Tests
 			ElrivikComponent graph = TestHost.NewGraph();
 			DebugLogDo log = graph.AddBlock(new DebugLogDo());
 			LogWithoutCustomTriggers quiet = graph.AddBlock(new LogWithoutCustomTriggers());
-			Probe fromLog = graph.AddBlock(new Probe());
-			Probe fromQuiet = graph.AddBlock(new Probe());
+			Recorder fromLog = graph.AddBlock(new Recorder());
+			Recorder fromQuiet = graph.AddBlock(new Recorder());
 			log.Link(log.AddCustomTrigger(), fromLog);
 			quiet.Link(quiet.AddCustomTrigger(), fromQuiet);
 
@@ -120,7 +120,7 @@ namespace Tests
 		{
 			ElrivikComponent graph = TestHost.NewGraph();
 			TimetimeGet time = graph.AddBlock(new TimetimeGet());
-			Probe reader = graph.AddBlock(new Probe());
+			Recorder reader = graph.AddBlock(new Recorder());
 			reader.seen = time.time;
 
 			float before = (float)reader.seen.Value;

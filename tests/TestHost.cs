@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Obvobex.Elrivik.Runtime;
 using UnityEngine;
 using Xunit;
@@ -27,6 +28,19 @@ namespace Tests
 		{
 			graph.gameObject.SetActive(true);
 			EngineHost.Frame();
+		}
+	}
+
+	/// <summary>A block that records its seen input each time its entry trigger runs.</summary>
+	public class Probe : LogicBlock
+	{
+		public readonly List<object> Runs = new List<object>();
+		public Variable seen;
+
+		[EntryTrigger]
+		public void In()
+		{
+			Runs.Add(seen.Value);
 		}
 	}
 }
