@@ -138,11 +138,6 @@ namespace UnityEngine
 			return m_components.Where(type.IsInstanceOfType).ToArray();
 		}
 
-		public T[] GetComponents<T>() where T : Component
-		{
-			return GetComponents(typeof(T)).Cast<T>().ToArray();
-		}
-
 		public Component GetComponentInChildren(Type type)
 		{
 			return GetComponentsInChildren(type, false).FirstOrDefault();
