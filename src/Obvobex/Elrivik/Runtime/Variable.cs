@@ -23,10 +23,6 @@ namespace Obvobex.Elrivik.Runtime
 
 		private object value;
 
-		public Variable()
-		{
-		}
-
 		public Variable(Type type)
 		{
 			Type = type;
