@@ -10,18 +10,9 @@ namespace Tests
 	[Collection("Engine")]
 	public class RuntimeTests
 	{
-		/// <summary>Records each run of its entry trigger.</summary>
-		private class Recorder : LogicBlock
+		/// <summary>A Probe with a second, private entry trigger.</summary>
+		private class Recorder : Probe
 		{
-			public readonly List<string> Runs = new List<string>();
-			public Variable seen;
-
-			[EntryTrigger]
-			public void In()
-			{
-				Runs.Add(seen.Value == null ? "run" : seen.Value.ToString());
-			}
-
 			[EntryTrigger]
 			private void Other()
 			{
@@ -72,8 +63,8 @@ namespace Tests
 			compare.rhs.Value = Space.World;
 			compare.In();
 
-			Assert.Equal(new[] { "True" }, onTrue.Runs);
-			Assert.Equal(new[] { "other" }, onFalse.Runs);
+			Assert.Equal(new object[] { true }, onTrue.Runs);
+			Assert.Equal(new object[] { "other" }, onFalse.Runs);
 		}
 
 		[Fact]
