@@ -342,7 +342,7 @@ namespace Tests
 			Assert.False(Levels.GetLevelInfo("Level_2_2").IsOpen);
 			Assert.Equal(100, GameToolsFactory.GetCoinManager().GetCountCoins());
 
-			((BillingStore)UnityEngine.Object.FindObjectOfType(typeof(BillingStore))).AnswerPaid(true);
+			BillingStore.AnswerPaid((BillingStore)UnityEngine.Object.FindObjectOfType(typeof(BillingStore)), true);
 			Bus.MessageCall(this, ShopCommand.BuyUnlock.ToString(), TypeCampaign.Second);
 			Assert.True(Levels.GetLevelInfo("Level_3_2").IsOpen);
 		}

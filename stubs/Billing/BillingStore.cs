@@ -1,6 +1,7 @@
 // Stand-in for the app store's billing (an outside service, see README): it takes the shop's real-money campaign buy
 // (ShopCommand.BuyCampaign on the AGUI bus) and answers unpaid, so the campaign stays locked. Only a test's own call
-// (AnswerPaid) makes it answer paid, and then the campaign's levels open.
+// (AnswerPaid) makes it answer paid, and then the campaign's levels open. AnswerPaid is static so that the engine's
+// SendMessage/BroadcastMessage (which the game's blocks call with any method name) cannot reach it.
 using Obvobex.AGUI.Message;
 using Pirates.Tool;
 using UnityEngine;
@@ -11,9 +12,9 @@ namespace Billing
 	{
 		bool answerPaid;
 
-		public void AnswerPaid(bool paid)
+		public static void AnswerPaid(BillingStore store, bool paid)
 		{
-			answerPaid = paid;
+			store.answerPaid = paid;
 		}
 
 		void Awake()
