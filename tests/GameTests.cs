@@ -374,6 +374,8 @@ namespace Tests
 			var rewards = new List<int>();
 			Bus.MessageRegister<int>(this, ScoreCmd.UpdateRewardCoins.ToString(), c => rewards.Add(c));
 			Hear(Name.Disable_HighScore.ToString(), Name.TickSoundStart.ToString(), Name.NewHighScore.ToString(), Name.Disable_ButtonNext.ToString());
+			var logs = new List<string>();
+			Application.RegisterLogCallback((text, stack, type) => logs.Add(text));
 			Frames(5);
 
 			Bus.MessageCall(this, Name.Show_VictoryWindow.ToString(), 2500);
@@ -387,6 +389,7 @@ namespace Tests
 			Assert.Equal(140, GameToolsFactory.GetCoinManager().GetCountCoins());
 			LevelDataInfo level = Levels.GetLevelInfo("Level_1_1");
 			Assert.Equal(new[] { 2500, 3 }, new[] { level.Score, level.Stars });
+			Assert.Contains("Game Center did not take the score 2500", logs);
 		}
 
 		[Fact]
