@@ -342,7 +342,7 @@ namespace Tests
 			Assert.False(Levels.GetLevelInfo("Level_2_2").IsOpen);
 			Assert.Equal(100, GameToolsFactory.GetCoinManager().GetCountCoins());
 
-			((BillingStore)UnityEngine.Object.FindObjectOfType(typeof(BillingStore))).AnswerPaid(true);
+			BillingStore.AnswerPaid((BillingStore)UnityEngine.Object.FindObjectOfType(typeof(BillingStore)), true);
 			Bus.MessageCall(this, ShopCommand.BuyUnlock.ToString(), TypeCampaign.Second);
 			Assert.True(Levels.GetLevelInfo("Level_3_2").IsOpen);
 		}
@@ -374,6 +374,8 @@ namespace Tests
 			var rewards = new List<int>();
 			Bus.MessageRegister<int>(this, ScoreCmd.UpdateRewardCoins.ToString(), c => rewards.Add(c));
 			Hear(Name.Disable_HighScore.ToString(), Name.TickSoundStart.ToString(), Name.NewHighScore.ToString(), Name.Disable_ButtonNext.ToString());
+			var logs = new List<string>();
+			Application.RegisterLogCallback((text, stack, type) => logs.Add(text));
 			Frames(5);
 
 			Bus.MessageCall(this, Name.Show_VictoryWindow.ToString(), 2500);
@@ -387,6 +389,7 @@ namespace Tests
 			Assert.Equal(140, GameToolsFactory.GetCoinManager().GetCountCoins());
 			LevelDataInfo level = Levels.GetLevelInfo("Level_1_1");
 			Assert.Equal(new[] { 2500, 3 }, new[] { level.Score, level.Stars });
+			Assert.Contains("Game Center did not take the score 2500", logs);
 		}
 
 		[Fact]
