@@ -30,14 +30,7 @@ namespace ACCESS.FSM
 		/// <summary>True when at least one of the states is active; none listed is none active.</summary>
 		public static bool IsAnyStateActive(FSMStates[] fsmStates)
 		{
-			if (fsmStates == null)
-				return false;
-			foreach (FSMStates state in fsmStates)
-			{
-				if (states.Contains(state))
-					return true;
-			}
-			return false;
+			return Obvobex.AGUI.FSM.FSMCore.AnyOn(states, fsmStates);
 		}
 
 		public static void ClearAllStates()

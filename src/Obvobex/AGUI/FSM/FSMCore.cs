@@ -41,14 +41,7 @@ namespace Obvobex.AGUI.FSM
 		/// <summary>True when at least one of the states is on; none listed is none on.</summary>
 		public static bool IsAnyStateValid(FSMStates[] fsmStates)
 		{
-			if (fsmStates == null)
-				return false;
-			foreach (FSMStates state in fsmStates)
-			{
-				if (states.Contains(state))
-					return true;
-			}
-			return false;
+			return AnyOn(states, fsmStates);
 		}
 
 		/// <summary>The callback gets true when the state turns on and false when it turns off.</summary>
@@ -81,6 +74,19 @@ namespace Obvobex.AGUI.FSM
 				if (watcher.State == state)
 					watcher.Callback(on);
 			}
+		}
+
+		/// <summary>True when at least one of the states is in the set of states on (shared with ACCESS.FSM).</summary>
+		internal static bool AnyOn(HashSet<FSMStates> on, FSMStates[] fsmStates)
+		{
+			if (fsmStates == null)
+				return false;
+			foreach (FSMStates state in fsmStates)
+			{
+				if (on.Contains(state))
+					return true;
+			}
+			return false;
 		}
 
 		internal static string Group(FSMStates state)
