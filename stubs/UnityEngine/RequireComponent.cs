@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.RequireComponent (see README): the attribute only, naming the required type.
+// Stand-in for the engine's UnityEngine.RequireComponent (see README): the attribute only.
 using System;
 
 namespace UnityEngine
@@ -6,11 +6,8 @@ namespace UnityEngine
 	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
 	public sealed class RequireComponent : Attribute
 	{
-		public Type m_Type0;
-
 		public RequireComponent(Type requiredComponent)
 		{
-			m_Type0 = requiredComponent;
 		}
 	}
 }
