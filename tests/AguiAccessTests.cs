@@ -14,7 +14,6 @@ namespace Tests
 	[Collection("Engine")]
 	public class AguiAccessTests
 	{
-		/// <summary>Records each run of its entry trigger.</summary>
 		/// <summary>Fires its one output trigger when the test says so.</summary>
 		private class Starter : LogicBlock
 		{
@@ -84,7 +83,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void AClickOverTheElementSendsItsMessageToTheGraph()
+		public void AClickOverTheElementWhileItsStatesAreOnSendsItsMessageToTheGraph()
 		{
 			ElrivikComponent graph = NewGraph();
 			OnAGUIMessageBlock block;
@@ -96,8 +95,13 @@ namespace Tests
 			Mouse(Over, false);
 			Mouse(Over, true);
 			Mouse(Vector3.zero, false);
+			click.usingFsm = true;
+			click.fsmStates = new[] { FSMStates.Game_InPlay };
+			Mouse(Over, true);
+			Mouse(Over, false);
 			Assert.Equal(0, received.Runs.Count);
 
+			AguiFsm.SetStateOn(FSMStates.Game_InPlay, this);
 			Mouse(Over, true);
 			Mouse(Over, false);
 			Assert.Equal(1, received.Runs.Count);
