@@ -26,14 +26,5 @@ namespace UnityEngine
 			if (string.IsNullOrEmpty(layerName)) return -1;
 			return System.Array.IndexOf(s_BuiltIn, layerName);
 		}
-
-		public static implicit operator int(LayerMask mask) { return mask.m_Mask; }
-
-		public static implicit operator LayerMask(int intVal)
-		{
-			LayerMask mask;
-			mask.m_Mask = intVal;
-			return mask;
-		}
 	}
 }
