@@ -10,7 +10,6 @@ namespace Tests
 	[Collection("Engine")]
 	public class GuiCallsTests
 	{
-		/// <summary>Records each run, with the value of seen at that moment.</summary>
 		/// <summary>The host's part: a new event becomes the current one, which starts a GUI pass.</summary>
 		private static void Send(EventType type, float x, float y, char character = '\0')
 		{

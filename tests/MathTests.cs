@@ -10,7 +10,7 @@ namespace Tests
 	[Collection("Engine")]
 	public class MathTests
 	{
-		/// <summary>Counts the runs of its entry trigger.</summary>
+		/// <summary>Probes on the compare block's TRUE and FALSE routes, in that order.</summary>
 		private static Probe[] Route(ElrivikComponent graph, LogicBlock compare)
 		{
 			Probe onTrue = graph.AddBlock(new Probe()), onFalse = graph.AddBlock(new Probe());

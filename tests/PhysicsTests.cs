@@ -10,7 +10,7 @@ namespace Tests
 	[Collection("Engine")]
 	public class PhysicsTests
 	{
-		/// <summary>Records the value it is shown each time it runs.</summary>
+		/// <summary>A collider of the kind asked for on a new object at that position and layer.</summary>
 		private static T Place<T>(Vector3 position, int layer = 0) where T : Collider
 		{
 			GameObject shape = new GameObject(typeof(T).Name);

@@ -11,7 +11,6 @@ namespace Tests
 	[Collection("Engine")]
 	public class RenderingTests
 	{
-		/// <summary>Counts the runs of its entry trigger.</summary>
 		/// <summary>A camera at (0, 0, -10) looking down +z that renders into a 640x480 texture.</summary>
 		private static Camera NewCamera(bool orthographic = false)
 		{
