@@ -359,7 +359,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void TheUiiReceiversFireOnTheirMessagesUntilTheGraphIsDestroyed()
+		public void TheUiiReceiversFireOnceOnTheirMessagesUntilTheGraphIsDestroyed()
 		{
 			ElrivikComponent graph = NewGraph();
 			Starter start = graph.AddBlock(new Starter());
@@ -375,6 +375,8 @@ namespace Tests
 			fire.Link("Received", fired);
 			bonusBalls.Link("Receive", balls);
 			graph.Run();
+			graph.gameObject.SetActive(false);
+			graph.Run();
 
 			shoot.Index.Value = 2;
 			shoot.TargetPoint.Value = new Vector3(1, 2, 3);
@@ -383,7 +385,8 @@ namespace Tests
 			Manager.MessageCall(this, "UIMessages/GUI/SetCannonBall", 3);
 			Manager.MessageCall(this, "UIMessages/Sight/ChangeBonusBalls", true);
 			Manager.MessageCall(this, "UIMessages/GUI/FireButtonDown");
-			Object.DestroyImmediate(graph.gameObject);
+			Object.Destroy(graph.gameObject);
+			EngineHost.Frame();
 			Manager.MessageCall(this, "UIMessages/GUI/FireButtonDown");
 
 			Assert.Equal(new object[] { 2, new Vector3(1, 2, 3), true }, new[] { sightShoot.index.Value, sightShoot.point.Value, sightShoot.bonus.Value });

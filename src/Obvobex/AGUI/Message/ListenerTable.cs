@@ -4,9 +4,10 @@ using System.Collections.Generic;
 namespace Obvobex.AGUI.Message
 {
 	/// <summary>
-	/// The listeners of one message bus, by message name, in the order they registered. A name
-	/// registered twice keeps both entries; an unregister removes one entry of the same owner and
-	/// the same (equal) delegate. Shared by the AGUI bus and the ACCESS bus, each with its own table.
+	/// The listeners of one message bus, by message name, in the order they registered. The same
+	/// owner registering an equal delegate under a name again keeps one entry; an unregister
+	/// removes the entry of the same owner and the same (equal) delegate. Shared by the AGUI bus
+	/// and the ACCESS bus, each with its own table.
 	/// </summary>
 	internal sealed class ListenerTable
 	{
@@ -31,7 +32,8 @@ namespace Obvobex.AGUI.Message
 			List<Listener> list;
 			if (!listeners.TryGetValue(name, out list))
 				listeners[name] = list = new List<Listener>();
-			list.Add(new Listener { Owner = owner, Callback = callback, Run = run });
+			if (!list.Exists(l => ReferenceEquals(l.Owner, owner) && Equals(l.Callback, callback)))
+				list.Add(new Listener { Owner = owner, Callback = callback, Run = run });
 		}
 
 		public void Remove(object owner, string name, Delegate callback)
