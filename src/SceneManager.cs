@@ -146,21 +146,21 @@ public class SceneManager : MonoBehaviour, Receiver {
         while (!async.isDone) {
 
             loadProgress = async.progress;
-            // Checked from the highest threshold down so each tick sends one message; a threshold
-            // can fire again when progress moves back across a lower one.
-            if (loadProgress > 0.9f && currentProgress != 0.9f) {
+            // Checked from the highest threshold down so each tick sends at most one message; each
+            // is sent once, in rising order.
+            if (loadProgress > 0.9f && currentProgress < 0.9f) {
                 currentProgress = 0.9f;
                 Message.MessageCall(gameObject, MessageNames.ConvertToString(MessageName.LoadingScreen_80));
             }
-            else if (loadProgress > 0.8f && currentProgress != 0.8f) {
+            else if (loadProgress > 0.8f && currentProgress < 0.8f) {
                 currentProgress = 0.8f;
                 Message.MessageCall(gameObject, MessageNames.ConvertToString(MessageName.LoadingScreen_60));
             }
-            else if (loadProgress > 0.7f && currentProgress != 0.7f) {
+            else if (loadProgress > 0.7f && currentProgress < 0.7f) {
                 currentProgress = 0.7f;
                 Message.MessageCall(gameObject, MessageNames.ConvertToString(MessageName.LoadingScreen_40));
             }
-            else if (loadProgress > 0.6f && currentProgress != 0.6f) {
+            else if (loadProgress > 0.6f && currentProgress < 0.6f) {
                 currentProgress = 0.6f;
                 Message.MessageCall(gameObject, MessageNames.ConvertToString(MessageName.LoadingScreen_20));
             }

@@ -226,7 +226,7 @@ namespace Tests
 		public void SceneLoading_ClearsTheOldScene_ShowsProgress_ThenRunsListenersAndQueuedCommands()
 		{
 			NewRun();
-			EngineHost.SetLevelLoadFrames(10);
+			EngineHost.SetLevelLoadFrames(20);
 			GameObject old = new GameObject("OldRoot");
 			new GameObject("Child").transform.parent = old.transform;
 			SceneManager scenes = SceneManager.Instance;
@@ -236,13 +236,13 @@ namespace Tests
 
 			scenes.LoadLevel("Level_2_1");
 			scenes.LoadLevel("Geo_1_7");
-			Frames(20);
+			Frames(30);
 			Assert.False(old);
 			Assert.True(SceneManager.GetLoadingScreen().GetSelfGameObject().camera.enabled);
 
 			Assert.Equal("Level_2_1", Application.loadedLevelName);
 			Assert.Equal("Level_2_1", SceneManager.GetActiveSceneName());
-			Assert.Equal(new[] { "LoadingScreen_20", "LoadingScreen_40", "LoadingScreen_60" }, LoadingBar.Shown);
+			Assert.Equal(new[] { "LoadingScreen_20", "LoadingScreen_40", "LoadingScreen_60", "LoadingScreen_80" }, LoadingBar.Shown);
 			Assert.Equal(new[] { "SceneManager_BeforeLoadNewScene", "Shop_PurchaseSuccessful" }, heard);
 			Assert.True(AccessFsm.IsActive(FSMStates.LOADING_OnSceneWasLoaded));
 			Assert.True(AccessFsm.IsActive(FSMStates.Comix_ON));
