@@ -141,6 +141,7 @@ public class VictoryWindowHandler : AccessEventHandler
             yield return new WaitForSeconds(TimeSetScore / levelCountScore * 400);
         }
         countScore.SetText(Mathf.Clamp(_finishScore - _countScore, 0, _finishScore).ToString());
+        IndicateSrars(countStar);
         
         if (IsNewRecord(_finishScore, prevRecord) && levelCompleteBefore)
         {

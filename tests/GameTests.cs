@@ -349,7 +349,7 @@ namespace Tests
 
 		private VictoryWindowHandler NewVictoryWindow(List<MeshRenderer> stars)
 		{
-			foreach (int score in new[] { 1000, 1000, 500 })
+			foreach (int score in new[] { 1000, 800 })
 				Make<DeathObject>("Target" + score).gameScore.score = score;
 			DeathObject chest = Make<DeathObject>("Chest");
 			chest.tag = "Bonus";
@@ -378,18 +378,18 @@ namespace Tests
 			Application.RegisterLogCallback((text, stack, type) => logs.Add(text));
 			Frames(5);
 
-			Bus.MessageCall(this, Name.Show_VictoryWindow.ToString(), 2500);
+			Bus.MessageCall(this, Name.Show_VictoryWindow.ToString(), 1700);
 			Frames(40);
 
 			AccessTextScript[] texts = window.GetComponentsInChildren<AccessTextScript>();
-			Assert.Equal(new[] { "2500", "1-1" }, Array.ConvertAll(texts, t => t.text));
+			Assert.Equal(new[] { "1700", "1-1" }, Array.ConvertAll(texts, t => t.text));
 			Assert.DoesNotContain(false, stars.ConvertAll(s => s.enabled));
 			Assert.Equal(new[] { "Disable_HighScore", "TickSoundStart", "TickSoundStart", "TickSoundStart" }, heard);
-			Assert.Equal(new[] { 40 }, rewards);
-			Assert.Equal(140, GameToolsFactory.GetCoinManager().GetCountCoins());
+			Assert.Equal(new[] { 37 }, rewards);
+			Assert.Equal(137, GameToolsFactory.GetCoinManager().GetCountCoins());
 			LevelDataInfo level = Levels.GetLevelInfo("Level_1_1");
-			Assert.Equal(new[] { 2500, 3 }, new[] { level.Score, level.Stars });
-			Assert.Contains("Game Center did not take the score 2500", logs);
+			Assert.Equal(new[] { 1700, 3 }, new[] { level.Score, level.Stars });
+			Assert.Contains("Game Center did not take the score 1700", logs);
 		}
 
 		[Fact]
@@ -404,7 +404,7 @@ namespace Tests
 
 			Bus.MessageCall(this, Name.Show_VictoryWindow.ToString(), 1250);
 			Frames(40);
-			Assert.Equal(105, GameToolsFactory.GetCoinManager().GetCountCoins());
+			Assert.Equal(106, GameToolsFactory.GetCoinManager().GetCountCoins());
 			Assert.Equal(new[] { 2000, 3 }, new[] { Levels.GetLevelInfo("Level_1_1").Score, Levels.GetLevelInfo("Level_1_1").Stars });
 			Assert.Empty(heard);
 
