@@ -394,6 +394,22 @@ namespace Tests
 		}
 
 		[Fact]
+		public void TheBonusBallsReceiverHandsOnWhetherTheBallsWereEnabledOrDisabled()
+		{
+			ElrivikComponent graph = NewGraph();
+			UIIMessagesOnSightBonusBallsEnable bonusBalls = graph.AddBlock(new UIIMessagesOnSightBonusBallsEnable());
+			Probe balls = graph.AddBlock(new Probe());
+			bonusBalls.Link("Receive", balls);
+			balls.seen = bonusBalls.on;
+			graph.Run();
+
+			// Sent as UIMessages' own calls send: from no sender.
+			Manager.MessageCall(null, "UIMessages/Sight/ChangeBonusBalls", true);
+			Manager.MessageCall(null, "UIMessages/Sight/ChangeBonusBalls", false);
+			Assert.Equal(new object[] { true, false }, balls.Runs);
+		}
+
+		[Fact]
 		public void TheFsmBlocksFollowTheStateOfTheirGroup()
 		{
 			ElrivikComponent graph = NewGraph();

@@ -40,6 +40,7 @@ namespace Obvobex.Elrivik.Runtime.Blocks
         public void OnChangeBallState(bool on)
         {
             UnityEngine.Debug.Log("Use balls!");
+            this.on.Value = on;
             ActivateTrigger();
             ActivateCustomTriggers();
         }
