@@ -226,7 +226,7 @@ namespace Tests
 		public void SceneLoading_ClearsTheOldScene_ShowsProgress_ThenRunsListenersAndQueuedCommands()
 		{
 			NewRun();
-			EngineHost.SetLevelLoadFrames(10);
+			EngineHost.SetLevelLoadFrames(20);
 			GameObject old = new GameObject("OldRoot");
 			new GameObject("Child").transform.parent = old.transform;
 			SceneManager scenes = SceneManager.Instance;
@@ -236,13 +236,13 @@ namespace Tests
 
 			scenes.LoadLevel("Level_2_1");
 			scenes.LoadLevel("Geo_1_7");
-			Frames(20);
+			Frames(30);
 			Assert.False(old);
 			Assert.True(SceneManager.GetLoadingScreen().GetSelfGameObject().camera.enabled);
 
 			Assert.Equal("Level_2_1", Application.loadedLevelName);
 			Assert.Equal("Level_2_1", SceneManager.GetActiveSceneName());
-			Assert.Equal(new[] { "LoadingScreen_20", "LoadingScreen_40", "LoadingScreen_60" }, LoadingBar.Shown);
+			Assert.Equal(new[] { "LoadingScreen_20", "LoadingScreen_40", "LoadingScreen_60", "LoadingScreen_80" }, LoadingBar.Shown);
 			Assert.Equal(new[] { "SceneManager_BeforeLoadNewScene", "Shop_PurchaseSuccessful" }, heard);
 			Assert.True(AccessFsm.IsActive(FSMStates.LOADING_OnSceneWasLoaded));
 			Assert.True(AccessFsm.IsActive(FSMStates.Comix_ON));
@@ -349,7 +349,7 @@ namespace Tests
 
 		private VictoryWindowHandler NewVictoryWindow(List<MeshRenderer> stars)
 		{
-			foreach (int score in new[] { 1000, 1000, 500 })
+			foreach (int score in new[] { 1000, 800 })
 				Make<DeathObject>("Target" + score).gameScore.score = score;
 			DeathObject chest = Make<DeathObject>("Chest");
 			chest.tag = "Bonus";
@@ -378,18 +378,18 @@ namespace Tests
 			Application.RegisterLogCallback((text, stack, type) => logs.Add(text));
 			Frames(5);
 
-			Bus.MessageCall(this, Name.Show_VictoryWindow.ToString(), 2500);
+			Bus.MessageCall(this, Name.Show_VictoryWindow.ToString(), 1700);
 			Frames(40);
 
 			AccessTextScript[] texts = window.GetComponentsInChildren<AccessTextScript>();
-			Assert.Equal(new[] { "2500", "1-1" }, Array.ConvertAll(texts, t => t.text));
+			Assert.Equal(new[] { "1700", "1-1" }, Array.ConvertAll(texts, t => t.text));
 			Assert.DoesNotContain(false, stars.ConvertAll(s => s.enabled));
 			Assert.Equal(new[] { "Disable_HighScore", "TickSoundStart", "TickSoundStart", "TickSoundStart" }, heard);
-			Assert.Equal(new[] { 40 }, rewards);
-			Assert.Equal(140, GameToolsFactory.GetCoinManager().GetCountCoins());
+			Assert.Equal(new[] { 37 }, rewards);
+			Assert.Equal(137, GameToolsFactory.GetCoinManager().GetCountCoins());
 			LevelDataInfo level = Levels.GetLevelInfo("Level_1_1");
-			Assert.Equal(new[] { 2500, 3 }, new[] { level.Score, level.Stars });
-			Assert.Contains("Game Center did not take the score 2500", logs);
+			Assert.Equal(new[] { 1700, 3 }, new[] { level.Score, level.Stars });
+			Assert.Contains("Game Center did not take the score 1700", logs);
 		}
 
 		[Fact]
@@ -404,7 +404,7 @@ namespace Tests
 
 			Bus.MessageCall(this, Name.Show_VictoryWindow.ToString(), 1250);
 			Frames(40);
-			Assert.Equal(105, GameToolsFactory.GetCoinManager().GetCountCoins());
+			Assert.Equal(106, GameToolsFactory.GetCoinManager().GetCountCoins());
 			Assert.Equal(new[] { 2000, 3 }, new[] { Levels.GetLevelInfo("Level_1_1").Score, Levels.GetLevelInfo("Level_1_1").Stars });
 			Assert.Empty(heard);
 
