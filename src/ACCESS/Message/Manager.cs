@@ -1,29 +1,26 @@
-using System;
-using Obvobex.AGUI.Message;
+using Bus = Obvobex.AGUI.Message.Manager;
 
 namespace ACCESS.Message
 {
 	/// <summary>
-	/// The ACCESS message bus: the same rules as the AGUI bus (Obvobex.AGUI.Message.Manager), with
-	/// listeners of its own.
+	/// The ACCESS message bus is the AGUI bus under another name: its members hand on to
+	/// Obvobex.AGUI.Message.Manager's, so both have one listener table.
 	/// </summary>
 	public static class Manager
 	{
-		private static readonly ListenerTable table = new ListenerTable();
-
-		public static void MessageRegister(object owner, string name, Action callback)
+		public static void MessageRegister(object owner, string name, Bus.AllInOne callback)
 		{
-			table.Add(owner, name, callback, args => callback());
+			Bus.MessageRegister(owner, name, callback);
 		}
 
 		public static void MessageCall(object sender, string name, params object[] args)
 		{
-			table.Call(sender, name, args);
+			Bus.MessageCall(sender, name, args);
 		}
 
 		public static void ClearListeners()
 		{
-			table.Clear();
+			Bus.ClearListeners();
 		}
 	}
 }

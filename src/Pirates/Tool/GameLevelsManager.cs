@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Obvobex.AGUI.Message;
 
 namespace Pirates.Tool
 {
@@ -14,13 +15,13 @@ namespace Pirates.Tool
 
 		static readonly List<Compaign> compaigns = new List<Compaign>
 		{
-			new Compaign(TypeCampaign.First, TypeCompaignLevel.Compaign, "Click_Campaign_First"),
-			new Compaign(TypeCampaign.Second, TypeCompaignLevel.Compaign, "Click_Campaign_Second"),
-			new Compaign(TypeCampaign.Third, TypeCompaignLevel.Compaign, "Click_Campaign_Third"),
-			new Compaign(TypeCampaign.BonusFirst, TypeCompaignLevel.Bonus, "Click_Campaign_BonusFirst"),
-			new Compaign(TypeCampaign.BonusSecond, TypeCompaignLevel.Bonus, "Click_Campaign_BonusSecond"),
-			new Compaign(TypeCampaign.BonusThird, TypeCompaignLevel.Bonus, "Click_Campaign_BonusThird"),
-			new Compaign(TypeCampaign.Russia, TypeCompaignLevel.GEO, "Click_GEO_Russia")
+			new Compaign(TypeCampaign.First, TypeCompaignLevel.Compaign, Name.Click_Campaign_First),
+			new Compaign(TypeCampaign.Second, TypeCompaignLevel.Compaign, Name.Click_Campaign_Second),
+			new Compaign(TypeCampaign.Third, TypeCompaignLevel.Compaign, Name.Click_Campaign_Third),
+			new Compaign(TypeCampaign.BonusFirst, TypeCompaignLevel.Bonus, Name.Click_Campaign_BonusFirst),
+			new Compaign(TypeCampaign.BonusSecond, TypeCompaignLevel.Bonus, Name.Click_Campaign_BonusSecond),
+			new Compaign(TypeCampaign.BonusThird, TypeCompaignLevel.Bonus, Name.Click_Campaign_BonusThird),
+			new Compaign(TypeCampaign.Russia, TypeCompaignLevel.GEO, Name.Click_GEO_Russia)
 		};
 
 		static readonly List<CannonBallsSceneController.Scene> gameLevels = new List<CannonBallsSceneController.Scene>
