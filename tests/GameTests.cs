@@ -5,6 +5,7 @@ using System.IO;
 using System.Reflection;
 using ACCESS.Message;
 using Billing;
+using Obvobex.AGUI.MonoBehaviours;
 using Pirates.Controll;
 using Pirates.Tool;
 using Social.VK;
@@ -67,7 +68,6 @@ namespace Tests
 			Fsm.ClearAllStates();
 			AccessFsm.ClearAllStates();
 			Bus.ClearListeners();
-			AccessBus.ClearListeners();
 			typeof(GameToolsFactory).GetField("instanse", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
 			((IList)typeof(SceneManager).GetField("OnLevelWasLoadedEvents", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
 			LoadingBar.Shown.Clear();
@@ -114,6 +114,30 @@ namespace Tests
 			GameObject go = new GameObject(name);
 			go.transform.parent = parent;
 			return go.AddComponent<T>();
+		}
+
+		/// <summary>
+		/// A GUI button sending the message: a 1x1x1 box at (x, 0, 10), before the GUI camera at the origin looking down +z
+		/// (made with the scene's first button).
+		/// </summary>
+		private static T Button<T>(string name, float x, Name message = Name.None, Transform parent = null) where T : ObvobexGUIEventHandler
+		{
+			if (!ObvobexGuiCamera.MainGUICamera)
+				Make<Camera>("GUI camera").gameObject.AddComponent<ObvobexGuiCamera>();
+			T button = Make<BoxCollider>(name, parent).gameObject.AddComponent<T>();
+			button.transform.position = new Vector3(x, 0, 10);
+			button.eventMessage = message;
+			return button;
+		}
+
+		/// <summary>Presses the pointer over the button for a frame, then releases it for a frame.</summary>
+		private static void Click(Component button)
+		{
+			EngineHost.SetMousePosition(ObvobexGuiCamera.MainGUICamera.WorldToScreenPoint(button.transform.position));
+			EngineHost.SetMouseButton(0, true);
+			EngineHost.Frame();
+			EngineHost.SetMouseButton(0, false);
+			EngineHost.Frame();
 		}
 
 		private static aLevelMemory Levels
@@ -196,30 +220,48 @@ namespace Tests
 		}
 
 		[Fact]
-		public void LevelSelect_FillsTheButtonsOfTheChosenCampaign_AndSwitchesTheComic()
+		public void LevelSelect_ACampaignButtonFillsTheLevelButtonsAndSwitchesTheComic_GeoOtherHidesThem()
 		{
 			NewRun();
 			LevelHUDLoad screen = Make<LevelHUDLoad>("Levels");
 			var buttons = new List<SelectLevel>();
 			for (int i = 1; i <= 3; i++)
-				buttons.Add(Make<SelectLevel>("Button" + i, screen.transform));
+				buttons.Add(Button<SelectLevel>("Button" + i, 2 * i, parent: screen.transform));
 			HearAccess(LevelHUDLoad.SetLevelsCount);
 			Frames(1);
 
-			AccessBus.MessageCall(this, "Click_Campaign_Second");
+			Click(Button<ObvobexGuiOnClick>("Second", -2, Name.Click_Campaign_Second));
 			Assert.Equal(new[] { "Level_1_2", "Level_2_2", "Level_3_2" }, buttons.ConvertAll(b => b.levelName));
 			Assert.True(Fsm.GetStateCondition(FSMStates.Comix_ON));
 
 			Levels.SaveLevelscore("Level_1_1", 10);
-			AccessBus.MessageCall(this, "Click_GEO_Russia");
+			Click(Button<ObvobexGuiOnClick>("Russia", -4, Name.Click_GEO_Russia));
 			Assert.Equal(new[] { true, true, false }, buttons.ConvertAll(b => b.visual));
 			Assert.Equal("Geo_2_7", buttons[1].levelName);
 			Assert.Equal(new[] { "SetLevelsCount" }, heard);
 
-			AccessBus.MessageCall(this, "Click_Campaign_First");
+			Click(Button<ObvobexGuiOnClick>("First", -6, Name.Click_Campaign_First));
 			Assert.True(Fsm.GetStateCondition(FSMStates.Comix_OFF));
-			AccessBus.MessageCall(this, Name.Click_GEO_Other.ToString());
+			Click(Button<ObvobexGuiOnClick>("Other", -8, Name.Click_GEO_Other));
 			Assert.DoesNotContain(true, buttons.ConvertAll(b => b.visual));
+		}
+
+		[Fact]
+		public void LevelButton_LoadsItsOpenLevelThroughTheLoadingScreen_ALockedOneLoadsNothing()
+		{
+			NewRun();
+			EngineHost.SetLevelLoadFrames(10);
+			LevelHUDLoad screen = Make<LevelHUDLoad>("Levels");
+			SelectLevel open = Button<SelectLevel>("Button1", 2, parent: screen.transform);
+			SelectLevel locked = Button<SelectLevel>("Button2", 4, parent: screen.transform);
+			Frames(1);
+
+			Click(Button<ObvobexGuiOnClick>("First", -2, Name.Click_Campaign_First));
+			Click(locked);
+			Click(open);
+			Frames(20);
+			Assert.Equal("Level_1_1", SceneManager.GetActiveSceneName());
+			Assert.NotEmpty(LoadingBar.Shown);
 		}
 
 		[Fact]
@@ -475,14 +517,16 @@ namespace Tests
 				shown[i].enabled = false;
 			}
 			With(Make<HelpWindowHandler>("Help"), "helpSlides", slides);
+			ObvobexGuiOnClick next = Button<ObvobexGuiOnClick>("Next", 2, Name.NextHelpScreen);
 			HearAccess(MessageName.HelpOffScreen.ConvertToString());
 			Frames(1);
 
-			AccessBus.MessageCall(this, MessageName.Click_HelpButton.ConvertToString());
-			AccessBus.MessageCall(this, MessageName.NextHelpScreen.ConvertToString());
+			Click(Button<ObvobexGuiOnClick>("HelpButton", -2, Name.Click_HelpButton));
+			Assert.Equal(new[] { true, false, false }, shown.ConvertAll(s => s.enabled));
+			Click(next);
 			Assert.Equal(new[] { false, true, false }, shown.ConvertAll(s => s.enabled));
-			AccessBus.MessageCall(this, MessageName.NextHelpScreen.ConvertToString());
-			AccessBus.MessageCall(this, MessageName.NextHelpScreen.ConvertToString());
+			Click(next);
+			Click(next);
 			Assert.Equal(new[] { false, false, true }, shown.ConvertAll(s => s.enabled));
 			Assert.Equal(new[] { "HelpOffScreen" }, heard);
 		}
