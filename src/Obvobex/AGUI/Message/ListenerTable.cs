@@ -6,8 +6,8 @@ namespace Obvobex.AGUI.Message
 	/// <summary>
 	/// The listeners of one message bus, by message name, in the order they registered. The same
 	/// owner registering an equal delegate under a name again keeps one entry; an unregister
-	/// removes the entry of the same owner and the same (equal) delegate. Shared by the AGUI bus
-	/// and the ACCESS bus, each with its own table.
+	/// removes the entry of the same owner and the same (equal) delegate. The AGUI bus's table,
+	/// which the ACCESS bus hands on to.
 	/// </summary>
 	internal sealed class ListenerTable
 	{
