@@ -68,11 +68,11 @@ namespace Tests
 		}
 
 		/// <summary>Sets the pointer and button 0, then runs a frame.</summary>
-		private static void Mouse(Vector3 position, bool held)
+		private static void Mouse(Vector3 position, bool held, float deltaTime = 1f / 60f)
 		{
 			EngineHost.SetMousePosition(position);
 			EngineHost.SetMouseButton(0, held);
-			EngineHost.Frame();
+			EngineHost.Frame(deltaTime);
 		}
 
 		private static List<bool> Record(string message)
@@ -450,44 +450,101 @@ namespace Tests
 			Assert.Equal(1, wide.Runs.Count);
 		}
 
-		[Fact]
-		public void DraggingTheHandleScrollsTheAreaWithinThePanel()
+		/// <summary>
+		/// A GUI root whose orthographic camera makes a pixel a world unit (Over is the origin), with a 20x200 scroll
+		/// view at z = 10: a panel with a collider and an 800 high area at x = -50, and at x = 0 a scrollbar whose
+		/// track (with a collider) holds the handle in front of it and whose up button sits above it at y = 120.
+		/// The first frame runs.
+		/// </summary>
+		private static VScrollbarHandleScript ScrollView(bool handleCollider, out ScrollViewScript view)
 		{
 			NewGraph();
 			GuiScript gui = new GameObject("GUI").AddComponent<GuiScript>();
-			gui.guiCamera = new GameObject("GUI camera").AddComponent<Camera>();
+			gui.guiCamera = gui.gameObject.AddComponent<Camera>();
 			gui.guiCamera.orthographic = true;
 			gui.guiCamera.orthographicSize = Screen.height / 2f;
-			gui.ratioScreenToWorld = new Vector2(1, 1);
-			ScrollViewScript view = new GameObject("View").AddComponent<ScrollViewScript>();
-			view.type = LayoutType.ScrollView;
-			view.guiScript = gui;
-			view.rect = new Rect(0, 0, 20, 200);
-			view.scrollPanel = new GameObject("Panel").AddComponent<LayoutScript>();
-			view.scrollPanel.rect = new Rect(0, 0, 20, 200);
-			view.scrollArea = new GameObject("Area").AddComponent<LayoutScript>();
-			view.scrollArea.rect = new Rect(0, 0, 20, 800);
-			VScrollbarScript bar = Child<VScrollbarScript>(view.transform);
-			VScrollbarAreaScript track = Child<VScrollbarAreaScript>(bar.transform);
-			VScrollbarHandleScript handle = Child<VScrollbarHandleScript>(track.transform);
-			handle.transform.position = new Vector3(0, 0, 10);
-
-			bar.Parse(view);
+			view = Child<ScrollViewScript>(gui.transform, new Vector3(0, 0, 10));
+			view.widthUnits = view.heightUnits = Units.PIXELS;
+			view.width = 20;
+			view.height = 200;
+			view.deltaScrollButtons = new Vector2(0, 10);
+			view.scrollPanel = Child<LayoutScript>(view.transform, new Vector3(-50, 0, 0), new Vector3(20, 200, 1));
+			view.scrollArea = Child<LayoutScript>(view.transform, new Vector3(-50, 0, 0));
+			view.scrollArea.heightUnits = Units.PIXELS;
+			view.scrollArea.height = 800;
+			VScrollbarScript bar = Child<VScrollbarScript>(view.transform, Vector3.zero);
+			Child<VScrollbarUButtonScript>(bar.transform, new Vector3(0, 120, 0), new Vector3(20, 20, 1));
+			VScrollbarAreaScript track = Child<VScrollbarAreaScript>(bar.transform, Vector3.zero, new Vector3(20, 200, 1));
+			VScrollbarHandleScript handle = Child<VScrollbarHandleScript>(track.transform, new Vector3(0, 0, -1), handleCollider ? new Vector3(20, 50, 1) : (Vector3?)null);
 			EngineHost.Frame();
-			Vector3 middle = gui.guiCamera.WorldToScreenPoint(handle.transform.position);
-			Mouse(middle, true);
-			Mouse(middle + new Vector3(0, 200, 0), true);
+			return handle;
+		}
+
+		/// <summary>A component on a new child GameObject at the local position, with a box collider of the size given.</summary>
+		private static T Child<T>(Transform parent, Vector3 position, Vector3? box = null) where T : Component
+		{
+			GameObject child = new GameObject(typeof(T).Name);
+			child.transform.parent = parent;
+			child.transform.localPosition = position;
+			if (box.HasValue)
+				child.AddComponent<BoxCollider>().size = box.Value;
+			return child.AddComponent<T>();
+		}
+
+		[Theory]
+		[InlineData(false)]
+		[InlineData(true)]
+		public void DraggingTheHandleScrollsTheAreaWithinThePanel(bool handleCollider)
+		{
+			ScrollViewScript view;
+			VScrollbarHandleScript handle = ScrollView(handleCollider, out view);
+
+			Mouse(Over, true);
+			Mouse(Over + new Vector3(0, 200, 0), true);
 
 			Assert.Equal(50f, handle.rect.height);
 			Assert.Equal(75f, handle.transform.localPosition.y);
 			Assert.Equal(-300f, view.scrollArea.transform.localPosition.y);
 		}
 
-		private static T Child<T>(Transform parent) where T : Component
+		[Fact]
+		public void HoldingTheUpButtonStepsOnceThenRepeatsAfterItsDelayUntilReleased()
 		{
-			GameObject child = new GameObject(typeof(T).Name);
-			child.transform.parent = parent;
-			return child.AddComponent<T>();
+			ScrollViewScript view;
+			ScrollView(true, out view);
+			List<float> steps = new List<float>();
+
+			foreach (bool held in new[] { true, true, true, true, false, true, true })
+			{
+				Mouse(Over + new Vector3(0, 120, 0), held, 0.25f);
+				steps.Add(view.scrollArea.transform.localPosition.y);
+			}
+
+			Assert.Equal(new[] { -10f, -10f, -20f, -30f, -30f, -40f, -40f }, steps);
+		}
+
+		[Fact]
+		public void APressOnTheTrackMovesTheHandleAndTheAreaThere()
+		{
+			ScrollViewScript view;
+			VScrollbarHandleScript handle = ScrollView(true, out view);
+
+			Mouse(Over + new Vector3(0, -60, 0), true);
+
+			Assert.Equal(-60f, handle.transform.localPosition.y);
+			Assert.Equal(240f, view.scrollArea.transform.localPosition.y);
+		}
+
+		[Fact]
+		public void TheWheelOverThePanelScrollsTheArea()
+		{
+			ScrollViewScript view;
+			ScrollView(true, out view);
+			EngineHost.SetAxis("Mouse ScrollWheel", 1f);
+
+			Mouse(Over + new Vector3(-50, 0, 0), false);
+
+			Assert.Equal(-30f, view.scrollArea.transform.localPosition.y);
 		}
 
 		[Fact]

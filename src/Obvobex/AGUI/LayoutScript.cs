@@ -57,6 +57,16 @@ namespace Obvobex.AGUI
 			}
 		}
 
+		/// <summary>Runs onPress with the hit when the GUI root's ray hits this element on the frame button 0 goes down.</summary>
+		protected void RegisterPress(System.Action<RaycastHit> onPress)
+		{
+			Message.Manager.MessageRegister<RaycastHit, Transform>(this, "AGUI_OnSomethingRaycasted", (hit, hitTransform) =>
+			{
+				if (hitTransform == transform && Input.GetMouseButtonDown(0))
+					onPress(hit);
+			});
+		}
+
 		/// <summary>Reports an element placed under a parent of the wrong type.</summary>
 		protected void HandleHierarchyError(LayoutType expectedParent)
 		{

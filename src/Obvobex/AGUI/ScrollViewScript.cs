@@ -11,5 +11,12 @@ namespace Obvobex.AGUI
 		public LayoutScript scrollPanel;
 		public LayoutScript scrollArea;
 		public Vector2 deltaScrollButtons;
+
+		public override void Parse(LayoutScript _parent, bool doParent = true)
+		{
+			type = LayoutType.ScrollView;
+			base.Parse(_parent, true);
+			ParseChildren();
+		}
 	}
 }
