@@ -32,7 +32,6 @@ namespace Tests
 		{
 			ElrivikComponent graph = TestHost.NewGraph();
 			Manager.ClearListeners();
-			ACCESS.Message.Manager.ClearListeners();
 			AguiFsm.ClearAllStates();
 			ACCESS.FSM.FSMCore.ClearAllStates();
 			return graph;

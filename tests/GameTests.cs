@@ -97,12 +97,6 @@ namespace Tests
 				Bus.MessageRegister(this, name, () => heard.Add(name));
 		}
 
-		private void HearAccess(params string[] names)
-		{
-			foreach (string name in names)
-				AccessBus.MessageRegister(this, name, () => heard.Add(name));
-		}
-
 		private static T With<T>(T script, string field, object value)
 		{
 			typeof(T).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(script, value);
@@ -185,13 +179,13 @@ namespace Tests
 		public void LevelProgress_IsSavedAndLoadedAcrossRuns_FirstStartOnlyOnce()
 		{
 			NewRun();
-			HearAccess(MessageName.GAME_FIRST_START.ConvertToString());
+			Hear(MessageName.GAME_FIRST_START.ConvertToString());
 			Levels.SaveLevelscore("Level_1_1", 1500);
 			Levels.SetCountStars("Level_1_1", 2);
 			Levels.SetUsedPowerWraps("Level_1_1", new List<TypeItem> { TypeItem.Kraken, TypeItem.Gun });
 
 			NewRun(keepPrefs: true);
-			HearAccess(MessageName.GAME_FIRST_START.ConvertToString());
+			Hear(MessageName.GAME_FIRST_START.ConvertToString());
 			LevelDataInfo level = Levels.GetLevelInfo("Level_1_1");
 			Assert.Equal(new object[] { 1500, 2, true }, new object[] { level.Score, level.Stars, level.IsComplete });
 			Assert.Equal(new[] { TypeItem.Kraken, TypeItem.Gun }, level.usedPowerWraps);
@@ -227,7 +221,7 @@ namespace Tests
 			var buttons = new List<SelectLevel>();
 			for (int i = 1; i <= 3; i++)
 				buttons.Add(Button<SelectLevel>("Button" + i, 2 * i, parent: screen.transform));
-			HearAccess(LevelHUDLoad.SetLevelsCount);
+			Hear(LevelHUDLoad.SetLevelsCount);
 			Frames(1);
 
 			Click(Button<ObvobexGuiOnClick>("Second", -2, Name.Click_Campaign_Second));
@@ -272,8 +266,8 @@ namespace Tests
 			GameObject old = new GameObject("OldRoot");
 			new GameObject("Child").transform.parent = old.transform;
 			SceneManager scenes = SceneManager.Instance;
-			HearAccess(MessageName.SceneManager_BeforeLoadNewScene.ConvertToString());
-			SceneManager.AddOnLevelWasLoadListner(() => HearAccess(MessageName.Shop_PurchaseSuccessful.ConvertToString()));
+			Hear(MessageName.SceneManager_BeforeLoadNewScene.ConvertToString());
+			SceneManager.AddOnLevelWasLoadListner(() => Hear(MessageName.Shop_PurchaseSuccessful.ConvertToString()));
 			scenes.LoadScreen(new List<baseCommand> { new MsgCallCmd(MessageName.Shop_PurchaseSuccessful), new MsgSetStateCmd(0.5f, FSMStates.Comix_ON) });
 
 			scenes.LoadLevel("Level_2_1");
@@ -341,7 +335,7 @@ namespace Tests
 		{
 			NewRun();
 			Shop shop = NewShop();
-			HearAccess(MessageName.Shop_PurchaseSuccessful.ConvertToString());
+			Hear(MessageName.Shop_PurchaseSuccessful.ConvertToString());
 			Hear(Name.Shop_NotEnoughCoins.ToString(), Name.Store_Unlock_Window.ToString());
 
 			Bus.MessageCall(this, ShopCommand.BuyUnlock.ToString(), TypeCampaign.Russia);
@@ -518,7 +512,7 @@ namespace Tests
 			}
 			With(Make<HelpWindowHandler>("Help"), "helpSlides", slides);
 			ObvobexGuiOnClick next = Button<ObvobexGuiOnClick>("Next", 2, Name.NextHelpScreen);
-			HearAccess(MessageName.HelpOffScreen.ConvertToString());
+			Hear(MessageName.HelpOffScreen.ConvertToString());
 			Frames(1);
 
 			Click(Button<ObvobexGuiOnClick>("HelpButton", -2, Name.Click_HelpButton));
