@@ -6,6 +6,7 @@ using Obvobex.Elrivik.Runtime;
 using Obvobex.Elrivik.Runtime.Blocks;
 using UnityEngine;
 using Xunit;
+using static Tests.TestHost;
 using AguiFsm = Obvobex.AGUI.FSM.FSMCore;
 
 namespace Tests
@@ -64,14 +65,6 @@ namespace Tests
 		private static Vector3 Over
 		{
 			get { return new Vector3(Screen.width / 2f, Screen.height / 2f, 0); }
-		}
-
-		/// <summary>Sets the pointer and button 0, then runs a frame.</summary>
-		private static void Mouse(Vector3 position, bool held, float deltaTime = 1f / 60f)
-		{
-			EngineHost.SetMousePosition(position);
-			EngineHost.SetMouseButton(0, held);
-			EngineHost.Frame(deltaTime);
 		}
 
 		private static List<bool> Record(string message)

@@ -127,11 +127,9 @@ namespace Tests
 		/// <summary>Presses the pointer over the button for a frame, then releases it for a frame.</summary>
 		private static void Click(Component button)
 		{
-			EngineHost.SetMousePosition(ObvobexGuiCamera.MainGUICamera.WorldToScreenPoint(button.transform.position));
-			EngineHost.SetMouseButton(0, true);
-			EngineHost.Frame();
-			EngineHost.SetMouseButton(0, false);
-			EngineHost.Frame();
+			Vector3 over = ObvobexGuiCamera.MainGUICamera.WorldToScreenPoint(button.transform.position);
+			TestHost.Mouse(over, true);
+			TestHost.Mouse(over, false);
 		}
 
 		private static aLevelMemory Levels

@@ -29,6 +29,14 @@ namespace Tests
 			graph.gameObject.SetActive(true);
 			EngineHost.Frame();
 		}
+
+		/// <summary>Sets the pointer and button 0, then runs a frame.</summary>
+		public static void Mouse(Vector3 position, bool held, float deltaTime = 1f / 60f)
+		{
+			EngineHost.SetMousePosition(position);
+			EngineHost.SetMouseButton(0, held);
+			EngineHost.Frame(deltaTime);
+		}
 	}
 
 	/// <summary>A block that records its seen input each time its entry trigger runs.</summary>
