@@ -25,7 +25,7 @@ public class CameraScroller : AccessEventHandler
     private readonly string _str_MouseX = "Mouse X";
 
     /// <summary>
-    /// When no target is assigned, it is loaded from Resources and parented at the camera's origin,
+    /// When no target is assigned, it is loaded from Resources and placed at the camera's position,
     /// so it must exist under that exact name.
     /// </summary>
     void Start()
@@ -35,8 +35,7 @@ public class CameraScroller : AccessEventHandler
         if(target == null)
         {
             target = ((GameObject)Instantiate(Resources.Load("Camera _target"))).transform;
-            target.parent = this._Transform();
-            target.localPosition = Vector3.zero;
+            target.position = this._Transform().position;
         }
     }
 
