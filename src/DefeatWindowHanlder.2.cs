@@ -1,5 +1,5 @@
 using Obvobex.AGUI.Message;
-using Obvobex.AGUI.Message.Manager;
+using Manager = Obvobex.AGUI.Message.Manager;
 using Pirates.Controll;
 using Pirates.Tool;
 using Pirates.Tool.Core;
