@@ -74,9 +74,9 @@ public class ObvobexGuiOnPiratsBaners : ObvobexGUIEventHandler
 	{
 		if (this.display) {
 			GUI.DrawTexture (displayRect, selectedBaner);
-			// OnGUI runs several times per frame; limiting OnEvent to the Layout pass fires it
+			// OnGUI runs several times per frame; limiting OnEvent to the Repaint pass fires it
 			// once per frame while the banner is shown.
-			if (Event.current.type == EventType.Layout) {
+			if (Event.current.type == EventType.Repaint) {
 				OnEvent ();				
 			}
 		}
