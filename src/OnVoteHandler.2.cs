@@ -87,10 +87,10 @@ public class OnVoteHandler : ObvobexGUIEventHandler
 			return;
 		}
 		
-		// The "late" deadline is compared with Time.time, which starts again from zero at every
-		// launch, so a saved deadline can stay in the future after a restart.
+		// The "late" deadline is compared with the wall-clock time in seconds, so it holds
+		// across restarts.
 		var time = PlayerPrefs.GetFloat (late, 0f);
-		if (time > Time.time) {
+		if (time > NowSeconds ()) {
 			return;
 		}
 		// After timeShowAfterRunGame seconds, 300 by default, showAfterLoadScene is set, so the
@@ -143,7 +143,12 @@ public class OnVoteHandler : ObvobexGUIEventHandler
 	
 	private void OnVoteLast ()
 	{
-		// Postpones the prompt by 86400 seconds, one day of play time.
-		PlayerPrefs.SetFloat (late, Time.time + 60 * 60 * 24);
+		// Postpones the prompt by 86400 seconds, one day.
+		PlayerPrefs.SetFloat (late, NowSeconds () + 60 * 60 * 24);
+	}
+
+	private static float NowSeconds ()
+	{
+		return (float)(System.DateTime.UtcNow - new System.DateTime (1970, 1, 1, 0, 0, 0, System.DateTimeKind.Utc)).TotalSeconds;
 	}
 }
