@@ -73,10 +73,9 @@ public class OnVoteHandler : AccessEventHandler
             showAfterLoadScene = false;
             return;
         }
-        // Time.time restarts each run, so a stored "later" deadline compared against it is
-        // measured in this session's seconds.
+        // The stored "later" deadline is wall-clock seconds, so it holds across runs.
         var time = PlayerPrefs.GetFloat(late, 0);
-        if (time > Time.time)
+        if (time > NowSeconds())
             return;
 
         StartCoroutine(WaitBeforeShow());
@@ -125,7 +124,12 @@ public class OnVoteHandler : AccessEventHandler
 
     void OnVoteLast()
     {
-        // Postpones the prompt by 86400 seconds (24 hours) of run time.
-        PlayerPrefs.SetFloat(late, Time.time + 24 * 60 * 60);
+        // Postpones the prompt by 86400 seconds (24 hours) of wall-clock time.
+        PlayerPrefs.SetFloat(late, NowSeconds() + 24 * 60 * 60);
+    }
+
+    static float NowSeconds()
+    {
+        return (float)(System.DateTime.UtcNow - new System.DateTime(1970, 1, 1, 0, 0, 0, System.DateTimeKind.Utc)).TotalSeconds;
     }
 }
