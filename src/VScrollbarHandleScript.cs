@@ -161,6 +161,10 @@ public class VScrollbarHandleScript : StyleScript
             {
                 d = -1f;
             }
+            else if (float.IsNaN(d))
+            {
+                d = 0f;
+            }
 
             // d in [-1, 1] scaled by half the free travel of the track.
             float yh = d*0.5f*(this.parent.rect.height - this.rect.height)*this.guiScript.ratioScreenToWorld.y;
@@ -216,7 +220,7 @@ public class VScrollbarHandleScript : StyleScript
                     this._transform.localPosition.z);
             }
 
-            float mR = mY/maxH;
+            float mR = maxH > 0f ? mY/maxH : 0f;
 
             if (mR > 1f)
             {
@@ -384,7 +388,7 @@ public class VScrollbarHandleScript : StyleScript
                 this._transform.localPosition.z);
         }
 
-        float mR = mY/maxH;
+        float mR = maxH > 0f ? mY/maxH : 0f;
 
         if (mR > 1f)
         {
