@@ -162,9 +162,8 @@ public class VictoryWindowHandler : ObvobexGUIEventHandler
     private float GetDestroedCoff()
     {
         var bonus = ScoreManagerNm.Instance.bonusReward;
-        // Integer division: the ratio is 1 only when _finishScore is at least _startScore minus
-        // bonus, otherwise 0, which is then clamped to 0..1.
-        return Mathf.Clamp01(_finishScore / (_startScore - bonus));
+        // The ratio of _finishScore to _startScore minus bonus is clamped to 0..1.
+        return Mathf.Clamp01((float)_finishScore / (float)(_startScore - bonus));
     }
 
     private void IndicateSrars(int countStars)
