@@ -3,7 +3,7 @@ using System.Linq;
 using Obvobex.AGUI.Attributes;
 using Obvobex.AGUI.FSM;
 using Obvobex.AGUI.Message;
-using Obvobex.AGUI.Message.Manager;
+using static Obvobex.AGUI.Message.Manager;
 using Obvobex.AGUI.MonoBehaviours;
 using UnityEngine;
 

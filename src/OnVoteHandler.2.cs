@@ -4,7 +4,7 @@ using System.Collections;
 using Obvobex.AGUI.Attributes;
 using Obvobex.AGUI.MonoBehaviours;
 using Obvobex.AGUI.Message;
-using Obvobex.AGUI.Message.Manager;
+using static Obvobex.AGUI.Message.Manager;
 
 /// <summary>
 /// Rate-the-game prompt. It persists across scenes and re-subscribes after each level load.

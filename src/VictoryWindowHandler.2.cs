@@ -3,7 +3,7 @@ using Pirates.Tool;
 using Pirates.Tool.Core;
 using UnityEngine;
 using Obvobex.AGUI.Message;
-using Obvobex.AGUI.Message.Manager;
+using static Obvobex.AGUI.Message.Manager;
 using Obvobex.AGUI.Attributes;
 using Obvobex.AGUI.MonoBehaviours;
 using System.Collections;
