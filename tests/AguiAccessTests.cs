@@ -467,7 +467,7 @@ namespace Tests
 		/// track (with a collider) holds the handle in front of it and whose up button sits above it at y = 120.
 		/// The first frame runs.
 		/// </summary>
-		private static VScrollbarHandleScript ScrollView(bool handleCollider, out ScrollViewScript view)
+		private static VScrollbarHandleScript ScrollView(bool handleCollider, out ScrollViewScript view, float areaHeight = 800)
 		{
 			NewGraph();
 			GuiScript gui = new GameObject("GUI").AddComponent<GuiScript>();
@@ -482,7 +482,7 @@ namespace Tests
 			view.scrollPanel = Child<LayoutScript>(view.transform, new Vector3(-50, 0, 0), new Vector3(20, 200, 1));
 			view.scrollArea = Child<LayoutScript>(view.transform, new Vector3(-50, 0, 0));
 			view.scrollArea.heightUnits = Units.PIXELS;
-			view.scrollArea.height = 800;
+			view.scrollArea.height = areaHeight;
 			VScrollbarScript bar = Child<VScrollbarScript>(view.transform, Vector3.zero);
 			Child<VScrollbarUButtonScript>(bar.transform, new Vector3(0, 120, 0), new Vector3(20, 20, 1));
 			VScrollbarAreaScript track = Child<VScrollbarAreaScript>(bar.transform, Vector3.zero, new Vector3(20, 200, 1));
@@ -544,6 +544,26 @@ namespace Tests
 
 			Assert.Equal(-60f, handle.transform.localPosition.y);
 			Assert.Equal(240f, view.scrollArea.transform.localPosition.y);
+		}
+
+		[Theory]
+		[InlineData(200f)]
+		[InlineData(100f)]
+		public void AnAreaNoTallerThanThePanelKeepsTheHandleCentredAndDoesNotScroll(float areaHeight)
+		{
+			ScrollViewScript view;
+			VScrollbarHandleScript handle = ScrollView(true, out view, areaHeight);
+			float rest = view.scrollArea.transform.localPosition.y;
+			Assert.Equal(0f, handle.transform.localPosition.y);
+
+			Mouse(Over, true);
+			Mouse(Over, true);
+			Mouse(Over + new Vector3(0, 50, 0), true);
+			Mouse(Over, false);
+			Mouse(Over + new Vector3(0, -60, 0), true);
+
+			Assert.Equal(0f, handle.transform.localPosition.y);
+			Assert.Equal(rest, view.scrollArea.transform.localPosition.y);
 		}
 
 		[Fact]
