@@ -604,5 +604,24 @@ namespace Tests
 			Assert.True(scroller.transform.position.x < 0);
 			Assert.Equal(3, events);
 		}
+
+		[Fact]
+		public void WithoutATargetTheCameraScrollerMakesOneWhereItStandsAndSettlesOnItAfterADrag()
+		{
+			NewGraph();
+			EngineHost.AddResource("Camera _target", new GameObject("Camera _target"));
+			CameraScroller scroller = new GameObject("Camera").AddComponent<CameraScroller>();
+			scroller.useX = true;
+			EngineHost.SetAxis("Mouse X", 1f);
+
+			Mouse(Vector3.zero, true);
+			Mouse(Vector3.zero, true);
+			EngineHost.SetAxis("Mouse X", 0f);
+			for (int frame = 0; frame < 300; frame++)
+				Mouse(Vector3.zero, false);
+
+			Assert.Equal(-7.5f, scroller.target.position.x, 3);
+			Assert.Equal(-7.5f, scroller.transform.position.x, 3);
+		}
 	}
 }
