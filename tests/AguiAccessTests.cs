@@ -467,7 +467,7 @@ namespace Tests
 		/// track (with a collider) holds the handle in front of it and whose up button sits above it at y = 120.
 		/// The first frame runs.
 		/// </summary>
-		private static VScrollbarHandleScript ScrollView(bool handleCollider, out ScrollViewScript view)
+		private static VScrollbarHandleScript ScrollView(bool handleCollider, out ScrollViewScript view, float areaHeight = 800)
 		{
 			NewGraph();
 			GuiScript gui = new GameObject("GUI").AddComponent<GuiScript>();
@@ -482,7 +482,7 @@ namespace Tests
 			view.scrollPanel = Child<LayoutScript>(view.transform, new Vector3(-50, 0, 0), new Vector3(20, 200, 1));
 			view.scrollArea = Child<LayoutScript>(view.transform, new Vector3(-50, 0, 0));
 			view.scrollArea.heightUnits = Units.PIXELS;
-			view.scrollArea.height = 800;
+			view.scrollArea.height = areaHeight;
 			VScrollbarScript bar = Child<VScrollbarScript>(view.transform, Vector3.zero);
 			Child<VScrollbarUButtonScript>(bar.transform, new Vector3(0, 120, 0), new Vector3(20, 20, 1));
 			VScrollbarAreaScript track = Child<VScrollbarAreaScript>(bar.transform, Vector3.zero, new Vector3(20, 200, 1));
@@ -546,6 +546,26 @@ namespace Tests
 			Assert.Equal(240f, view.scrollArea.transform.localPosition.y);
 		}
 
+		[Theory]
+		[InlineData(200f)]
+		[InlineData(100f)]
+		public void AnAreaNoTallerThanThePanelKeepsTheHandleCentredAndDoesNotScroll(float areaHeight)
+		{
+			ScrollViewScript view;
+			VScrollbarHandleScript handle = ScrollView(true, out view, areaHeight);
+			float rest = view.scrollArea.transform.localPosition.y;
+			Assert.Equal(0f, handle.transform.localPosition.y);
+
+			Mouse(Over, true);
+			Mouse(Over, true);
+			Mouse(Over + new Vector3(0, 50, 0), true);
+			Mouse(Over, false);
+			Mouse(Over + new Vector3(0, -60, 0), true);
+
+			Assert.Equal(0f, handle.transform.localPosition.y);
+			Assert.Equal(rest, view.scrollArea.transform.localPosition.y);
+		}
+
 		[Fact]
 		public void TheWheelOverThePanelScrollsTheArea()
 		{
@@ -583,6 +603,25 @@ namespace Tests
 			Assert.Equal(-7.5f, scroller.target.position.x, 3);
 			Assert.True(scroller.transform.position.x < 0);
 			Assert.Equal(3, events);
+		}
+
+		[Fact]
+		public void WithoutATargetTheCameraScrollerMakesOneWhereItStandsAndSettlesOnItAfterADrag()
+		{
+			NewGraph();
+			EngineHost.AddResource("Camera _target", new GameObject("Camera _target"));
+			CameraScroller scroller = new GameObject("Camera").AddComponent<CameraScroller>();
+			scroller.useX = true;
+			EngineHost.SetAxis("Mouse X", 1f);
+
+			Mouse(Vector3.zero, true);
+			Mouse(Vector3.zero, true);
+			EngineHost.SetAxis("Mouse X", 0f);
+			for (int frame = 0; frame < 300; frame++)
+				Mouse(Vector3.zero, false);
+
+			Assert.Equal(-7.5f, scroller.target.position.x, 3);
+			Assert.Equal(-7.5f, scroller.transform.position.x, 3);
 		}
 	}
 }
