@@ -28,7 +28,7 @@ namespace Pirates.Tool
 
 		public abstract bool IsAllStarsComplete(TypeCampaign typeCampaign);
 
-		public abstract void OpenGeolocation(TypeCampaign typeGeolication);
+		public abstract void OpenGeolocation(TypeCampaign typeGeolocation);
 
 		public abstract LevelDataInfo GetLevelInfo(String levelName);
 
@@ -241,7 +241,7 @@ namespace Pirates.Tool
 			foreach (CannonBallsSceneController.Scene c in GameLevelsManager.GameLevels) 
 			{
 				// Adds an empty entry for every game scene not yet stored.
-				IsLevelExist (c.sceneName);
+				AddLevelIfMissing (c.sceneName);
 			}
 			
 			List <CannonBallsSceneController.Scene> listName = GameLevelsManager.GameLevels;
@@ -272,7 +272,7 @@ namespace Pirates.Tool
 			LoadData ();
 		}
 
-		private void IsLevelExist (String levelName)
+		private void AddLevelIfMissing (String levelName)
 		{ 
 			if (GetLevelForName (levelName) != null) 
 			{
@@ -429,11 +429,11 @@ namespace Pirates.Tool
 
 			// Only plain campaign levels are opened here; geolocation points are opened above by
 			// their point type.
-			List<LevelData> leveslsToOpen = Data.FindAll(c => 
+			List<LevelData> levelsToOpen = Data.FindAll(c => 
 			                                             c.typeLevel == openTypeLevels &&
 			                                             c.typeGeoPoint == TypeCampaign.none);
 			
-			foreach (LevelData data in leveslsToOpen) 
+			foreach (LevelData data in levelsToOpen) 
 			{
 				data.IsOpen = true;
 			}
@@ -444,8 +444,8 @@ namespace Pirates.Tool
 
 		private void OpenGeoPointLevels(TypeCampaign openTypePoint)
 		{
-			List<LevelData> leveslsToOpen = Data.FindAll(c => c.typeGeoPoint == openTypePoint);
-			foreach (LevelData data in leveslsToOpen) 
+			List<LevelData> levelsToOpen = Data.FindAll(c => c.typeGeoPoint == openTypePoint);
+			foreach (LevelData data in levelsToOpen) 
 			{
 				data.IsOpen = true;
 			}
@@ -508,24 +508,24 @@ namespace Pirates.Tool
 
 		private int GetGeoScore ()
 		{
-			int sun = 0;
+			int sum = 0;
 			foreach (LevelData data in GetLevelsListForTypeCompaign(TypeCompaignLevel.GEO))
 			{
-				sun += data.LevelScore;
+				sum += data.LevelScore;
 			}
 
-			return sun;
+			return sum;
 		}
 
 		private int GetCountStarInGeo ()
 		{
 			
-			int sun = 0;
+			int sum = 0;
 			foreach (LevelData data in GetLevelsListForTypeCompaign(TypeCompaignLevel.GEO))
 			{
-				sun += data.CountStars;
+				sum += data.CountStars;
 			}
-			return sun;
+			return sum;
 		}
 
 		public int GetNumberLevel (String levelName)
@@ -560,10 +560,10 @@ namespace Pirates.Tool
 			}
 		}
 
-		public override void OpenGeolocation (TypeCampaign typeGeolication)
+		public override void OpenGeolocation (TypeCampaign typeGeolocation)
 		{
-			List<LevelData> leveslsToOpen = Data.FindAll(c => c.typeLevel == typeGeolication);
-			foreach (LevelData data in leveslsToOpen) 
+			List<LevelData> levelsToOpen = Data.FindAll(c => c.typeLevel == typeGeolocation);
+			foreach (LevelData data in levelsToOpen) 
 			{
 				data.IsOpen = true;
 			}
