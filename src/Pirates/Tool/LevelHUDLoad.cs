@@ -31,8 +31,8 @@ namespace Pirates.Tool
                 {
                     buttons = new List<SelectLevel>();
                     // Ordering is by string, so "10" sorts before "2" unless names are padded.
-                    SelectLevel[] takeButton = GetComponentsInChildren<SelectLevel>().OrderBy(t => t.name).ToArray();
-                    foreach (SelectLevel button in takeButton)
+                    SelectLevel[] sortedButtons = GetComponentsInChildren<SelectLevel>().OrderBy(t => t.name).ToArray();
+                    foreach (SelectLevel button in sortedButtons)
                     {
                         buttons.Add(button);
                     }
@@ -60,24 +60,24 @@ namespace Pirates.Tool
             {
                 if (GameLevelsManager.IsGeolocation(compaign.typeCampaign))
                 {
-                    SybscribleGeoCompany(compaign);
+                    SubscribeGeoCompany(compaign);
                 }
                 else
                 {
-                    SybscribleCompany(compaign);
+                    SubscribeCompany(compaign);
                 }
             }
         }
 
-        void SybscribleCompany(Compaign compaign)
+        void SubscribeCompany(Compaign compaign)
         {
             ACCESS.Message.Manager.MessageRegister(this, compaign.eventToCall.ToString(), delegate
                                                                                           {
-                                                                                              LoadCampagin(compaign.typeCampaign);
+                                                                                              LoadCampaign(compaign.typeCampaign);
                                                                                           });
         }
 
-        void SybscribleGeoCompany(Compaign compaign)
+        void SubscribeGeoCompany(Compaign compaign)
         {
             ACCESS.Message.Manager.MessageRegister(this, compaign.eventToCall.ToString(), delegate
                                                                                           {
@@ -90,7 +90,7 @@ namespace Pirates.Tool
             return GameLevelsManager.GetCompanyLevelList(type);
         }
 
-        void LoadCampagin(TypeCampaign typeCampaign)
+        void LoadCampaign(TypeCampaign typeCampaign)
         {
             // Hiding every button first means buttons beyond the new level count stay hidden.
             ClearLevelsButtons();

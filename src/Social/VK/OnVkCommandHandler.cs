@@ -44,17 +44,17 @@ public class OnVkCommandHandler : AccessEventHandler
     void Start()
     {
         StartCoroutine(this.SendApirequest());
-        SceneManager.AddOnLevelWasLoadListner(this.Sybscrible);
-        Sybscrible();
-        this.AddLodCallBack();
+        SceneManager.AddOnLevelWasLoadListner(this.Subscribe);
+        Subscribe();
+        this.AddLogCallBack();
     }
 
     internal override void AOnDestroy()
     {
-        SceneManager.RemOnLevelWasLoadListner(this.Sybscrible);
+        SceneManager.RemOnLevelWasLoadListner(this.Subscribe);
     }
 
-    private void Sybscrible()
+    private void Subscribe()
     {
         BaseCommand<cmdReqGetOwnerInfo>.AddListener(this, this.GetOwnerHandler);
         BaseCommand<cmdReqGetUsersInfo>.AddListener(this, this.GetUserInfoHandler);
@@ -100,7 +100,7 @@ public class OnVkCommandHandler : AccessEventHandler
         OnEvent(new object[] { obj0 });
     }
 
-    private void AddLodCallBack()
+    private void AddLogCallBack()
     {
         Application.RegisterLogCallback(LogCallBackHandler);
     }
