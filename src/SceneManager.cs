@@ -20,8 +20,8 @@ public class SceneManager : MonoBehaviour, Receiver {
     public static SceneManager Instance {
         get {
             if (_instance == null) {
-                GameObject sceneManger = Instantiate(Resources.Load(nameSetting)) as GameObject;
-                _instance = sceneManger.GetComponent<SceneManager>();
+                GameObject sceneManagerObject = Instantiate(Resources.Load(nameSetting)) as GameObject;
+                _instance = sceneManagerObject.GetComponent<SceneManager>();
                 _instance.InitSceneManager();
             }
             return _instance;
@@ -164,7 +164,7 @@ public class SceneManager : MonoBehaviour, Receiver {
                 currentProgress = 0.6f;
                 Message.MessageCall(gameObject, MessageNames.ConvertToString(MessageName.LoadingScreen_20));
             }
-            ClearListeners();
+            DisableLoadingScreenAudioListener();
 
             // States cleared above are set again on every frame of the load.
             FSMCore.SetStateActive(FSM2VisualStudio.Platform.Android, this);
@@ -195,7 +195,7 @@ public class SceneManager : MonoBehaviour, Receiver {
                 QualitySettings.DecreaseLevel();
         }
         
-        ClearListeners();
+        DisableLoadingScreenAudioListener();
 	    
 		Resources.UnloadUnusedAssets();
         System.GC.Collect();
@@ -221,7 +221,7 @@ public class SceneManager : MonoBehaviour, Receiver {
     /// Turns off the loading screen's listener whatever the count, so only scene listeners stay
     /// active.
     /// </summary>
-    void ClearListeners() {
+    void DisableLoadingScreenAudioListener() {
         Object[] audioListeners = FindObjectsOfType(typeof (AudioListener));
         if (audioListeners.Length == 1) {
             GetLoadingScreen().GetSelfGameObject().GetComponent<AudioListener>().enabled = false;
@@ -261,10 +261,10 @@ public class SceneManager : MonoBehaviour, Receiver {
     private static Dictionary<System.Action, object> onLevelWasLoadedDelegate = new Dictionary<System.Action, object>();
     
     public void SendMessageAsDelay(MessageName message) {
-        StartCoroutine(waiter(message));
+        StartCoroutine(SendAtEndOfFrame(message));
     }
 
-	IEnumerator waiter(MessageName message) {
+	IEnumerator SendAtEndOfFrame(MessageName message) {
 
 
         yield return new WaitForEndOfFrame();

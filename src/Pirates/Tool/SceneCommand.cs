@@ -79,16 +79,16 @@ namespace Pirates.Tool {
         void CollectObject() {
            
             List<GameObject> gameObjects = new List<GameObject>(Object.FindSceneObjectsOfType(typeof (GameObject)) as GameObject[]);
-            int countHash = gameObjects.Count;
-            for (int i = 0; i < countHash; i++) {
-                GameObject rootOjbect = gameObjects[i].transform.root.gameObject;
+            int count = gameObjects.Count;
+            for (int i = 0; i < count; i++) {
+                GameObject rootObject = gameObjects[i].transform.root.gameObject;
                 // Roots registered as persistent are skipped; all other roots are collected once
                 // thanks to the dictionary key.
-                if (SceneManager.DontDestroyObject.IsDontDestroy(rootOjbect)) {
+                if (SceneManager.DontDestroyObject.IsDontDestroy(rootObject)) {
                     continue;
                 }
               
-                rootDestroyObjects[rootOjbect.transform] = rootOjbect;
+                rootDestroyObjects[rootObject.transform] = rootObject;
             }
             
         }
