@@ -75,8 +75,8 @@ namespace Pirates.Tool {
         void BuyAttempHandler() {
             if (lastBuyCampaign == TypeCampaign.AllGeo) {
 
-                foreach (var valuea in GameLevelsManager.GetAllGeolocation()) {
-                    OpenGeolocationHandler(valuea);
+                foreach (var geolocation in GameLevelsManager.GetAllGeolocation()) {
+                    OpenGeolocationHandler(geolocation);
                 }
             }
             else {
@@ -98,8 +98,8 @@ namespace Pirates.Tool {
         }
         
         void BuyAllGeolocationHandler() {
-            foreach (var valuea in GameLevelsManager.GetAllGeolocation()) {
-                OpenGeolocationHandler(valuea);
+            foreach (var geolocation in GameLevelsManager.GetAllGeolocation()) {
+                OpenGeolocationHandler(geolocation);
             }
         }
         
