@@ -49,7 +49,7 @@ public class VictoryWindowHandler : AccessEventHandler
         if (!levelCompleteBefore)
         {
             // Хак в связи с нестабильностью fsm, дисейбля экрана New HighScore
-            StartCoroutine(WaitToDisableHightScore());
+            StartCoroutine(WaitToDisableHighScore());
         }
 
         Manager.MessageRegister<int>(this, Name.Show_VictoryWindow.ToString(), OnVictoryOpen);
@@ -67,7 +67,7 @@ public class VictoryWindowHandler : AccessEventHandler
         }
     }
 
-    private IEnumerator WaitToDisableHightScore()
+    private IEnumerator WaitToDisableHighScore()
     {
         yield return new WaitForSeconds(0.2f);
         Manager.MessageCall(this, Name.Disable_HighScore.ConvertToString());
@@ -102,7 +102,7 @@ public class VictoryWindowHandler : AccessEventHandler
 
         _countScore = _finishScore = levelCountScore;
         int prevRecord = GetLevelScoreManager().GetLevelInfo(curLevelName).Score;
-        int countStar = ScoreManagerNm.GetCoutnenableStars(GetDestroedCoff());
+        int countStar = ScoreManagerNm.GetCoutnenableStars(GetDestroyedCoeff());
         // Coins are paid before the record is saved, so IsNewRecord compares against the old best.
         DepositCoins(levelCountScore, IsNewRecord(_finishScore, prevRecord));
 
@@ -135,13 +135,13 @@ public class VictoryWindowHandler : AccessEventHandler
             // Stars light in proportion to the progress. With 3 stars at half progress,
             // (int)(0.5*3+1) is 2.
             if(countStar > 0)
-                IndicateSrars((int)(coeff * countStar + 1));
+                IndicateStars((int)(coeff * countStar + 1));
             // The delay per step is TimeSetScore*400/score; a score of 4000 with 2 seconds gives
             // 0.2 s per step.
             yield return new WaitForSeconds(TimeSetScore / levelCountScore * 400);
         }
         countScore.SetText(Mathf.Clamp(_finishScore - _countScore, 0, _finishScore).ToString());
-        IndicateSrars(countStar);
+        IndicateStars(countStar);
         
         if (IsNewRecord(_finishScore, prevRecord) && levelCompleteBefore)
         {
@@ -154,7 +154,7 @@ public class VictoryWindowHandler : AccessEventHandler
         return newScore > prevRecord;
     }
 
-    private float GetDestroedCoff()
+    private float GetDestroyedCoeff()
     {
         var bonusReward = ScoreManagerNm.Instance.bonusReward;
         // The fraction is clamped to 0..1, so the bonus reward excluded from the start total
@@ -162,7 +162,7 @@ public class VictoryWindowHandler : AccessEventHandler
         return Mathf.Clamp01(_finishScore/(float)(_startScore - bonusReward));
     }
 
-    private void IndicateSrars(int countStars)
+    private void IndicateStars(int countStars)
     {
         for (int i = 0; i <= countStars - 1; i++)
         {
@@ -174,10 +174,10 @@ public class VictoryWindowHandler : AccessEventHandler
 
     private void DepositCoins(int countScore, bool newRecord)
     {
-        var fullCoint = SceneResourseNm.Instanse.GetRewardCoinsToLevel();
+        var fullCoins = SceneResourseNm.Instanse.GetRewardCoinsToLevel();
         // Coins scale with the score's share of the start score. For example 500 of 1000 with a 40
         // coin reward gives 20, or 5 when no record is set.
-        var rewCoins = (float)countScore / (float)_startScore * fullCoint;
+        var rewCoins = (float)countScore / _startScore * fullCoins;
         if (!newRecord)
         {
             rewCoins = (int)(rewCoins / 4f);
