@@ -337,7 +337,7 @@ namespace BmFont
             return new FontData()
             {
                 name = this.name,
-                font = (Font)this.font,
+                font = this.font,
                 size = this.size,
                 chars = this.chars,
                 maxTextureSize = this.maxTextureSize,
