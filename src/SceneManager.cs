@@ -9,7 +9,7 @@ using Message=ACCESS.Message.Manager;
 using MessageNames=ACCESS.Message.MessageNamesExtender;
 
 public class SceneManager : MonoBehaviour, Receiver {
-    private const string nameSetting = "SceneManager";
+    private const string prefabName = "SceneManager";
 
     private static SceneManager _instance;
 
@@ -20,7 +20,7 @@ public class SceneManager : MonoBehaviour, Receiver {
     public static SceneManager Instance {
         get {
             if (_instance == null) {
-                GameObject sceneManagerObject = Instantiate(Resources.Load(nameSetting)) as GameObject;
+                GameObject sceneManagerObject = Instantiate(Resources.Load(prefabName)) as GameObject;
                 _instance = sceneManagerObject.GetComponent<SceneManager>();
                 _instance.InitSceneManager();
             }

@@ -145,13 +145,13 @@ namespace Pirates.Tool {
     /// skips it.
     /// </summary>
     public class LoadScreen {
-        private const string nameSetting = "LoadingScreen";
+        private const string prefabName = "LoadingScreen";
         private GameObject loadingScreen;
         private Material screenMaterial;
         private bool enable = false;
 
         public LoadScreen() {
-            this.loadingScreen = Object.Instantiate(Resources.Load(nameSetting)) as GameObject;
+            this.loadingScreen = Object.Instantiate(Resources.Load(prefabName)) as GameObject;
             screenMaterial = loadingScreen.GetComponentInChildren<MeshRenderer>().material;
 
             this.MakeMeDontDestroy(GetSelfGameObject());
