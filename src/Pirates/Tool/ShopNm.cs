@@ -152,7 +152,7 @@ namespace Pirates.Tool {
 
                 // Picks the localized text matching the device language; if none matches or the
                 // lookup throws, the default description stays.
-                System.Predicate<SerializationData> pre  = 
+                System.Predicate<SerializationData> matchesSystemLanguage  = 
                 delegate(SerializationData c) {
                     return c.language.Equals(UnityEngine.Application.systemLanguage);
                     };
@@ -160,7 +160,7 @@ namespace Pirates.Tool {
                 
                 string description = item.description;
                 try {
-                 var data =item.localization.Find(pre);
+                 var data =item.localization.Find(matchesSystemLanguage);
                     if (data != null) {
                         description = data.text;
                     }
