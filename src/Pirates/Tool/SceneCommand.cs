@@ -79,16 +79,16 @@ namespace Pirates.Tool {
         void CollectObject() {
            
             List<GameObject> gameObjects = new List<GameObject>(Object.FindSceneObjectsOfType(typeof (GameObject)) as GameObject[]);
-            int countHash = gameObjects.Count;
-            for (int i = 0; i < countHash; i++) {
-                GameObject rootOjbect = gameObjects[i].transform.root.gameObject;
+            int count = gameObjects.Count;
+            for (int i = 0; i < count; i++) {
+                GameObject rootObject = gameObjects[i].transform.root.gameObject;
                 // Roots registered as persistent are skipped; all other roots are collected once
                 // thanks to the dictionary key.
-                if (SceneManager.DontDestroyObject.IsDontDestroy(rootOjbect)) {
+                if (SceneManager.DontDestroyObject.IsDontDestroy(rootObject)) {
                     continue;
                 }
               
-                rootDestroyObjects[rootOjbect.transform] = rootOjbect;
+                rootDestroyObjects[rootObject.transform] = rootObject;
             }
             
         }
@@ -145,13 +145,13 @@ namespace Pirates.Tool {
     /// skips it.
     /// </summary>
     public class LoadScreen {
-        private const string nameSetting = "LoadingScreen";
+        private const string prefabName = "LoadingScreen";
         private GameObject loadingScreen;
         private Material screenMaterial;
         private bool enable = false;
 
         public LoadScreen() {
-            this.loadingScreen = Object.Instantiate(Resources.Load(nameSetting)) as GameObject;
+            this.loadingScreen = Object.Instantiate(Resources.Load(prefabName)) as GameObject;
             screenMaterial = loadingScreen.GetComponentInChildren<MeshRenderer>().material;
 
             this.MakeMeDontDestroy(GetSelfGameObject());
