@@ -24,33 +24,33 @@ public class OnVoteHandler : ObvobexGUIEventHandler
 	public float timeShowAfterRunGame = 300f;
 	internal override void AStart ()
 	{
-		// OnLevelWasLoaded calls Sybscrible again, which registers the same handlers once more;
-		// only one Desybscrible runs on destroy.
+		// OnLevelWasLoaded calls Subscribe again, which registers the same handlers once more;
+		// only one Unsubscribe runs on destroy.
 		SceneManagerExtension.MakeMeDontDestroy (this, this.gameObject);
-		SceneManager.AddOnLevelWasLoadListner (Sybscrible);
-		this.Sybscrible ();
+		SceneManager.AddOnLevelWasLoadListner (Subscribe);
+		this.Subscribe ();
 	}
 
 	internal override void AOnDestroy ()
 	{
-		this.Desybscrible ();
+		this.Unsubscribe ();
 	}
 
-	void Sybscrible ()
+	void Subscribe ()
 	{
 		MessageRegister (this, Name.Vote_Button_Canceled.ConvertToString (), OnVoteCanceled);
-		MessageRegister (this, Name.Vote_Button_Confirm.ConvertToString (), OnvoteConfirm);
-		MessageRegister (this, Name.Vote_Button_Late.ConvertToString (), OnVoteLast);
+		MessageRegister (this, Name.Vote_Button_Confirm.ConvertToString (), OnVoteConfirm);
+		MessageRegister (this, Name.Vote_Button_Late.ConvertToString (), OnVoteLate);
 		StartCoroutine (OnLevelLoadUpdate ());
 		
 	}
 	
-	void Desybscrible ()
+	void Unsubscribe ()
 	{
 
 		MessageUnRegister (this, Name.Vote_Button_Canceled.ConvertToString (), OnVoteCanceled);
-		MessageUnRegister (this, Name.Vote_Button_Confirm.ConvertToString (), OnvoteConfirm);
-		MessageUnRegister (this, Name.Vote_Button_Late.ConvertToString (), OnVoteLast);
+		MessageUnRegister (this, Name.Vote_Button_Confirm.ConvertToString (), OnVoteConfirm);
+		MessageUnRegister (this, Name.Vote_Button_Late.ConvertToString (), OnVoteLate);
 		
 	}
 
@@ -136,12 +136,12 @@ public class OnVoteHandler : ObvobexGUIEventHandler
 		PlayerPrefs.SetInt (canceled, 0);
 	}
 	
-	private void OnvoteConfirm ()
+	private void OnVoteConfirm ()
 	{
 		PlayerPrefs.SetInt (canceled, 1);
 	}
 	
-	private void OnVoteLast ()
+	private void OnVoteLate ()
 	{
 		// Postpones the prompt by 86400 seconds, one day.
 		PlayerPrefs.SetFloat (late, NowSeconds () + 60 * 60 * 24);

@@ -22,28 +22,28 @@ public class OnVoteHandler : AccessEventHandler
     void Start()
     {
         this.MakeMeDontDestroy(this.gameObject);
-        SceneManager.AddOnLevelWasLoadListner(this.Sybscrible);
-        Sybscrible();
+        SceneManager.AddOnLevelWasLoadListner(this.Subscribe);
+        Subscribe();
     }
 
     internal override void AOnDestroy()
     {
-        Desybscrible();
+        Unsubscribe();
     }
 
-    void Sybscrible()
+    void Subscribe()
     {
         Manager.MessageRegister(this, Name.Vote_Button_Canceled.ConvertToString(), OnVoteCanceled);
-        Manager.MessageRegister(this, Name.Vote_Button_Confirm.ConvertToString(), OnvoteConfirm);
-        Manager.MessageRegister(this, Name.Vote_Button_Late.ConvertToString(), OnVoteLast);
+        Manager.MessageRegister(this, Name.Vote_Button_Confirm.ConvertToString(), OnVoteConfirm);
+        Manager.MessageRegister(this, Name.Vote_Button_Late.ConvertToString(), OnVoteLate);
         StartCoroutine(OnLevelLoadUpdate());
     }
 
-    void Desybscrible()
+    void Unsubscribe()
     {
         Manager.MessageUnRegister(this, Name.Vote_Button_Canceled.ConvertToString(), OnVoteCanceled);
-        Manager.MessageUnRegister(this, Name.Vote_Button_Confirm.ConvertToString(), OnvoteConfirm);
-        Manager.MessageUnRegister(this, Name.Vote_Button_Late.ConvertToString(), OnVoteLast);
+        Manager.MessageUnRegister(this, Name.Vote_Button_Confirm.ConvertToString(), OnVoteConfirm);
+        Manager.MessageUnRegister(this, Name.Vote_Button_Late.ConvertToString(), OnVoteLate);
     }
 
     IEnumerator OnLevelLoadUpdate()
@@ -117,12 +117,12 @@ public class OnVoteHandler : AccessEventHandler
         PlayerPrefs.SetInt(canceled, 0);
     }
 
-    void OnvoteConfirm()
+    void OnVoteConfirm()
     {
         PlayerPrefs.SetInt(canceled, 1);
     }
 
-    void OnVoteLast()
+    void OnVoteLate()
     {
         // Postpones the prompt by 86400 seconds (24 hours) of wall-clock time.
         PlayerPrefs.SetFloat(late, NowSeconds() + 24 * 60 * 60);
