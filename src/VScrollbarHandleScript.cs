@@ -409,13 +409,13 @@ public class VScrollbarHandleScript : StyleScript
     /// <summary>
     /// Only hits on the handle itself or on the scroll panel matter; other hits are ignored.
     /// </summary>
-    private void OnRaycast(RaycastHit hit, Transform hitedTransform)
+    private void OnRaycast(RaycastHit hit, Transform hitTransform)
     {
-        if (hitedTransform == this._transform)
+        if (hitTransform == this._transform)
         {
             this.isInput = true;
         }
-        else if (hitedTransform == this.scrollView.scrollPanel.transform)
+        else if (hitTransform == this.scrollView.scrollPanel.transform)
         {
             this.isInputScrollPanel = true;
         }
