@@ -53,7 +53,7 @@ public class VictoryWindowHandler : ObvobexGUIEventHandler
         yield return null;
 
         levelCompleteBefore = GetLevelScoreManager().GetLevelInfo(SceneManager.GetActiveSceneName()).IsComplete;
-		if(!levelCompleteBefore) StartCoroutine(WaitToDisableHightScore());
+		if(!levelCompleteBefore) StartCoroutine(WaitToDisableHighScore());
         // Two handlers share Show_VictoryWindow; AOnDestroy unregisters only OnVictoryOpen.
         Obvobex.AGUI.Message.Manager.MessageRegister<int>(this, Name.Show_VictoryWindow.ToString(), OnVictoryOpen);
         Obvobex.AGUI.Message.Manager.MessageRegister<CoinInfo>(this, CoinsCommand.RewardCoins.ToString(), RewardCoinsHandler);
@@ -74,7 +74,7 @@ public class VictoryWindowHandler : ObvobexGUIEventHandler
             _startScore += dob.gameScore.score;
         }
     }
-	private IEnumerator WaitToDisableHightScore()
+	private IEnumerator WaitToDisableHighScore()
     {
 		yield return new WaitForSeconds(0.2f);
 		MessageCall (this, Name.Disable_HighScore.ConvertToString());
@@ -107,7 +107,7 @@ public class VictoryWindowHandler : ObvobexGUIEventHandler
         _countScore = _finishScore = levelCountScore;
         var prevRecord = GetLevelScoreManager().GetLevelInfo(curLevelName).Score;
 
-        var countStar = ScoreManagerNm.GetCoutnenableStars(GetDestroedCoff());
+        var countStar = ScoreManagerNm.GetCoutnenableStars(GetDestroyedCoeff());
         // Coins are paid before the record is saved, so IsNewRecord still compares with the old
         // record.
         DepositCoins(levelCountScore, IsNewRecord(_finishScore, prevRecord));
@@ -140,7 +140,7 @@ public class VictoryWindowHandler : ObvobexGUIEventHandler
             {
                 // Stars light in proportion to progress. With 3 stars at coefficient 0.5, the
                 // count is int(2.5), which gives 2.
-                IndicateSrars((int)(coeff * countStar + 1));
+                IndicateStars((int)(coeff * countStar + 1));
             }
             // The delay per tick is TimeSetScore*400/score; 2*400/4000 gives 0.2 seconds. A score
             // of 0 skips the loop.
@@ -159,14 +159,14 @@ public class VictoryWindowHandler : ObvobexGUIEventHandler
         return (newScore > prevRecord);
     }
 
-    private float GetDestroedCoff()
+    private float GetDestroyedCoeff()
     {
         var bonus = ScoreManagerNm.Instance.bonusReward;
         // The ratio of _finishScore to _startScore minus bonus is clamped to 0..1.
         return Mathf.Clamp01((float)_finishScore / (float)(_startScore - bonus));
     }
 
-    private void IndicateSrars(int countStars)
+    private void IndicateStars(int countStars)
     {
         for (int i = 0; i <= countStars - 1; i++)
         {
