@@ -42,11 +42,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The direct cast has no null guard, so a missing Font throws rather than setting
 			// errorMessage.
-			UnityEngine.Font Font28 = (UnityEngine.Font)FontIn.Value;
+			UnityEngine.Font font = (UnityEngine.Font)FontIn.Value;
 UnityEngine.CharacterInfo CharacterInfo_Font28_GetCharacterInfo_intch;
 // The out variable is always assigned by the call, so infoOut is set on both branches. Its content
 // counts only when result is true.
-result.Value = Font28.GetCharacterInfo(
+result.Value = font.GetCharacterInfo(
 (char)chIn.Value
 , out 
 CharacterInfo_Font28_GetCharacterInfo_intch

@@ -37,10 +37,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// The direct cast throws on a null Font, and no Error trigger exists to report it.
-			UnityEngine.Font Font27 = (UnityEngine.Font)FontIn.Value;
+			UnityEngine.Font font = (UnityEngine.Font)FontIn.Value;
 UnityEngine.CharacterInfo CharacterInfo_Font27_GetCharacterInfo_intch;
 // The info is passed on even on FALSE, and then it should not be relied upon.
-result.Value = Font27.GetCharacterInfo(
+result.Value = font.GetCharacterInfo(
 (char)chIn.Value
 , out 
 CharacterInfo_Font27_GetCharacterInfo_intch

@@ -34,11 +34,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// A null Font throws at the call below, because this cast has no guard.
-			UnityEngine.Font Font29 = (UnityEngine.Font)FontIn.Value;
+			UnityEngine.Font font = (UnityEngine.Font)FontIn.Value;
 UnityEngine.CharacterInfo CharacterInfo_Font29_GetCharacterInfo_intch;
 // The out info is written to infoOut on both branches, but it is meaningful only when result is
 // true.
-result.Value = Font29.GetCharacterInfo(
+result.Value = font.GetCharacterInfo(
 (char)chIn.Value
 , out 
 CharacterInfo_Font29_GetCharacterInfo_intch

@@ -31,15 +31,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// A missing or wrong-typed input becomes null here and goes to Error.
-			UnityEngine.Font Font30 = FontIn.Value as UnityEngine.Font;
-if (Font30 == null) 
+			UnityEngine.Font font = FontIn.Value as UnityEngine.Font;
+if (font == null) 
 {
 errorMessage.Value = "Font Instance is NULL"  ;
 	ActivateTrigger("Error");
 	return;
 }
 // This runs only when the cast above succeeded.
-result.Value = Font30.GetInstanceID();
+result.Value = font.GetInstanceID();
 	ActivateTrigger();
 
 		}

@@ -40,8 +40,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Unlike HasCharacter, this block guards for null and reports it on Error.
-			UnityEngine.Font Font24 = FontIn.Value as UnityEngine.Font;
-if (Font24 == null) 
+			UnityEngine.Font font = FontIn.Value as UnityEngine.Font;
+if (font == null) 
 {
 errorMessage.Value = "Font Instance is NULL"  ;
 	ActivateTrigger("Error");
@@ -50,7 +50,7 @@ errorMessage.Value = "Font Instance is NULL"  ;
 }
 // All three inputs are unboxed before the call, so a null size or style throws instead of going to
 // Error.
-Font24.RequestCharactersInTexture(
+font.RequestCharactersInTexture(
 (string)charactersIn.Value
 ,
 (int)sizeIn.Value
@@ -61,7 +61,7 @@ charactersOut.Value = charactersIn.Value;
 sizeOut.Value = sizeIn.Value;
 styleOut.Value = styleIn.Value;
 // The result output holds the Font itself, because the call returns nothing.
-result.Value = Font24;
+result.Value = font;
 	ActivateTrigger();
 
 		}

@@ -36,8 +36,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// A missing or wrong-typed Font gives null and goes to Error.
-			UnityEngine.Font Font25 = FontIn.Value as UnityEngine.Font;
-if (Font25 == null) 
+			UnityEngine.Font font = FontIn.Value as UnityEngine.Font;
+if (font == null) 
 {
 errorMessage.Value = "Font Instance is NULL"  ;
 	ActivateTrigger("Error");
@@ -45,7 +45,7 @@ errorMessage.Value = "Font Instance is NULL"  ;
 	return;
 }
 // The size input must be a boxed int, and a null size throws here rather than going to Error.
-Font25.RequestCharactersInTexture(
+font.RequestCharactersInTexture(
 (string)charactersIn.Value
 ,
 (int)sizeIn.Value
@@ -53,7 +53,7 @@ Font25.RequestCharactersInTexture(
 charactersOut.Value = charactersIn.Value;
 sizeOut.Value = sizeIn.Value;
 // The result output carries the Font, because the request returns no value.
-result.Value = Font25;
+result.Value = font;
 	ActivateTrigger();
 
 		}

@@ -33,20 +33,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			// Both a null input and a non-Font input reach the Error branch below.
-			UnityEngine.Font Font26 = FontIn.Value as UnityEngine.Font;
-if (Font26 == null) 
+			UnityEngine.Font font = FontIn.Value as UnityEngine.Font;
+if (font == null) 
 {
 errorMessage.Value = "Font Instance is NULL"  ;
 	ActivateTrigger("Error");
 	// This return stops the request from running after an error.
 	return;
 }
-Font26.RequestCharactersInTexture(
+font.RequestCharactersInTexture(
 (string)charactersIn.Value
 );
 charactersOut.Value = charactersIn.Value;
 // The result output carries the Font on, because the request returns no value.
-result.Value = Font26;
+result.Value = font;
 	ActivateTrigger();
 
 		}

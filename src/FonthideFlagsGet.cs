@@ -33,15 +33,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			bool value = true;
 
 // Both a missing input and a non-Font input give null here and take the Error branch.
-UnityEngine.Font Font6 = FontIn.Value as UnityEngine.Font;
-if (Font6 == null) 
+UnityEngine.Font font = FontIn.Value as UnityEngine.Font;
+if (font == null) 
 {
 errorMessage.Value = "Font is NULL"  ;
 	ActivateTrigger("Error");
 }
-else if ((Font6 != null) == value)
+else if ((font != null) == value)
 {
-hideflagsOut.Value = Font6.hideFlags ;
+hideflagsOut.Value = font.hideFlags ;
 	ActivateTrigger();
 }
 

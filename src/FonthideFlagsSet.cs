@@ -33,18 +33,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			bool value = true;
 
 // A null or non-Font input goes to Error, so the property is left untouched.
-UnityEngine.Font Font7 = FontIn.Value as UnityEngine.Font;
-if (Font7 == null) 
+UnityEngine.Font font = FontIn.Value as UnityEngine.Font;
+if (font == null) 
 {
 errorMessage.Value = "Font is NULL"  ;
 	ActivateTrigger("Error");
 }
-else if ((Font7 != null) == value)
+else if ((font != null) == value)
 {
 // Unboxing needs a boxed HideFlags value, and a null input throws here.
-Font7.hideFlags  = (UnityEngine.HideFlags)hideFlagsIn.Value;
+font.hideFlags  = (UnityEngine.HideFlags)hideFlagsIn.Value;
 
-FontOut.Value = Font7;
+FontOut.Value = font;
 	ActivateTrigger();
 }
 

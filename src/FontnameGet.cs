@@ -33,15 +33,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			bool value = true;
 
 // A missing input or a non-Font value becomes null here and goes to the Error branch.
-UnityEngine.Font Font3 = FontIn.Value as UnityEngine.Font;
-if (Font3 == null) 
+UnityEngine.Font font = FontIn.Value as UnityEngine.Font;
+if (font == null) 
 {
 errorMessage.Value = "Font is NULL"  ;
 	ActivateTrigger("Error");
 }
-else if ((Font3 != null) == value)
+else if ((font != null) == value)
 {
-nameOut.Value = Font3.name ;
+nameOut.Value = font.name ;
 	ActivateTrigger();
 }
 

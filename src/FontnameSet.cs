@@ -33,18 +33,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			bool value = true;
 
 // The "as" cast turns a wrong type into null, so it reports "Font is NULL" rather than throwing.
-UnityEngine.Font Font4 = FontIn.Value as UnityEngine.Font;
-if (Font4 == null) 
+UnityEngine.Font font = FontIn.Value as UnityEngine.Font;
+if (font == null) 
 {
 errorMessage.Value = "Font is NULL"  ;
 	ActivateTrigger("Error");
 }
-else if ((Font4 != null) == value)
+else if ((font != null) == value)
 {
 // The cast to string lets a null name through, while a non-string input throws here.
-Font4.name  = (string)nameIn.Value;
+font.name  = (string)nameIn.Value;
 
-FontOut.Value = Font4;
+FontOut.Value = font;
 	ActivateTrigger();
 }
 

@@ -33,18 +33,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 // The "as" cast yields null for a missing input or a non-Font value, and both go to the Error
 // trigger rather than throwing.
-UnityEngine.Font Font1 = FontIn.Value as UnityEngine.Font;
-if (Font1  == null) 
+UnityEngine.Font font = FontIn.Value as UnityEngine.Font;
+if (font  == null) 
 {
 errorMessage.Value = "Font is NULL"  ;
 	ActivateTrigger("Error");
 }
-else if ((Font1  != null) == value)
+else if ((font  != null) == value)
 {
 // A null input is cast through as a null callback, which clears any callback set before.
-Font1.textureRebuildCallback  = (UnityEngine.Font.FontTextureRebuildCallback)textureRebuildCallbackIn.Value;
+font.textureRebuildCallback  = (UnityEngine.Font.FontTextureRebuildCallback)textureRebuildCallbackIn.Value;
 
-FontOut.Value = Font1;
+FontOut.Value = font;
 	ActivateTrigger();
 }
 
