@@ -27,22 +27,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var _ext = true;
+            var expected = true;
             // The as cast gives null both for an empty input and for a value of another type, so
             // both of these take the Error path.
-            var variable21 = BoxColliderIn.Value as UnityEngine.BoxCollider;            
-            var variable23 = variable21 != null;
-            if(!variable23)
+            var boxCollider = BoxColliderIn.Value as UnityEngine.BoxCollider;            
+            var hasBoxCollider = boxCollider != null;
+            if(!hasBoxCollider)
             {
                 // On this path audioOut is left unchanged and errorMessage carries the reason.
                 errorMessage.Value = "BoxCollider is NULL";
                 ActivateTrigger("Error");
             }
-            else if(variable23 == _ext)
+            else if(hasBoxCollider == expected)
             {            
                 // The output is written before the default trigger fires, so downstream blocks
                 // read the new value.
-                audioOut.Value = variable21.audio;
+                audioOut.Value = boxCollider.audio;
                 ActivateTrigger();
             }
         }

@@ -28,23 +28,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var _ext = true;
+            var expected = true;
             // The as cast gives null both for an empty input and for a value of another type, so
             // both of these take the Error path.
-            var variable36 = BoxColliderIn.Value as UnityEngine.BoxCollider;            
-            var variable38 = variable36 != null;
-            if(!variable38)
+            var boxCollider = BoxColliderIn.Value as UnityEngine.BoxCollider;            
+            var hasBoxCollider = boxCollider != null;
+            if(!hasBoxCollider)
             {
                 // On this path guitextureOut is left unchanged and errorMessage carries the
                 // reason.
                 errorMessage.Value = "BoxCollider is NULL";
                 ActivateTrigger("Error");
             }
-            else if(variable38 == _ext)
+            else if(hasBoxCollider == expected)
             {            
                 // The output is written before the default trigger fires, so downstream blocks
                 // read the new value.
-                guitextureOut.Value = variable36.guiTexture;
+                guitextureOut.Value = boxCollider.guiTexture;
                 ActivateTrigger();
             }
         }

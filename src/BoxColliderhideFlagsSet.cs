@@ -28,23 +28,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var _ext = true;
+            var expected = true;
             // The as cast gives null both for an empty input and for a value of another type, so
             // both of these take the Error path.
-            var variable91 = BoxColliderIn.Value as UnityEngine.BoxCollider;            
-            var variable93 = variable91 != null;
-            if(!variable93)
+            var boxCollider = BoxColliderIn.Value as UnityEngine.BoxCollider;            
+            var hasBoxCollider = boxCollider != null;
+            if(!hasBoxCollider)
             {
                 errorMessage.Value = "BoxCollider is NULL";
                 ActivateTrigger("Error");
             }
-            else if(variable93 == _ext)
+            else if(hasBoxCollider == expected)
             {            
                 // Unboxing to the enum throws NullReferenceException when hideFlagsIn is null, and
                 // InvalidCastException when it holds a boxed type that the enum cannot unbox from.
-                variable91.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
+                boxCollider.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
                 // The output is the same instance that was just changed, not a copy.
-                BoxColliderOut.Value = variable91;
+                BoxColliderOut.Value = boxCollider;
                 ActivateTrigger();
             }
         }

@@ -27,22 +27,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var _ext = true;
+            var expected = true;
             // The as cast gives null both for an empty input and for a value of another type, so
             // both of these take the Error path.
-            var variable76 = BoxColliderIn.Value as UnityEngine.BoxCollider;            
-            var variable78 = variable76 != null;
-            if(!variable78)
+            var boxCollider = BoxColliderIn.Value as UnityEngine.BoxCollider;            
+            var hasBoxCollider = boxCollider != null;
+            if(!hasBoxCollider)
             {
                 // On this path nameOut is left unchanged and errorMessage carries the reason.
                 errorMessage.Value = "BoxCollider is NULL";
                 ActivateTrigger("Error");
             }
-            else if(variable78 == _ext)
+            else if(hasBoxCollider == expected)
             {            
                 // The output is written before the default trigger fires, so downstream blocks
                 // read the new value.
-                nameOut.Value = variable76.name;
+                nameOut.Value = boxCollider.name;
                 ActivateTrigger();
             }
         }

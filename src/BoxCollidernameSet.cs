@@ -28,23 +28,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var _ext = true;
+            var expected = true;
             // The as cast gives null both for an empty input and for a value of another type, so
             // both of these take the Error path.
-            var variable81 = BoxColliderIn.Value as UnityEngine.BoxCollider;            
-            var variable83 = variable81 != null;
-            if(!variable83)
+            var boxCollider = BoxColliderIn.Value as UnityEngine.BoxCollider;            
+            var hasBoxCollider = boxCollider != null;
+            if(!hasBoxCollider)
             {
                 errorMessage.Value = "BoxCollider is NULL";
                 ActivateTrigger("Error");
             }
-            else if(variable83 == _ext)
+            else if(hasBoxCollider == expected)
             {            
                 // The explicit cast throws InvalidCastException if nameIn holds something other
                 // than a string. A null reference passes the cast.
-                variable81.name = (System.String)nameIn.Value;
+                boxCollider.name = (System.String)nameIn.Value;
                 // The output is the same instance that was just changed, not a copy.
-                BoxColliderOut.Value = variable81;
+                BoxColliderOut.Value = boxCollider;
                 ActivateTrigger();
             }
         }

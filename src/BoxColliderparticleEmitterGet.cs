@@ -28,23 +28,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var _ext = true;
+            var expected = true;
             // The as cast gives null both for an empty input and for a value of another type, so
             // both of these take the Error path.
-            var variable51 = BoxColliderIn.Value as UnityEngine.BoxCollider;            
-            var variable53 = variable51 != null;
-            if(!variable53)
+            var boxCollider = BoxColliderIn.Value as UnityEngine.BoxCollider;            
+            var hasBoxCollider = boxCollider != null;
+            if(!hasBoxCollider)
             {
                 // On this path particleemitterOut is left unchanged and errorMessage carries the
                 // reason.
                 errorMessage.Value = "BoxCollider is NULL";
                 ActivateTrigger("Error");
             }
-            else if(variable53 == _ext)
+            else if(hasBoxCollider == expected)
             {            
                 // The output is written before the default trigger fires, so downstream blocks
                 // read the new value.
-                particleemitterOut.Value = variable51.particleEmitter;
+                particleemitterOut.Value = boxCollider.particleEmitter;
                 ActivateTrigger();
             }
         }

@@ -27,22 +27,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var _ext = true;
+            var expected = true;
             // The as cast gives null both for an empty input and for a value of another type, so
             // both of these take the Error path.
-            var variable16 = BoxColliderIn.Value as UnityEngine.BoxCollider;            
-            var variable18 = variable16 != null;
-            if(!variable18)
+            var boxCollider = BoxColliderIn.Value as UnityEngine.BoxCollider;            
+            var hasBoxCollider = boxCollider != null;
+            if(!hasBoxCollider)
             {
                 // On this path rendererOut is left unchanged and errorMessage carries the reason.
                 errorMessage.Value = "BoxCollider is NULL";
                 ActivateTrigger("Error");
             }
-            else if(variable18 == _ext)
+            else if(hasBoxCollider == expected)
             {            
                 // The output is written before the default trigger fires, so downstream blocks
                 // read the new value.
-                rendererOut.Value = variable16.renderer;
+                rendererOut.Value = boxCollider.renderer;
                 ActivateTrigger();
             }
         }

@@ -27,22 +27,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var _ext = true;
+            var expected = true;
             // The as cast gives null both for an empty input and for a value of another type, so
             // both of these take the Error path.
-            var variable66 = BoxColliderIn.Value as UnityEngine.BoxCollider;            
-            var variable68 = variable66 != null;
-            if(!variable68)
+            var boxCollider = BoxColliderIn.Value as UnityEngine.BoxCollider;            
+            var hasBoxCollider = boxCollider != null;
+            if(!hasBoxCollider)
             {
                 // On this path tagOut is left unchanged and errorMessage carries the reason.
                 errorMessage.Value = "BoxCollider is NULL";
                 ActivateTrigger("Error");
             }
-            else if(variable68 == _ext)
+            else if(hasBoxCollider == expected)
             {            
                 // The output is written before the default trigger fires, so downstream blocks
                 // read the new value.
-                tagOut.Value = variable66.tag;
+                tagOut.Value = boxCollider.tag;
                 ActivateTrigger();
             }
         }

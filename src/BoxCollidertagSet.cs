@@ -28,23 +28,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var _ext = true;
+            var expected = true;
             // The as cast gives null both for an empty input and for a value of another type, so
             // both of these take the Error path.
-            var variable71 = BoxColliderIn.Value as UnityEngine.BoxCollider;            
-            var variable73 = variable71 != null;
-            if(!variable73)
+            var boxCollider = BoxColliderIn.Value as UnityEngine.BoxCollider;            
+            var hasBoxCollider = boxCollider != null;
+            if(!hasBoxCollider)
             {
                 errorMessage.Value = "BoxCollider is NULL";
                 ActivateTrigger("Error");
             }
-            else if(variable73 == _ext)
+            else if(hasBoxCollider == expected)
             {            
                 // The explicit cast throws InvalidCastException if tagIn holds something other
                 // than a string. A null reference passes the cast.
-                variable71.tag = (System.String)tagIn.Value;
+                boxCollider.tag = (System.String)tagIn.Value;
                 // The output is the same instance that was just changed, not a copy.
-                BoxColliderOut.Value = variable71;
+                BoxColliderOut.Value = boxCollider;
                 ActivateTrigger();
             }
         }

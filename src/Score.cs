@@ -38,10 +38,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // The "as" cast turns both an unset input and an object of another type into null.
             // Either case goes to the Error branch instead of throwing.
-            var variable1 = ScoreIn.Value as Score;
+            var score = ScoreIn.Value as Score;
             // The switch works like an if/else. 0 means no usable Score, and any other value means
             // the instance can be read.
-            switch (variable1 != null ? 1 : 0)
+            switch (score != null ? 1 : 0)
             {
                 case 0:
                     // The message is written before Error fires, so blocks wired to Error can read
@@ -50,7 +50,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                     ActivateTrigger("Error");
                     return;
                 default:
-                    valueOut.Value = variable1.value;
+                    valueOut.Value = score.value;
                     // ActivateTrigger() with no name fires the default exit. The Error path names
                     // its trigger explicitly.
                     ActivateTrigger();
@@ -88,8 +88,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // A null or wrongly typed input takes the Error branch before any cast of valueIn is
             // tried.
-            var variable1 = ScoreIn.Value as Score;
-            switch (variable1 != null ? 1 : 0)
+            var score = ScoreIn.Value as Score;
+            switch (score != null ? 1 : 0)
             {
                 case 0:
                     errorMessage.Value = "Score is NULL";
@@ -99,10 +99,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                     // Unboxing needs a boxed long exactly. A boxed int, for example 5 rather than
                     // 5L, throws InvalidCastException. Nothing in this block catches that
                     // exception, so the Error trigger does not fire.
-                    variable1.value = (long) valueIn.Value;
+                    score.value = (long) valueIn.Value;
                     // Score is a class, so this is the same object that was changed. Other blocks
                     // holding ScoreIn see the new value as well.
-                    ScoreOut.Value = variable1;
+                    ScoreOut.Value = score;
                     ActivateTrigger();
                     return;
             }
@@ -132,8 +132,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var variable1 = ScoreIn.Value as Score;
-            switch (variable1 != null ? 1 : 0)
+            var score = ScoreIn.Value as Score;
+            switch (score != null ? 1 : 0)
             {
                 case 0:
                     errorMessage.Value = "Score is NULL";
@@ -142,7 +142,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 default:
                     // date is a DateTime value type. The output gets a boxed copy, so later
                     // changes to the Score do not reach it.
-                    dateOut.Value = variable1.date;
+                    dateOut.Value = score.date;
                     ActivateTrigger();
                     return;
             }
@@ -172,8 +172,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var variable1 = ScoreIn.Value as Score;
-            switch (variable1 != null ? 1 : 0)
+            var score = ScoreIn.Value as Score;
+            switch (score != null ? 1 : 0)
             {
                 case 0:
                     errorMessage.Value = "Score is NULL";
@@ -182,7 +182,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 default:
                     // Reads formattedValue as a string. It may be null, because only the instance
                     // is checked here.
-                    formattedvalueOut.Value = variable1.formattedValue;
+                    formattedvalueOut.Value = score.formattedValue;
                     ActivateTrigger();
                     return;
             }
@@ -212,8 +212,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var variable1 = ScoreIn.Value as Score;
-            switch (variable1 != null ? 1 : 0)
+            var score = ScoreIn.Value as Score;
+            switch (score != null ? 1 : 0)
             {
                 case 0:
                     errorMessage.Value = "Score is NULL";
@@ -222,7 +222,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 default:
                     // The user ID string is passed through as is. Only the Score itself is checked
                     // for null.
-                    useridOut.Value = variable1.userID;
+                    useridOut.Value = score.userID;
                     ActivateTrigger();
                     return;
             }
@@ -252,8 +252,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var variable1 = ScoreIn.Value as Score;
-            switch (variable1 != null ? 1 : 0)
+            var score = ScoreIn.Value as Score;
+            switch (score != null ? 1 : 0)
             {
                 case 0:
                     errorMessage.Value = "Score is NULL";
@@ -262,7 +262,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 default:
                     // Reads rank as an int. The number comes from the Score object and is not
                     // checked here.
-                    rankOut.Value = variable1.rank;
+                    rankOut.Value = score.rank;
                     ActivateTrigger();
                     return;
             }
@@ -298,8 +298,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var variable1 = ScoreIn.Value as Score;
-            switch (variable1 != null ? 1 : 0)
+            var score = ScoreIn.Value as Score;
+            switch (score != null ? 1 : 0)
             {
                 case 0:
                     // The wording differs from the getters ("Score Instance"). Anything that
@@ -310,13 +310,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 default:
                     // A null callbackIn casts to a null Action<bool> without error. A non-null
                     // value of another delegate type throws here, and the exception is not caught.
-                    variable1.ReportScore((System.Action<bool>) callbackIn.Value);
+                    score.ReportScore((System.Action<bool>) callbackIn.Value);
                     // The callback is forwarded unchanged so later blocks can use the same
                     // delegate.
                     callbackOut.Value = callbackIn.Value;
                     // result holds the instance that was reported, not the outcome of the report.
                     // That outcome is delivered only through the callback.
-                    result.Value = variable1;
+                    result.Value = score;
                     // The Exit trigger fires once ReportScore returns. If ReportScore hands its
                     // result to the callback later, it may not have arrived yet at this point.
                     ActivateTrigger();
@@ -350,8 +350,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var variable1 = ScoreIn.Value as Score;
-            switch (variable1 != null ? 1 : 0)
+            var score = ScoreIn.Value as Score;
+            switch (score != null ? 1 : 0)
             {
                 case 0:
                     errorMessage.Value = "Score Instance is NULL";
@@ -360,11 +360,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 default:
                     // A null dateIn fails this cast, because DateTime is a value type. The
                     // exception is not caught, so Error does not fire.
-                    variable1.SetDate((System.DateTime) dateIn.Value);
+                    score.SetDate((System.DateTime) dateIn.Value);
                     // The date is echoed from the input, not read back from the Score. Any change
                     // SetDate makes to the value is not shown here.
                     dateOut.Value = dateIn.Value;
-                    result.Value = variable1;
+                    result.Value = score;
                     ActivateTrigger();
                     return;
             }
@@ -396,8 +396,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var variable1 = ScoreIn.Value as Score;
-            switch (variable1 != null ? 1 : 0)
+            var score = ScoreIn.Value as Score;
+            switch (score != null ? 1 : 0)
             {
                 case 0:
                     errorMessage.Value = "Score Instance is NULL";
@@ -406,10 +406,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 default:
                     // A null string is valid for this cast and is passed straight to
                     // SetFormattedValue.
-                    variable1.SetFormattedValue((string) valueIn.Value);
+                    score.SetFormattedValue((string) valueIn.Value);
                     // Passes the input through so that chained blocks can reuse the same text.
                     valueOut.Value = valueIn.Value;
-                    result.Value = variable1;
+                    result.Value = score;
                     ActivateTrigger();
                     return;
             }
@@ -441,8 +441,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var variable1 = ScoreIn.Value as Score;
-            switch (variable1 != null ? 1 : 0)
+            var score = ScoreIn.Value as Score;
+            switch (score != null ? 1 : 0)
             {
                 case 0:
                     errorMessage.Value = "Score Instance is NULL";
@@ -450,9 +450,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                     return;
                 default:
                     // A null userIDIn casts to a null string and reaches SetUserID unchanged.
-                    variable1.SetUserID((string) userIDIn.Value);
+                    score.SetUserID((string) userIDIn.Value);
                     userIDOut.Value = userIDIn.Value;
-                    result.Value = variable1;
+                    result.Value = score;
                     ActivateTrigger();
                     return;
             }
@@ -484,8 +484,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            var variable1 = ScoreIn.Value as Score;
-            switch (variable1 != null ? 1 : 0)
+            var score = ScoreIn.Value as Score;
+            switch (score != null ? 1 : 0)
             {
                 case 0:
                     errorMessage.Value = "Score Instance is NULL";
@@ -494,11 +494,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 default:
                     // A boxed int is required here. A boxed long or float throws
                     // InvalidCastException, which is not caught.
-                    variable1.SetRank((int) rankIn.Value);
+                    score.SetRank((int) rankIn.Value);
                     // The output is the input rank, not a value read back from the Score after
                     // SetRank.
                     rankOut.Value = rankIn.Value;
-                    result.Value = variable1;
+                    result.Value = score;
                     ActivateTrigger();
                     return;
             }
