@@ -29,22 +29,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The as-cast yields null both for a missing controller and for a value of another
 			// type, so either case takes the Error branch. Because the flag can only be true or
 			// false, exactly one of Error or Exit fires.
-			bool test_144 = true;
-			var _UnityEngine_CharacterController_Instance_145 = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			bool expected = true;
+			var controller = CharacterControllerIn.Value as UnityEngine.CharacterController;
 
 			// The comparison uses Unity's overloaded inequality, so a destroyed controller also
 			// counts as null and is sent to Error.
-			var test146 = _UnityEngine_CharacterController_Instance_145 != null;
-			if(test146 == false)
+			var hasController = controller != null;
+			if(hasController == false)
 			{
 				errorMessage.Value = "CharacterController is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(test146 == test_144)
+			else if(hasController == expected)
 			{
 				// For a valid controller, a component it does not have gives a null output and
 				// still fires Exit, not Error.
-				guitextureOut.Value = _UnityEngine_CharacterController_Instance_145.guiTexture;
+				guitextureOut.Value = controller.guiTexture;
 				ActivateTrigger();
 			}
 		}
@@ -70,18 +70,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool test_147 = true;
-			var _UnityEngine_CharacterController_Instance_148 = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			bool expected = true;
+			var controller = CharacterControllerIn.Value as UnityEngine.CharacterController;
 
-			var test150 = _UnityEngine_CharacterController_Instance_148 != null;
-			if(test150 == false)
+			var hasController = controller != null;
+			if(hasController == false)
 			{
 				errorMessage.Value = "CharacterController is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(test150 == test_147)
+			else if(hasController == expected)
 			{
-				colliderOut.Value = _UnityEngine_CharacterController_Instance_148.collider;
+				colliderOut.Value = controller.collider;
 				ActivateTrigger();
 			}
 		}
@@ -107,18 +107,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool test_151 = true;
-			var _UnityEngine_CharacterController_Instance_152 = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			bool expected = true;
+			var controller = CharacterControllerIn.Value as UnityEngine.CharacterController;
 
-			var test154 = _UnityEngine_CharacterController_Instance_152 != null;
-			if(test154 == false)
+			var hasController = controller != null;
+			if(hasController == false)
 			{
 				errorMessage.Value = "CharacterController is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(test154 == test_151)
+			else if(hasController == expected)
 			{
-				hingejointOut.Value = _UnityEngine_CharacterController_Instance_152.hingeJoint;
+				hingejointOut.Value = controller.hingeJoint;
 				ActivateTrigger();
 			}
 		}
@@ -144,18 +144,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool test_155 = true;
-			var _UnityEngine_CharacterController_Instance_156 = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			bool expected = true;
+			var controller = CharacterControllerIn.Value as UnityEngine.CharacterController;
 
-			var test158 = _UnityEngine_CharacterController_Instance_156 != null;
-			if(test158 == false)
+			var hasController = controller != null;
+			if(hasController == false)
 			{
 				errorMessage.Value = "CharacterController is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(test158 == test_155)
+			else if(hasController == expected)
 			{
-				particleemitterOut.Value = _UnityEngine_CharacterController_Instance_156.particleEmitter;
+				particleemitterOut.Value = controller.particleEmitter;
 				ActivateTrigger();
 			}
 		}
@@ -180,20 +180,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool test_159 = true;
-			var _UnityEngine_CharacterController_Instance_160 = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			bool expected = true;
+			var controller = CharacterControllerIn.Value as UnityEngine.CharacterController;
 
-			var test162 = _UnityEngine_CharacterController_Instance_160 != null;
-			if(test162 == false)
+			var hasController = controller != null;
+			if(hasController == false)
 			{
 				errorMessage.Value = "CharacterController is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(test162 == test_159)
+			else if(hasController == expected)
 			{
 				// This getter is not marked obsolete, unlike the other inherited getters in this
 				// file.
-				particlesystemOut.Value = _UnityEngine_CharacterController_Instance_160.particleSystem;
+				particlesystemOut.Value = controller.particleSystem;
 				ActivateTrigger();
 			}
 		}
@@ -219,18 +219,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool test_163 = true;
-			var _UnityEngine_CharacterController_Instance_164 = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			bool expected = true;
+			var controller = CharacterControllerIn.Value as UnityEngine.CharacterController;
 
-			var test166 = _UnityEngine_CharacterController_Instance_164 != null;
-			if(test166 == false)
+			var hasController = controller != null;
+			if(hasController == false)
 			{
 				errorMessage.Value = "CharacterController is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(test166 == test_163)
+			else if(hasController == expected)
 			{
-				gameobjectOut.Value = _UnityEngine_CharacterController_Instance_164.gameObject;
+				gameobjectOut.Value = controller.gameObject;
 				ActivateTrigger();
 			}
 		}
@@ -256,18 +256,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool test_167 = true;
-			var _UnityEngine_CharacterController_Instance_168 = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			bool expected = true;
+			var controller = CharacterControllerIn.Value as UnityEngine.CharacterController;
 
-			var test170 = _UnityEngine_CharacterController_Instance_168 != null;
-			if(test170 == false)
+			var hasController = controller != null;
+			if(hasController == false)
 			{
 				errorMessage.Value = "CharacterController is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(test170 == test_167)
+			else if(hasController == expected)
 			{
-				tagOut.Value = _UnityEngine_CharacterController_Instance_168.tag;
+				tagOut.Value = controller.tag;
 				ActivateTrigger();
 			}
 		}
@@ -295,23 +295,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool test_171 = true;
-			var _UnityEngine_CharacterController_Instance_172 = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			bool expected = true;
+			var controller = CharacterControllerIn.Value as UnityEngine.CharacterController;
 
-			var test174 = _UnityEngine_CharacterController_Instance_172 != null;
-			if(test174 == false)
+			var hasController = controller != null;
+			if(hasController == false)
 			{
 				errorMessage.Value = "CharacterController is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(test174 == test_171)
+			else if(hasController == expected)
 			{
 				// A tag that is not defined in the project makes Unity throw here, so Error only
 				// covers the missing controller and not a bad tag.
-				_UnityEngine_CharacterController_Instance_172.tag = (string) tagIn.Value;
+				controller.tag = (string) tagIn.Value;
 				// The same instance is passed on so later blocks can chain further setters on this
 				// controller.
-				CharacterControllerOut.Value = _UnityEngine_CharacterController_Instance_172;
+				CharacterControllerOut.Value = controller;
 				ActivateTrigger();
 			}
 		}
@@ -337,18 +337,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool test_175 = true;
-			var _UnityEngine_CharacterController_Instance_176 = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			bool expected = true;
+			var controller = CharacterControllerIn.Value as UnityEngine.CharacterController;
 
-			var test178 = _UnityEngine_CharacterController_Instance_176 != null;
-			if(test178 == false)
+			var hasController = controller != null;
+			if(hasController == false)
 			{
 				errorMessage.Value = "CharacterController is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(test178 == test_175)
+			else if(hasController == expected)
 			{
-				nameOut.Value = _UnityEngine_CharacterController_Instance_176.name;
+				nameOut.Value = controller.name;
 				ActivateTrigger();
 			}
 		}
@@ -376,19 +376,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool test_179 = true;
-			var _UnityEngine_CharacterController_Instance_180 = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			bool expected = true;
+			var controller = CharacterControllerIn.Value as UnityEngine.CharacterController;
 
-			var test182 = _UnityEngine_CharacterController_Instance_180 != null;
-			if(test182 == false)
+			var hasController = controller != null;
+			if(hasController == false)
 			{
 				errorMessage.Value = "CharacterController is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(test182 == test_179)
+			else if(hasController == expected)
 			{
-				_UnityEngine_CharacterController_Instance_180.name = (string) nameIn.Value;
-				CharacterControllerOut.Value = _UnityEngine_CharacterController_Instance_180;
+				controller.name = (string) nameIn.Value;
+				CharacterControllerOut.Value = controller;
 				ActivateTrigger();
 			}
 		}
@@ -414,18 +414,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool test_183 = true;
-			var _UnityEngine_CharacterController_Instance_184 = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			bool expected = true;
+			var controller = CharacterControllerIn.Value as UnityEngine.CharacterController;
 
-			var test186 = _UnityEngine_CharacterController_Instance_184 != null;
-			if(test186 == false)
+			var hasController = controller != null;
+			if(hasController == false)
 			{
 				errorMessage.Value = "CharacterController is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(test186 == test_183)
+			else if(hasController == expected)
 			{
-				hideflagsOut.Value = _UnityEngine_CharacterController_Instance_184.hideFlags;
+				hideflagsOut.Value = controller.hideFlags;
 				ActivateTrigger();
 			}
 		}
@@ -453,22 +453,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			bool test_187 = true;
-			var _UnityEngine_CharacterController_Instance_188 = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			bool expected = true;
+			var controller = CharacterControllerIn.Value as UnityEngine.CharacterController;
 
-			var test190 = _UnityEngine_CharacterController_Instance_188 != null;
-			if(test190 == false)
+			var hasController = controller != null;
+			if(hasController == false)
 			{
 				errorMessage.Value = "CharacterController is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(test190 == test_187)
+			else if(hasController == expected)
 			{
 				// The incoming value is unboxed as int before the enum cast, so it must be a boxed
 				// int; a boxed HideFlags or long would throw, because unboxing needs the exact
 				// type.
-				_UnityEngine_CharacterController_Instance_188.hideFlags = (HideFlags) (int) hideFlagsIn.Value;
-				CharacterControllerOut.Value = _UnityEngine_CharacterController_Instance_188;
+				controller.hideFlags = (HideFlags) (int) hideFlagsIn.Value;
+				CharacterControllerOut.Value = controller;
 				ActivateTrigger();
 			}
 		}
@@ -575,10 +575,10 @@ Output parameters:
 		{
 			// Here the controller is checked before the call, so a null or wrong-typed input fires
 			// Error with a message and never reaches Move.
-			var checkExecute_191 = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			var controller = CharacterControllerIn.Value as UnityEngine.CharacterController;
 
-			var checkResult_192 = checkExecute_191 == null;
-			if (checkResult_192 == true)
+			var isNull = controller == null;
+			if (isNull == true)
 			{
 				errorMessage.Value = "CharacterController Instance is NULL";
 				ActivateTrigger("Error");
@@ -631,10 +631,10 @@ Output parameters:
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			var checkExecute_193 = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			var controller = CharacterControllerIn.Value as UnityEngine.CharacterController;
 
-			var checkResult_194 = checkExecute_193 == null;
-			if (checkResult_194 == true)
+			var isNull = controller == null;
+			if (isNull == true)
 			{
 				errorMessage.Value = "CharacterController Instance is NULL";
 				ActivateTrigger("Error");
@@ -758,10 +758,10 @@ Output parameters:
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			var checkExecute_201 = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			var controller = CharacterControllerIn.Value as UnityEngine.CharacterController;
 
-			var checkResult_202 = checkExecute_201 == null;
-			if (checkResult_202 == true)
+			var isNull = controller == null;
+			if (isNull == true)
 			{
 				errorMessage.Value = "CharacterController Instance is NULL";
 				ActivateTrigger("Error");
@@ -816,10 +816,10 @@ Output parameters:
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			var checkExecute_205 = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			var controller = CharacterControllerIn.Value as UnityEngine.CharacterController;
 
-			var checkResult_206 = checkExecute_205 == null;
-			if (checkResult_206 == true)
+			var isNull = controller == null;
+			if (isNull == true)
 			{
 				errorMessage.Value = "CharacterController Instance is NULL";
 				ActivateTrigger("Error");
@@ -873,10 +873,10 @@ Output parameters:
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			var checkExecute_207 = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			var controller = CharacterControllerIn.Value as UnityEngine.CharacterController;
 
-			var checkResult_208 = checkExecute_207 == null;
-			if (checkResult_208 == true)
+			var isNull = controller == null;
+			if (isNull == true)
 			{
 				errorMessage.Value = "CharacterController Instance is NULL";
 				ActivateTrigger("Error");
@@ -930,10 +930,10 @@ Output parameters:
 		[EntryTriggerAttribute]
 		public void In()
 		{
-			var checkExecute_209 = CharacterControllerIn.Value as UnityEngine.CharacterController;
+			var controller = CharacterControllerIn.Value as UnityEngine.CharacterController;
 
-			var checkResult_210 = checkExecute_209 == null;
-			if (checkResult_210 == true)
+			var isNull = controller == null;
+			if (isNull == true)
 			{
 				errorMessage.Value = "CharacterController Instance is NULL";
 				ActivateTrigger("Error");
