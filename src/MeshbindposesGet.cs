@@ -47,10 +47,10 @@ public class MeshbindposesGet : LogicBlock
           
           
             
-            bool __mysteriousTempalteBoolean0 = true;
+            bool expected = true;
             // A missing, destroyed or non-Mesh value sends flow to Error.
-            Mesh MeshRefererence = MeshIn.Value as Mesh;
-                bool MeshReferenceIsNotNull = (MeshRefererence != null);
+            Mesh MeshReference = MeshIn.Value as Mesh;
+                bool MeshReferenceIsNotNull = (MeshReference != null);
                 if (MeshReferenceIsNotNull == false)
                 {
                     //errroprt
@@ -58,13 +58,13 @@ public class MeshbindposesGet : LogicBlock
                     // The message is set before the trigger.
                     ActivateTrigger("Error");
                 }
-                else if (MeshReferenceIsNotNull == __mysteriousTempalteBoolean0)
+                else if (MeshReferenceIsNotNull == expected)
                 {
                     //behavioiur
 
             
             //bind variables to ouput
-            bindposesOut.Value = ((Mesh)MeshRefererence).bindposes;
+            bindposesOut.Value = ((Mesh)MeshReference).bindposes;
 
                 //trigger output flow
             ActivateTrigger();

@@ -49,10 +49,10 @@ public class MeshbindposesSet : LogicBlock
           
           
             
-            bool __mysteriousTempalteBoolean0 = true;
+            bool expected = true;
             // Anything that is not a live Mesh is treated as NULL and reported.
-            Mesh MeshRefererence = MeshIn.Value as Mesh;
-                bool MeshReferenceIsNotNull = (MeshRefererence != null);
+            Mesh MeshReference = MeshIn.Value as Mesh;
+                bool MeshReferenceIsNotNull = (MeshReference != null);
                 if (MeshReferenceIsNotNull == false)
                 {
                     //errroprt
@@ -60,13 +60,13 @@ public class MeshbindposesSet : LogicBlock
                     // errorMessage is filled first so that the Error path can read it.
                     ActivateTrigger("Error");
                 }
-                else if (MeshReferenceIsNotNull == __mysteriousTempalteBoolean0)
+                else if (MeshReferenceIsNotNull == expected)
                 {
                     //behavioiur
 
-            ((Mesh)MeshRefererence).bindposes = ((Matrix4x4[])bindposesIn.Value);
+            ((Mesh)MeshReference).bindposes = ((Matrix4x4[])bindposesIn.Value);
             //bind variables to ouput
-            MeshOut.Value = MeshRefererence;
+            MeshOut.Value = MeshReference;
 
                 //trigger output flow
             ActivateTrigger();

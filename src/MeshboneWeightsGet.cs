@@ -47,10 +47,10 @@ public class MeshboneWeightsGet : LogicBlock
           
           
             
-            bool __mysteriousTempalteBoolean0 = true;
+            bool expected = true;
             // A wrong type or a destroyed mesh is reported here as a NULL mesh.
-            Mesh MeshRefererence = MeshIn.Value as Mesh;
-                bool MeshReferenceIsNotNull = (MeshRefererence != null);
+            Mesh MeshReference = MeshIn.Value as Mesh;
+                bool MeshReferenceIsNotNull = (MeshReference != null);
                 if (MeshReferenceIsNotNull == false)
                 {
                     //errroprt
@@ -58,13 +58,13 @@ public class MeshboneWeightsGet : LogicBlock
                     // The message precedes the Error trigger.
                     ActivateTrigger("Error");
                 }
-                else if (MeshReferenceIsNotNull == __mysteriousTempalteBoolean0)
+                else if (MeshReferenceIsNotNull == expected)
                 {
                     //behavioiur
 
             
             //bind variables to ouput
-            boneweightsOut.Value = ((Mesh)MeshRefererence).boneWeights;
+            boneweightsOut.Value = ((Mesh)MeshReference).boneWeights;
 
                 //trigger output flow
             ActivateTrigger();

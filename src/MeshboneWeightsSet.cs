@@ -49,10 +49,10 @@ public class MeshboneWeightsSet : LogicBlock
           
           
             
-            bool __mysteriousTempalteBoolean0 = true;
+            bool expected = true;
             // Values that are not a Mesh become null and take the Error branch.
-            Mesh MeshRefererence = MeshIn.Value as Mesh;
-                bool MeshReferenceIsNotNull = (MeshRefererence != null);
+            Mesh MeshReference = MeshIn.Value as Mesh;
+                bool MeshReferenceIsNotNull = (MeshReference != null);
                 if (MeshReferenceIsNotNull == false)
                 {
                     //errroprt
@@ -60,13 +60,13 @@ public class MeshboneWeightsSet : LogicBlock
                     // errorMessage is written before Error fires so that listeners read it.
                     ActivateTrigger("Error");
                 }
-                else if (MeshReferenceIsNotNull == __mysteriousTempalteBoolean0)
+                else if (MeshReferenceIsNotNull == expected)
                 {
                     //behavioiur
 
-            ((Mesh)MeshRefererence).boneWeights = ((BoneWeight[])boneWeightsIn.Value);
+            ((Mesh)MeshReference).boneWeights = ((BoneWeight[])boneWeightsIn.Value);
             //bind variables to ouput
-            MeshOut.Value = MeshRefererence;
+            MeshOut.Value = MeshReference;
 
                 //trigger output flow
             ActivateTrigger();

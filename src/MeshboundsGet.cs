@@ -47,10 +47,10 @@ public class MeshboundsGet : LogicBlock
           
           
             
-            bool __mysteriousTempalteBoolean0 = true;
+            bool expected = true;
             // Anything bound that is not a live Mesh is treated as a null mesh.
-            Mesh MeshRefererence = MeshIn.Value as Mesh;
-                bool MeshReferenceIsNotNull = (MeshRefererence != null);
+            Mesh MeshReference = MeshIn.Value as Mesh;
+                bool MeshReferenceIsNotNull = (MeshReference != null);
                 if (MeshReferenceIsNotNull == false)
                 {
                     //errroprt
@@ -58,13 +58,13 @@ public class MeshboundsGet : LogicBlock
                     // errorMessage is assigned first so that the Error branch can display it.
                     ActivateTrigger("Error");
                 }
-                else if (MeshReferenceIsNotNull == __mysteriousTempalteBoolean0)
+                else if (MeshReferenceIsNotNull == expected)
                 {
                     //behavioiur
 
             
             //bind variables to ouput
-            boundsOut.Value = ((Mesh)MeshRefererence).bounds;
+            boundsOut.Value = ((Mesh)MeshReference).bounds;
 
                 //trigger output flow
             ActivateTrigger();

@@ -49,10 +49,10 @@ public class MeshboundsSet : LogicBlock
           
           
             
-            bool __mysteriousTempalteBoolean0 = true;
+            bool expected = true;
             // Non-Mesh or destroyed values become null here and take the Error path.
-            Mesh MeshRefererence = MeshIn.Value as Mesh;
-                bool MeshReferenceIsNotNull = (MeshRefererence != null);
+            Mesh MeshReference = MeshIn.Value as Mesh;
+                bool MeshReferenceIsNotNull = (MeshReference != null);
                 if (MeshReferenceIsNotNull == false)
                 {
                     //errroprt
@@ -60,13 +60,13 @@ public class MeshboundsSet : LogicBlock
                     // The message is set before the trigger so that Error handlers see it.
                     ActivateTrigger("Error");
                 }
-                else if (MeshReferenceIsNotNull == __mysteriousTempalteBoolean0)
+                else if (MeshReferenceIsNotNull == expected)
                 {
                     //behavioiur
 
-            ((Mesh)MeshRefererence).bounds = ((Bounds)boundsIn.Value);
+            ((Mesh)MeshReference).bounds = ((Bounds)boundsIn.Value);
             //bind variables to ouput
-            MeshOut.Value = MeshRefererence;
+            MeshOut.Value = MeshReference;
 
                 //trigger output flow
             ActivateTrigger();

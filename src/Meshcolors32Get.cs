@@ -47,10 +47,10 @@ public class Meshcolors32Get : LogicBlock
           
           
             
-            bool __mysteriousTempalteBoolean0 = true;
+            bool expected = true;
             // A bound value of another type, or a destroyed mesh, goes to the Error branch.
-            Mesh MeshRefererence = MeshIn.Value as Mesh;
-                bool MeshReferenceIsNotNull = (MeshRefererence != null);
+            Mesh MeshReference = MeshIn.Value as Mesh;
+                bool MeshReferenceIsNotNull = (MeshReference != null);
                 if (MeshReferenceIsNotNull == false)
                 {
                     //errroprt
@@ -58,13 +58,13 @@ public class Meshcolors32Get : LogicBlock
                     // The message precedes the trigger so that the Error path can use it.
                     ActivateTrigger("Error");
                 }
-                else if (MeshReferenceIsNotNull == __mysteriousTempalteBoolean0)
+                else if (MeshReferenceIsNotNull == expected)
                 {
                     //behavioiur
 
             
             //bind variables to ouput
-            colors32Out.Value = ((Mesh)MeshRefererence).colors32;
+            colors32Out.Value = ((Mesh)MeshReference).colors32;
 
                 //trigger output flow
             ActivateTrigger();

@@ -49,10 +49,10 @@ public class Meshcolors32Set : LogicBlock
           
           
             
-            bool __mysteriousTempalteBoolean0 = true;
+            bool expected = true;
             // Wrong types and destroyed meshes both count as a missing mesh here.
-            Mesh MeshRefererence = MeshIn.Value as Mesh;
-                bool MeshReferenceIsNotNull = (MeshRefererence != null);
+            Mesh MeshReference = MeshIn.Value as Mesh;
+                bool MeshReferenceIsNotNull = (MeshReference != null);
                 if (MeshReferenceIsNotNull == false)
                 {
                     //errroprt
@@ -61,13 +61,13 @@ public class Meshcolors32Set : LogicBlock
                     // text.
                     ActivateTrigger("Error");
                 }
-                else if (MeshReferenceIsNotNull == __mysteriousTempalteBoolean0)
+                else if (MeshReferenceIsNotNull == expected)
                 {
                     //behavioiur
 
-            ((Mesh)MeshRefererence).colors32 = ((Color32[])colors32In.Value);
+            ((Mesh)MeshReference).colors32 = ((Color32[])colors32In.Value);
             //bind variables to ouput
-            MeshOut.Value = MeshRefererence;
+            MeshOut.Value = MeshReference;
 
                 //trigger output flow
             ActivateTrigger();

@@ -47,10 +47,10 @@ public class MeshcolorsGet : LogicBlock
           
           
             
-            bool __mysteriousTempalteBoolean0 = true;
+            bool expected = true;
             // A value that is not a Mesh, or a destroyed mesh, is reported as NULL.
-            Mesh MeshRefererence = MeshIn.Value as Mesh;
-                bool MeshReferenceIsNotNull = (MeshRefererence != null);
+            Mesh MeshReference = MeshIn.Value as Mesh;
+                bool MeshReferenceIsNotNull = (MeshReference != null);
                 if (MeshReferenceIsNotNull == false)
                 {
                     //errroprt
@@ -58,13 +58,13 @@ public class MeshcolorsGet : LogicBlock
                     // errorMessage is written before Error fires.
                     ActivateTrigger("Error");
                 }
-                else if (MeshReferenceIsNotNull == __mysteriousTempalteBoolean0)
+                else if (MeshReferenceIsNotNull == expected)
                 {
                     //behavioiur
 
             
             //bind variables to ouput
-            colorsOut.Value = ((Mesh)MeshRefererence).colors;
+            colorsOut.Value = ((Mesh)MeshReference).colors;
 
                 //trigger output flow
             ActivateTrigger();

@@ -49,10 +49,10 @@ public class MeshcolorsSet : LogicBlock
           
           
             
-            bool __mysteriousTempalteBoolean0 = true;
+            bool expected = true;
             // Non-Mesh input becomes null here, so it is reported as missing rather than thrown.
-            Mesh MeshRefererence = MeshIn.Value as Mesh;
-                bool MeshReferenceIsNotNull = (MeshRefererence != null);
+            Mesh MeshReference = MeshIn.Value as Mesh;
+                bool MeshReferenceIsNotNull = (MeshReference != null);
                 if (MeshReferenceIsNotNull == false)
                 {
                     //errroprt
@@ -60,13 +60,13 @@ public class MeshcolorsSet : LogicBlock
                     // The message is stored before Error fires so that listeners can read it.
                     ActivateTrigger("Error");
                 }
-                else if (MeshReferenceIsNotNull == __mysteriousTempalteBoolean0)
+                else if (MeshReferenceIsNotNull == expected)
                 {
                     //behavioiur
 
-            ((Mesh)MeshRefererence).colors = ((Color[])colorsIn.Value);
+            ((Mesh)MeshReference).colors = ((Color[])colorsIn.Value);
             //bind variables to ouput
-            MeshOut.Value = MeshRefererence;
+            MeshOut.Value = MeshReference;
 
                 //trigger output flow
             ActivateTrigger();

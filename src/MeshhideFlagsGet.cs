@@ -48,10 +48,10 @@ public class MeshhideFlagsGet : LogicBlock
           
           
             
-            bool __mysteriousTempalteBoolean0 = true;
+            bool expected = true;
             // A wrong-typed or destroyed mesh is reported as NULL.
-            Mesh MeshRefererence = MeshIn.Value as Mesh;
-                bool MeshReferenceIsNotNull = (MeshRefererence != null);
+            Mesh MeshReference = MeshIn.Value as Mesh;
+                bool MeshReferenceIsNotNull = (MeshReference != null);
                 if (MeshReferenceIsNotNull == false)
                 {
                     //errroprt
@@ -59,13 +59,13 @@ public class MeshhideFlagsGet : LogicBlock
                     // The message is written before Error fires so that handlers can read it.
                     ActivateTrigger("Error");
                 }
-                else if (MeshReferenceIsNotNull == __mysteriousTempalteBoolean0)
+                else if (MeshReferenceIsNotNull == expected)
                 {
                     //behavioiur
 
             
             //bind variables to ouput
-            hideflagsOut.Value = ((Mesh)MeshRefererence).hideFlags;
+            hideflagsOut.Value = ((Mesh)MeshReference).hideFlags;
 
                 //trigger output flow
             ActivateTrigger();

@@ -48,10 +48,10 @@ public class MeshnameGet : LogicBlock
           
           
             
-            bool __mysteriousTempalteBoolean0 = true;
+            bool expected = true;
             // A value that is not a Mesh, or a destroyed one, goes to the Error branch.
-            Mesh MeshRefererence = MeshIn.Value as Mesh;
-                bool MeshReferenceIsNotNull = (MeshRefererence != null);
+            Mesh MeshReference = MeshIn.Value as Mesh;
+                bool MeshReferenceIsNotNull = (MeshReference != null);
                 if (MeshReferenceIsNotNull == false)
                 {
                     //errroprt
@@ -59,13 +59,13 @@ public class MeshnameGet : LogicBlock
                     // The message is assigned before Error fires.
                     ActivateTrigger("Error");
                 }
-                else if (MeshReferenceIsNotNull == __mysteriousTempalteBoolean0)
+                else if (MeshReferenceIsNotNull == expected)
                 {
                     //behavioiur
 
             
             //bind variables to ouput
-            nameOut.Value = ((Mesh)MeshRefererence).name;
+            nameOut.Value = ((Mesh)MeshReference).name;
 
                 //trigger output flow
             ActivateTrigger();

@@ -47,10 +47,10 @@ public class MeshsubMeshCountGet : LogicBlock
           
           
             
-            bool __mysteriousTempalteBoolean0 = true;
+            bool expected = true;
             // Any value that is not a live Mesh is reported as a missing mesh.
-            Mesh MeshRefererence = MeshIn.Value as Mesh;
-                bool MeshReferenceIsNotNull = (MeshRefererence != null);
+            Mesh MeshReference = MeshIn.Value as Mesh;
+                bool MeshReferenceIsNotNull = (MeshReference != null);
                 if (MeshReferenceIsNotNull == false)
                 {
                     //errroprt
@@ -58,13 +58,13 @@ public class MeshsubMeshCountGet : LogicBlock
                     // The message is written before the Error trigger.
                     ActivateTrigger("Error");
                 }
-                else if (MeshReferenceIsNotNull == __mysteriousTempalteBoolean0)
+                else if (MeshReferenceIsNotNull == expected)
                 {
                     //behavioiur
 
             
             //bind variables to ouput
-            submeshcountOut.Value = ((Mesh)MeshRefererence).subMeshCount;
+            submeshcountOut.Value = ((Mesh)MeshReference).subMeshCount;
 
                 //trigger output flow
             ActivateTrigger();

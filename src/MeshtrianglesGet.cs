@@ -47,10 +47,10 @@ public class MeshtrianglesGet : LogicBlock
           
           
             
-            bool __mysteriousTempalteBoolean0 = true;
+            bool expected = true;
             // Values that are not a Mesh become null and are reported through Error.
-            Mesh MeshRefererence = MeshIn.Value as Mesh;
-                bool MeshReferenceIsNotNull = (MeshRefererence != null);
+            Mesh MeshReference = MeshIn.Value as Mesh;
+                bool MeshReferenceIsNotNull = (MeshReference != null);
                 if (MeshReferenceIsNotNull == false)
                 {
                     //errroprt
@@ -58,13 +58,13 @@ public class MeshtrianglesGet : LogicBlock
                     // errorMessage is assigned first for the Error branch.
                     ActivateTrigger("Error");
                 }
-                else if (MeshReferenceIsNotNull == __mysteriousTempalteBoolean0)
+                else if (MeshReferenceIsNotNull == expected)
                 {
                     //behavioiur
 
             
             //bind variables to ouput
-            trianglesOut.Value = ((Mesh)MeshRefererence).triangles;
+            trianglesOut.Value = ((Mesh)MeshReference).triangles;
 
                 //trigger output flow
             ActivateTrigger();

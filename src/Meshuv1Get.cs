@@ -47,11 +47,11 @@ public class Meshuv1Get : LogicBlock
           
           
             
-            bool __mysteriousTempalteBoolean0 = true;
+            bool expected = true;
             // Wrong-typed and destroyed meshes both fail this cast or null test and are reported
             // as NULL.
-            Mesh MeshRefererence = MeshIn.Value as Mesh;
-                bool MeshReferenceIsNotNull = (MeshRefererence != null);
+            Mesh MeshReference = MeshIn.Value as Mesh;
+                bool MeshReferenceIsNotNull = (MeshReference != null);
                 if (MeshReferenceIsNotNull == false)
                 {
                     //errroprt
@@ -59,13 +59,13 @@ public class Meshuv1Get : LogicBlock
                     // errorMessage is filled before Error fires.
                     ActivateTrigger("Error");
                 }
-                else if (MeshReferenceIsNotNull == __mysteriousTempalteBoolean0)
+                else if (MeshReferenceIsNotNull == expected)
                 {
                     //behavioiur
 
             
             //bind variables to ouput
-            uv1Out.Value = ((Mesh)MeshRefererence).uv1;
+            uv1Out.Value = ((Mesh)MeshReference).uv1;
 
                 //trigger output flow
             ActivateTrigger();

@@ -47,10 +47,10 @@ public class Meshuv2Get : LogicBlock
           
           
             
-            bool __mysteriousTempalteBoolean0 = true;
+            bool expected = true;
             // A value that is not a Mesh, or a destroyed mesh, also counts as missing here.
-            Mesh MeshRefererence = MeshIn.Value as Mesh;
-                bool MeshReferenceIsNotNull = (MeshRefererence != null);
+            Mesh MeshReference = MeshIn.Value as Mesh;
+                bool MeshReferenceIsNotNull = (MeshReference != null);
                 if (MeshReferenceIsNotNull == false)
                 {
                     //errroprt
@@ -58,13 +58,13 @@ public class Meshuv2Get : LogicBlock
                     // The message is set before Error fires so that downstream blocks see it.
                     ActivateTrigger("Error");
                 }
-                else if (MeshReferenceIsNotNull == __mysteriousTempalteBoolean0)
+                else if (MeshReferenceIsNotNull == expected)
                 {
                     //behavioiur
 
             
             //bind variables to ouput
-            uv2Out.Value = ((Mesh)MeshRefererence).uv2;
+            uv2Out.Value = ((Mesh)MeshReference).uv2;
 
                 //trigger output flow
             ActivateTrigger();

@@ -49,12 +49,12 @@ public class MeshuvSet : LogicBlock
           
           
             
-            bool __mysteriousTempalteBoolean0 = true;
+            bool expected = true;
             // An "as" cast gives null both when no value is bound and when the bound value is not
             // a Mesh, so both cases take the Error path. Unity's overloaded null test also treats
             // a destroyed mesh as null.
-            Mesh MeshRefererence = MeshIn.Value as Mesh;
-                bool MeshReferenceIsNotNull = (MeshRefererence != null);
+            Mesh MeshReference = MeshIn.Value as Mesh;
+                bool MeshReferenceIsNotNull = (MeshReference != null);
                 if (MeshReferenceIsNotNull == false)
                 {
                     //errroprt
@@ -63,13 +63,13 @@ public class MeshuvSet : LogicBlock
                     // Error can read it.
                     ActivateTrigger("Error");
                 }
-                else if (MeshReferenceIsNotNull == __mysteriousTempalteBoolean0)
+                else if (MeshReferenceIsNotNull == expected)
                 {
                     //behavioiur
 
-            ((Mesh)MeshRefererence).uv = ((Vector2[])uvIn.Value);
+            ((Mesh)MeshReference).uv = ((Vector2[])uvIn.Value);
             //bind variables to ouput
-            MeshOut.Value = MeshRefererence;
+            MeshOut.Value = MeshReference;
 
                 //trigger output flow
             ActivateTrigger();

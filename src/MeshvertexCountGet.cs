@@ -47,10 +47,10 @@ public class MeshvertexCountGet : LogicBlock
           
           
             
-            bool __mysteriousTempalteBoolean0 = true;
+            bool expected = true;
             // A missing, destroyed or wrong-typed mesh reference all lead to Error.
-            Mesh MeshRefererence = MeshIn.Value as Mesh;
-                bool MeshReferenceIsNotNull = (MeshRefererence != null);
+            Mesh MeshReference = MeshIn.Value as Mesh;
+                bool MeshReferenceIsNotNull = (MeshReference != null);
                 if (MeshReferenceIsNotNull == false)
                 {
                     //errroprt
@@ -58,13 +58,13 @@ public class MeshvertexCountGet : LogicBlock
                     // errorMessage is filled before Error so that listeners see why.
                     ActivateTrigger("Error");
                 }
-                else if (MeshReferenceIsNotNull == __mysteriousTempalteBoolean0)
+                else if (MeshReferenceIsNotNull == expected)
                 {
                     //behavioiur
 
             
             //bind variables to ouput
-            vertexcountOut.Value = ((Mesh)MeshRefererence).vertexCount;
+            vertexcountOut.Value = ((Mesh)MeshReference).vertexCount;
 
                 //trigger output flow
             ActivateTrigger();
