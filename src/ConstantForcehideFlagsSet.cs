@@ -34,20 +34,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 
             //Validation
-            Boolean devator = true;
+            Boolean expected = true;
             // The 'as' cast gives null for a missing input and for a value of another type, so
             // both cases go to the Error branch.
-            ConstantForce Power = ConstantForceIn.Value as UnityEngine.ConstantForce;
-            Boolean nullCheckOf__Power = Power != null;
-            if (nullCheckOf__Power == false)
+            ConstantForce constantForce = ConstantForceIn.Value as UnityEngine.ConstantForce;
+            Boolean hasConstantForce = constantForce != null;
+            if (hasConstantForce == false)
             {
                 errorMessage.Value = "ConstantForce is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            Boolean relationOperatorFor__myCompetitor = nullCheckOf__Power == devator;
-            if (relationOperatorFor__myCompetitor == false)
+            Boolean isExpected = hasConstantForce == expected;
+            if (isExpected == false)
             {
                 return;
             }
@@ -55,9 +55,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // This is an unboxing cast. A null hideFlagsIn throws NullReferenceException, and a
             // boxed value of another type throws InvalidCastException. Neither reaches the Error
             // trigger.
-            Power.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
+            constantForce.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
 			// Outputs the same instance so further blocks can be chained after this one.
-			ConstantForceOut.Value  = Power;
+			ConstantForceOut.Value  = constantForce;
             ActivateTrigger();
             return;
 

@@ -26,23 +26,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             
             //Validation
-            Boolean devator = true;
-            ConstantForce Power = ConstantForceIn.Value as UnityEngine.ConstantForce;
-            Boolean nullCheckOf__Power = Power != null;
-            if (nullCheckOf__Power == false)
+            Boolean expected = true;
+            ConstantForce constantForce = ConstantForceIn.Value as UnityEngine.ConstantForce;
+            Boolean hasConstantForce = constantForce != null;
+            if (hasConstantForce == false)
             {
                 errorMessage.Value = "ConstantForce is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            Boolean relationOperatorFor__myCompetitor = nullCheckOf__Power == devator;
-            if (relationOperatorFor__myCompetitor == false)
+            Boolean isExpected = hasConstantForce == expected;
+            if (isExpected == false)
             {
                 return;
             }
             
-            nameOut.Value = Power.name;
+            nameOut.Value = constantForce.name;
             ActivateTrigger();
             return;
             

@@ -31,30 +31,30 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 
             //Validation
-            Boolean devator = true;
+            Boolean expected = true;
             // The 'as' cast gives null for a missing input and for a value of another type, so
             // both cases go to the Error branch.
-            ConstantForce Power = ConstantForceIn.Value as UnityEngine.ConstantForce;
+            ConstantForce constantForce = ConstantForceIn.Value as UnityEngine.ConstantForce;
             // Unity's overloaded != treats a destroyed component as null.
-            Boolean nullCheckOf__Power = Power != null;
-            if (nullCheckOf__Power == false)
+            Boolean hasConstantForce = constantForce != null;
+            if (hasConstantForce == false)
             {
                 errorMessage.Value = "ConstantForce is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            Boolean relationOperatorFor__myCompetitor = nullCheckOf__Power == devator;
-            if (relationOperatorFor__myCompetitor == false)
+            Boolean isExpected = hasConstantForce == expected;
+            if (isExpected == false)
             {
                 return;
             }
             
             // A null nameIn passes this cast. A value that is not a string throws
             // InvalidCastException, which is not routed to Error.
-            Power.name = (System.String)nameIn.Value;
+            constantForce.name = (System.String)nameIn.Value;
 			// Outputs the same instance, now renamed, so the next block in the chain can use it.
-			ConstantForceOut.Value  = Power;
+			ConstantForceOut.Value  = constantForce;
             ActivateTrigger();
             return;
 

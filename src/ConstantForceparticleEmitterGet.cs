@@ -30,14 +30,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             
             //Validation
-            Boolean devator = true;
+            Boolean expected = true;
             // The 'as' cast gives null for a missing input and for a value of another type, so
             // both cases go to the Error branch.
-            ConstantForce Power = ConstantForceIn.Value as UnityEngine.ConstantForce;
-            // Power is typed as a Unity object, so Unity's overloaded != applies and a destroyed
+            ConstantForce constantForce = ConstantForceIn.Value as UnityEngine.ConstantForce;
+            // constantForce is typed as a Unity object, so Unity's overloaded != applies and a destroyed
             // component also counts as null here.
-            Boolean nullCheckOf__Power = Power != null;
-            if (nullCheckOf__Power == false)
+            Boolean hasConstantForce = constantForce != null;
+            if (hasConstantForce == false)
             {
                 // The message is set before the Error trigger fires, so blocks wired to Error can
                 // read it.
@@ -46,14 +46,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 return;
             }
 
-            Boolean relationOperatorFor__myCompetitor = nullCheckOf__Power == devator;
-            if (relationOperatorFor__myCompetitor == false)
+            Boolean isExpected = hasConstantForce == expected;
+            if (isExpected == false)
             {
                 return;
             }
             
             // Reads the inherited particleEmitter property of the component.
-            particleemitterOut.Value = Power.particleEmitter;
+            particleemitterOut.Value = constantForce.particleEmitter;
             ActivateTrigger();
             return;
             

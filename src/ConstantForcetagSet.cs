@@ -31,30 +31,30 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
 
             //Validation
-            Boolean devator = true;
+            Boolean expected = true;
             // The 'as' cast gives null for a missing input and for a value of another type, so
             // both cases go to the Error branch.
-            ConstantForce Power = ConstantForceIn.Value as UnityEngine.ConstantForce;
+            ConstantForce constantForce = ConstantForceIn.Value as UnityEngine.ConstantForce;
             // Unity's overloaded != treats a destroyed component as null.
-            Boolean nullCheckOf__Power = Power != null;
-            if (nullCheckOf__Power == false)
+            Boolean hasConstantForce = constantForce != null;
+            if (hasConstantForce == false)
             {
                 errorMessage.Value = "ConstantForce is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            Boolean relationOperatorFor__myCompetitor = nullCheckOf__Power == devator;
-            if (relationOperatorFor__myCompetitor == false)
+            Boolean isExpected = hasConstantForce == expected;
+            if (isExpected == false)
             {
                 return;
             }
             
             // A null tagIn passes this cast. A value that is not a string throws
             // InvalidCastException instead of firing Error.
-            Power.tag = (System.String)tagIn.Value;
+            constantForce.tag = (System.String)tagIn.Value;
 			// Passes the same instance on, so further blocks can be chained after this one.
-			ConstantForceOut.Value  = Power;
+			ConstantForceOut.Value  = constantForce;
             ActivateTrigger();
             return;
 
