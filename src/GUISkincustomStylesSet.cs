@@ -24,7 +24,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool VisualBlocksPointerTest = true;
+            bool expected = true;
             GUISkin GUISkinInasGUISkin = (GUISkinIn.Value as GUISkin);
             // True only when the input holds a GUISkin; null or any other type takes the error
             // branch.
@@ -35,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 errorMessage.Value = "GUISkin is NULL";
                 ActivateTrigger("Error");
             }
-            else if ( IsNull == VisualBlocksPointerTest )
+            else if ( IsNull == expected )
             {
                 // The input must be a GUIStyle array or null; any other type throws
                 // InvalidCastException before a trigger fires.

@@ -25,7 +25,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool VisualBlocksPointerTest = true;
+            bool expected = true;
             GUISkin GUISkinInasGUISkin = (GUISkinIn.Value as GUISkin);
             // True only when the input holds a GUISkin; null or any other type takes the error
             // branch.
@@ -36,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 errorMessage.Value = "GUISkin is NULL";
                 ActivateTrigger("Error");
             }
-            else if ( IsNull == VisualBlocksPointerTest )
+            else if ( IsNull == expected )
             {
                 // A null name input is cast to a null string; a non-string value throws
                 // InvalidCastException before any trigger.

@@ -24,7 +24,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool VisualBlocksPointerTest = true;
+            bool expected = true;
             GUISkin GUISkinInasGUISkin = GUISkinIn.Value as GUISkin;
             // True only when the input holds a GUISkin; any other value, including null, takes the
             // error branch.
@@ -35,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 errorMessage.Value = "GUISkin is NULL";
                 ActivateTrigger("Error");
             }
-            else if ( IsNull == VisualBlocksPointerTest )
+            else if ( IsNull == expected )
             {
                 // The output is set before Exit fires, so blocks wired to Exit read the new value.
                 verticalscrollbardownbuttonOut.Value = GUISkinInasGUISkin.verticalScrollbarDownButton; 

@@ -27,7 +27,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            bool VisualBlocksPointerTest = true;
+            bool expected = true;
             GUISkin GUISkinInasGUISkin = (GUISkinIn.Value as GUISkin);
             // IsNull is true when the input is a GUISkin; a null or non-GUISkin value gives false.
             bool IsNull = GUISkinInasGUISkin != null;
@@ -37,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 errorMessage.Value = "GUISkin is NULL";
                 ActivateTrigger("Error");
             }
-            else if ( IsNull == VisualBlocksPointerTest )
+            else if ( IsNull == expected )
             {
                 // A null style input is stored as null; a value of another type throws
                 // InvalidCastException before either trigger fires.

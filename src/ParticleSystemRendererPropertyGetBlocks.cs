@@ -41,16 +41,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var Evaluate = true;
+			var expected = true;
 			// The "as" cast yields null both when nothing is connected and when the input holds an
 			// object of another type, so both cases take the Error path below.
-			var ParticleSystemRendererCopy = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
+			var particleSystemRenderer = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
 		// This comparison uses UnityEngine.Object equality, so a renderer that has been destroyed
 		// also counts as null here and is reported as an error instead of throwing on the property
 		// read.
-		var Evaluate1 = ParticleSystemRendererCopy != null;
+		var hasRenderer = particleSystemRenderer != null;
 
-		if (!Evaluate1)
+		if (!hasRenderer)
 {
 // The message is written before the Error trigger fires so that the handler attached to Error can
 // read it.
@@ -58,11 +58,11 @@ errorMessage.Value = "ParticleSystemRenderer is NULL";
  ActivateTrigger("Error");
 		}
 			else
-				if(Evaluate1 == Evaluate)
+				if(hasRenderer == expected)
 				{
 				// The component property returns null when the GameObject has no such component,
 				// so the Exit path can deliver a null output; downstream blocks must handle that.
-				rigidbodyOut.Value = ParticleSystemRendererCopy.rigidbody as UnityEngine.Rigidbody;
+				rigidbodyOut.Value = particleSystemRenderer.rigidbody as UnityEngine.Rigidbody;
 					// The output is assigned before the trigger fires so that blocks wired after
 					// this one read the new value.
 					ActivateTrigger();}
@@ -99,19 +99,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var Evaluate = true;
-			var ParticleSystemRendererCopy = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
-		var Evaluate1 = ParticleSystemRendererCopy != null;
+			var expected = true;
+			var particleSystemRenderer = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
+		var hasRenderer = particleSystemRenderer != null;
 
-		if (!Evaluate1)
+		if (!hasRenderer)
 {
 errorMessage.Value = "ParticleSystemRenderer is NULL";
  ActivateTrigger("Error");
 		}
 			else
-				if(Evaluate1 == Evaluate)
+				if(hasRenderer == expected)
 				{
-				cameraOut.Value = ParticleSystemRendererCopy.camera as UnityEngine.Camera;
+				cameraOut.Value = particleSystemRenderer.camera as UnityEngine.Camera;
 					ActivateTrigger();}
 		}
 	}
@@ -145,19 +145,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var Evaluate = true;
-			var ParticleSystemRendererCopy = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
-		var Evaluate1 = ParticleSystemRendererCopy != null;
+			var expected = true;
+			var particleSystemRenderer = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
+		var hasRenderer = particleSystemRenderer != null;
 
-		if (!Evaluate1)
+		if (!hasRenderer)
 {
 errorMessage.Value = "ParticleSystemRenderer is NULL";
  ActivateTrigger("Error");
 		}
 			else
-				if(Evaluate1 == Evaluate)
+				if(hasRenderer == expected)
 				{
-				lightOut.Value = ParticleSystemRendererCopy.light as UnityEngine.Light;
+				lightOut.Value = particleSystemRenderer.light as UnityEngine.Light;
 					ActivateTrigger();}
 		}
 	}
@@ -191,19 +191,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var Evaluate = true;
-			var ParticleSystemRendererCopy = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
-		var Evaluate1 = ParticleSystemRendererCopy != null;
+			var expected = true;
+			var particleSystemRenderer = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
+		var hasRenderer = particleSystemRenderer != null;
 
-		if (!Evaluate1)
+		if (!hasRenderer)
 {
 errorMessage.Value = "ParticleSystemRenderer is NULL";
  ActivateTrigger("Error");
 		}
 			else
-				if(Evaluate1 == Evaluate)
+				if(hasRenderer == expected)
 				{
-				animationOut.Value = ParticleSystemRendererCopy.animation as UnityEngine.Animation;
+				animationOut.Value = particleSystemRenderer.animation as UnityEngine.Animation;
 					ActivateTrigger();}
 		}
 	}
@@ -238,19 +238,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var Evaluate = true;
-			var ParticleSystemRendererCopy = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
-		var Evaluate1 = ParticleSystemRendererCopy != null;
+			var expected = true;
+			var particleSystemRenderer = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
+		var hasRenderer = particleSystemRenderer != null;
 
-		if (!Evaluate1)
+		if (!hasRenderer)
 {
 errorMessage.Value = "ParticleSystemRenderer is NULL";
  ActivateTrigger("Error");
 		}
 			else
-				if(Evaluate1 == Evaluate)
+				if(hasRenderer == expected)
 				{
-				constantforceOut.Value = ParticleSystemRendererCopy.constantForce as UnityEngine.ConstantForce;
+				constantforceOut.Value = particleSystemRenderer.constantForce as UnityEngine.ConstantForce;
 					ActivateTrigger();}
 		}
 	}
@@ -285,19 +285,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var Evaluate = true;
-			var ParticleSystemRendererCopy = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
-		var Evaluate1 = ParticleSystemRendererCopy != null;
+			var expected = true;
+			var particleSystemRenderer = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
+		var hasRenderer = particleSystemRenderer != null;
 
-		if (!Evaluate1)
+		if (!hasRenderer)
 {
 errorMessage.Value = "ParticleSystemRenderer is NULL";
  ActivateTrigger("Error");
 		}
 			else
-				if(Evaluate1 == Evaluate)
+				if(hasRenderer == expected)
 				{
-				rendererOut.Value = ParticleSystemRendererCopy.renderer as UnityEngine.Renderer;
+				rendererOut.Value = particleSystemRenderer.renderer as UnityEngine.Renderer;
 					ActivateTrigger();}
 		}
 	}
@@ -331,19 +331,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var Evaluate = true;
-			var ParticleSystemRendererCopy = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
-		var Evaluate1 = ParticleSystemRendererCopy != null;
+			var expected = true;
+			var particleSystemRenderer = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
+		var hasRenderer = particleSystemRenderer != null;
 
-		if (!Evaluate1)
+		if (!hasRenderer)
 {
 errorMessage.Value = "ParticleSystemRenderer is NULL";
  ActivateTrigger("Error");
 		}
 			else
-				if(Evaluate1 == Evaluate)
+				if(hasRenderer == expected)
 				{
-				audioOut.Value = ParticleSystemRendererCopy.audio as UnityEngine.AudioSource;
+				audioOut.Value = particleSystemRenderer.audio as UnityEngine.AudioSource;
 					ActivateTrigger();}
 		}
 	}
@@ -377,19 +377,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var Evaluate = true;
-			var ParticleSystemRendererCopy = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
-		var Evaluate1 = ParticleSystemRendererCopy != null;
+			var expected = true;
+			var particleSystemRenderer = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
+		var hasRenderer = particleSystemRenderer != null;
 
-		if (!Evaluate1)
+		if (!hasRenderer)
 {
 errorMessage.Value = "ParticleSystemRenderer is NULL";
  ActivateTrigger("Error");
 		}
 			else
-				if(Evaluate1 == Evaluate)
+				if(hasRenderer == expected)
 				{
-				guitextOut.Value = ParticleSystemRendererCopy.guiText as UnityEngine.GUIText;
+				guitextOut.Value = particleSystemRenderer.guiText as UnityEngine.GUIText;
 					ActivateTrigger();}
 		}
 	}
@@ -423,19 +423,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var Evaluate = true;
-			var ParticleSystemRendererCopy = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
-		var Evaluate1 = ParticleSystemRendererCopy != null;
+			var expected = true;
+			var particleSystemRenderer = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
+		var hasRenderer = particleSystemRenderer != null;
 
-		if (!Evaluate1)
+		if (!hasRenderer)
 {
 errorMessage.Value = "ParticleSystemRenderer is NULL";
  ActivateTrigger("Error");
 		}
 			else
-				if(Evaluate1 == Evaluate)
+				if(hasRenderer == expected)
 				{
-				networkviewOut.Value = ParticleSystemRendererCopy.networkView as UnityEngine.NetworkView;
+				networkviewOut.Value = particleSystemRenderer.networkView as UnityEngine.NetworkView;
 					ActivateTrigger();}
 		}
 	}
@@ -469,19 +469,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var Evaluate = true;
-			var ParticleSystemRendererCopy = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
-		var Evaluate1 = ParticleSystemRendererCopy != null;
+			var expected = true;
+			var particleSystemRenderer = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
+		var hasRenderer = particleSystemRenderer != null;
 
-		if (!Evaluate1)
+		if (!hasRenderer)
 {
 errorMessage.Value = "ParticleSystemRenderer is NULL";
  ActivateTrigger("Error");
 		}
 			else
-				if(Evaluate1 == Evaluate)
+				if(hasRenderer == expected)
 				{
-				guitextureOut.Value = ParticleSystemRendererCopy.guiTexture as UnityEngine.GUITexture;
+				guitextureOut.Value = particleSystemRenderer.guiTexture as UnityEngine.GUITexture;
 					ActivateTrigger();}
 		}
 	}
@@ -515,19 +515,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var Evaluate = true;
-			var ParticleSystemRendererCopy = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
-		var Evaluate1 = ParticleSystemRendererCopy != null;
+			var expected = true;
+			var particleSystemRenderer = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
+		var hasRenderer = particleSystemRenderer != null;
 
-		if (!Evaluate1)
+		if (!hasRenderer)
 {
 errorMessage.Value = "ParticleSystemRenderer is NULL";
  ActivateTrigger("Error");
 		}
 			else
-				if(Evaluate1 == Evaluate)
+				if(hasRenderer == expected)
 				{
-				colliderOut.Value = ParticleSystemRendererCopy.collider as UnityEngine.Collider;
+				colliderOut.Value = particleSystemRenderer.collider as UnityEngine.Collider;
 					ActivateTrigger();}
 		}
 	}
@@ -561,19 +561,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var Evaluate = true;
-			var ParticleSystemRendererCopy = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
-		var Evaluate1 = ParticleSystemRendererCopy != null;
+			var expected = true;
+			var particleSystemRenderer = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
+		var hasRenderer = particleSystemRenderer != null;
 
-		if (!Evaluate1)
+		if (!hasRenderer)
 {
 errorMessage.Value = "ParticleSystemRenderer is NULL";
  ActivateTrigger("Error");
 		}
 			else
-				if(Evaluate1 == Evaluate)
+				if(hasRenderer == expected)
 				{
-				hingejointOut.Value = ParticleSystemRendererCopy.hingeJoint as UnityEngine.HingeJoint;
+				hingejointOut.Value = particleSystemRenderer.hingeJoint as UnityEngine.HingeJoint;
 					ActivateTrigger();}
 		}
 	}
@@ -607,19 +607,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var Evaluate = true;
-			var ParticleSystemRendererCopy = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
-		var Evaluate1 = ParticleSystemRendererCopy != null;
+			var expected = true;
+			var particleSystemRenderer = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
+		var hasRenderer = particleSystemRenderer != null;
 
-		if (!Evaluate1)
+		if (!hasRenderer)
 {
 errorMessage.Value = "ParticleSystemRenderer is NULL";
  ActivateTrigger("Error");
 		}
 			else
-				if(Evaluate1 == Evaluate)
+				if(hasRenderer == expected)
 				{
-				particleemitterOut.Value = ParticleSystemRendererCopy.particleEmitter as UnityEngine.ParticleEmitter;
+				particleemitterOut.Value = particleSystemRenderer.particleEmitter as UnityEngine.ParticleEmitter;
 					ActivateTrigger();}
 		}
 	}
@@ -653,19 +653,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var Evaluate = true;
-			var ParticleSystemRendererCopy = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
-		var Evaluate1 = ParticleSystemRendererCopy != null;
+			var expected = true;
+			var particleSystemRenderer = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
+		var hasRenderer = particleSystemRenderer != null;
 
-		if (!Evaluate1)
+		if (!hasRenderer)
 {
 errorMessage.Value = "ParticleSystemRenderer is NULL";
  ActivateTrigger("Error");
 		}
 			else
-				if(Evaluate1 == Evaluate)
+				if(hasRenderer == expected)
 				{
-				particlesystemOut.Value = ParticleSystemRendererCopy.particleSystem as UnityEngine.ParticleSystem;
+				particlesystemOut.Value = particleSystemRenderer.particleSystem as UnityEngine.ParticleSystem;
 					ActivateTrigger();}
 		}
 	}
@@ -700,19 +700,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var Evaluate = true;
-			var ParticleSystemRendererCopy = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
-		var Evaluate1 = ParticleSystemRendererCopy != null;
+			var expected = true;
+			var particleSystemRenderer = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
+		var hasRenderer = particleSystemRenderer != null;
 
-		if (!Evaluate1)
+		if (!hasRenderer)
 {
 errorMessage.Value = "ParticleSystemRenderer is NULL";
  ActivateTrigger("Error");
 		}
 			else
-				if(Evaluate1 == Evaluate)
+				if(hasRenderer == expected)
 				{
-				gameobjectOut.Value = ParticleSystemRendererCopy.gameObject as UnityEngine.GameObject;
+				gameobjectOut.Value = particleSystemRenderer.gameObject as UnityEngine.GameObject;
 					ActivateTrigger();}
 		}
 	}
@@ -746,20 +746,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var Evaluate = true;
-			var ParticleSystemRendererCopy = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
-		var Evaluate1 = ParticleSystemRendererCopy != null;
+			var expected = true;
+			var particleSystemRenderer = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
+		var hasRenderer = particleSystemRenderer != null;
 
-		if (!Evaluate1)
+		if (!hasRenderer)
 {
 errorMessage.Value = "ParticleSystemRenderer is NULL";
  ActivateTrigger("Error");
 		}
 			else
-				if(Evaluate1 == Evaluate)
+				if(hasRenderer == expected)
 				{
 				// The tag is a string, so no cast is applied before storing it.
-				tagOut.Value = ParticleSystemRendererCopy.tag;
+				tagOut.Value = particleSystemRenderer.tag;
 					ActivateTrigger();}
 		}
 	}
@@ -799,25 +799,25 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var Evaluate = true;
-			var ParticleSystemRendererCopy = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
-		var Evaluate1 = ParticleSystemRendererCopy != null;
+			var expected = true;
+			var particleSystemRenderer = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
+		var hasRenderer = particleSystemRenderer != null;
 
-		if (!Evaluate1)
+		if (!hasRenderer)
 {
 errorMessage.Value = "ParticleSystemRenderer is NULL";
  ActivateTrigger("Error");
 		}
 			else
-				if(Evaluate1 == Evaluate)
+				if(hasRenderer == expected)
 				{
 				// The explicit string cast throws if tagIn holds a non-string value, and Unity
 				// rejects tags that are not defined in the project; either exception escapes
 				// before any trigger fires.
-				ParticleSystemRendererCopy.tag = (string)tagIn.Value;
+				particleSystemRenderer.tag = (string)tagIn.Value;
 				// The same renderer instance is passed on, so chained blocks keep working on the
 				// object that was changed.
-				ParticleSystemRendererOut.Value = ParticleSystemRendererCopy;
+				ParticleSystemRendererOut.Value = particleSystemRenderer;
 					ActivateTrigger();}
 		}
 	}
@@ -851,19 +851,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var Evaluate = true;
-			var ParticleSystemRendererCopy = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
-		var Evaluate1 = ParticleSystemRendererCopy != null;
+			var expected = true;
+			var particleSystemRenderer = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
+		var hasRenderer = particleSystemRenderer != null;
 
-		if (!Evaluate1)
+		if (!hasRenderer)
 {
 errorMessage.Value = "ParticleSystemRenderer is NULL";
  ActivateTrigger("Error");
 		}
 			else
-				if(Evaluate1 == Evaluate)
+				if(hasRenderer == expected)
 				{
-				nameOut.Value = ParticleSystemRendererCopy.name;
+				nameOut.Value = particleSystemRenderer.name;
 					ActivateTrigger();}
 		}
 	}
@@ -901,24 +901,24 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var Evaluate = true;
-			var ParticleSystemRendererCopy = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
-		var Evaluate1 = ParticleSystemRendererCopy != null;
+			var expected = true;
+			var particleSystemRenderer = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
+		var hasRenderer = particleSystemRenderer != null;
 
-		if (!Evaluate1)
+		if (!hasRenderer)
 {
 errorMessage.Value = "ParticleSystemRenderer is NULL";
  ActivateTrigger("Error");
 		}
 			else
-				if(Evaluate1 == Evaluate)
+				if(hasRenderer == expected)
 				{
 				// The explicit string cast throws if nameIn holds a non-string value; a null value
 				// passes the cast.
-				ParticleSystemRendererCopy.name = (string)nameIn.Value;
+				particleSystemRenderer.name = (string)nameIn.Value;
 				// Output is set only after the assignment succeeds, so downstream blocks never see
 				// an unchanged renderer reported as updated.
-				ParticleSystemRendererOut.Value = ParticleSystemRendererCopy;
+				ParticleSystemRendererOut.Value = particleSystemRenderer;
 					ActivateTrigger();}
 		}
 	}
@@ -952,21 +952,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			var Evaluate = true;
-			var ParticleSystemRendererCopy = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
-		var Evaluate1 = ParticleSystemRendererCopy != null;
+			var expected = true;
+			var particleSystemRenderer = ParticleSystemRendererIn.Value as UnityEngine.ParticleSystemRenderer;
+		var hasRenderer = particleSystemRenderer != null;
 
-		if (!Evaluate1)
+		if (!hasRenderer)
 {
 errorMessage.Value = "ParticleSystemRenderer is NULL";
  ActivateTrigger("Error");
 		}
 			else
-				if(Evaluate1 == Evaluate)
+				if(hasRenderer == expected)
 				{
 				// HideFlags is an enum, so it is boxed into the variable; readers must unbox it as
 				// HideFlags, not as an int.
-				hideflagsOut.Value = ParticleSystemRendererCopy.hideFlags;
+				hideflagsOut.Value = particleSystemRenderer.hideFlags;
 					ActivateTrigger();}
 		}
 	}

@@ -26,7 +26,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool regulator = true;
+			bool expected = true;
 			// The as cast yields null both for a null input and for a value of another type, so
 			// both follow the Error path.
 			var temp = QualitySettingsIn.Value as UnityEngine.QualitySettings;
@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				ActivateTrigger("Error");
 			}
 			
-			else if(isCorrectType == regulator)
+			else if(isCorrectType == expected)
 			{
 				// Reached only when temp is non-null, so temp.name cannot dereference null here.
 				nameOut.Value = temp.name;

@@ -29,14 +29,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool isVerbose = true; 
+			bool expected = true; 
 			// A null, destroyed or non-Rigidbody input all fail this test.
 			bool validValue = RigidbodyIn.Value as UnityEngine.Rigidbody != null;
 			
 			if (!validValue){
 				errorMessage.Value = "Rigidbody is NULL";
 				ActivateTrigger ("Error"); 
-			} else if (validValue == isVerbose) {
+			} else if (validValue == expected) {
 				// The output name is all lower case, unlike the property it reads.
 				angulardragOut.Value = (RigidbodyIn.Value as UnityEngine.Rigidbody).angularDrag; 
 				ActivateTrigger (); 

@@ -30,14 +30,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{	
-			bool isVerbose = true; 
+			bool expected = true; 
 			bool validValue = RigidbodyIn.Value as UnityEngine.Rigidbody != null;
 			
 			// Error is taken before the drag input is unboxed.
 			if (!validValue){
 				errorMessage.Value = "Rigidbody is NULL";
 				ActivateTrigger ("Error"); 
-			} else if (validValue == isVerbose) {
+			} else if (validValue == expected) {
 				(RigidbodyIn.Value as UnityEngine.Rigidbody).angularDrag = (float) angularDragIn.Value;
 				// The (float) unboxing above throws for any boxed type other than float, for
 				// example 1.0 stored as a double, and in that case nothing is forwarded.

@@ -28,7 +28,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool isVerbose = true; 
+			bool expected = true; 
 			// Wrong-type and destroyed bodies both count as invalid because `as` gives null and
 			// Unity's != treats destroyed objects as null.
 			bool validValue = RigidbodyIn.Value as UnityEngine.Rigidbody != null;
@@ -36,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			if (!validValue){
 				errorMessage.Value = "Rigidbody is NULL";
 				ActivateTrigger ("Error"); 
-			} else if (validValue == isVerbose) {
+			} else if (validValue == expected) {
 				// The output name uses a lower-case v, unlike the property it reads.
 				angularvelocityOut.Value = (RigidbodyIn.Value as UnityEngine.Rigidbody).angularVelocity; 
 				ActivateTrigger (); 

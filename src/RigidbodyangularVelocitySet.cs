@@ -29,14 +29,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{	
-			bool isVerbose = true; 
+			bool expected = true; 
 			bool validValue = RigidbodyIn.Value as UnityEngine.Rigidbody != null;
 			
 			// Error is taken before the Vector3 unboxing, so a null body never reaches the cast.
 			if (!validValue){
 				errorMessage.Value = "Rigidbody is NULL";
 				ActivateTrigger ("Error"); 
-			} else if (validValue == isVerbose) {
+			} else if (validValue == expected) {
 				(RigidbodyIn.Value as UnityEngine.Rigidbody).angularVelocity = (UnityEngine.Vector3) angularVelocityIn.Value;
 				// Forwarded after the write, so downstream blocks see the updated body.
 				RigidbodyOut.Value = (RigidbodyIn.Value as UnityEngine.Rigidbody);

@@ -28,14 +28,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool isVerbose = true; 
+			bool expected = true; 
 			// A null, destroyed or non-Rigidbody input all fail this test.
 			bool validValue = RigidbodyIn.Value as UnityEngine.Rigidbody != null;
 			
 			if (!validValue){
 				errorMessage.Value = "Rigidbody is NULL";
 				ActivateTrigger ("Error"); 
-			} else if (validValue == isVerbose) {
+			} else if (validValue == expected) {
 				// The output holds the boxed RigidbodyConstraints enum, whose flags may be
 				// combined, not a plain integer.
 				constraintsOut.Value = (RigidbodyIn.Value as UnityEngine.Rigidbody).constraints; 

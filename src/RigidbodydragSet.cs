@@ -30,14 +30,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{	
-			bool isVerbose = true; 
+			bool expected = true; 
 			bool validValue = RigidbodyIn.Value as UnityEngine.Rigidbody != null;
 			
 			// A missing body goes to Error before the drag input is read.
 			if (!validValue){
 				errorMessage.Value = "Rigidbody is NULL";
 				ActivateTrigger ("Error"); 
-			} else if (validValue == isVerbose) {
+			} else if (validValue == expected) {
 				(RigidbodyIn.Value as UnityEngine.Rigidbody).drag = (float) dragIn.Value;
 				// The (float) unboxing above needs a boxed float exactly; a boxed double or int
 				// throws before this line, so the body is not forwarded.

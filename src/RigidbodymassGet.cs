@@ -29,14 +29,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool isVerbose = true; 
+			bool expected = true; 
 			// A null, destroyed or non-Rigidbody input all fail this test.
 			bool validValue = RigidbodyIn.Value as UnityEngine.Rigidbody != null;
 			
 			if (!validValue){
 				errorMessage.Value = "Rigidbody is NULL";
 				ActivateTrigger ("Error"); 
-			} else if (validValue == isVerbose) {
+			} else if (validValue == expected) {
 				// The mass is stored as a boxed float.
 				massOut.Value = (RigidbodyIn.Value as UnityEngine.Rigidbody).mass; 
 				ActivateTrigger (); 

@@ -30,14 +30,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{	
-			bool isVerbose = true; 
+			bool expected = true; 
 			bool validValue = RigidbodyIn.Value as UnityEngine.Rigidbody != null;
 			
 			// A missing body goes to Error before the mass input is read.
 			if (!validValue){
 				errorMessage.Value = "Rigidbody is NULL";
 				ActivateTrigger ("Error"); 
-			} else if (validValue == isVerbose) {
+			} else if (validValue == expected) {
 				(RigidbodyIn.Value as UnityEngine.Rigidbody).mass = (float) massIn.Value;
 				// The input must be a boxed float exactly; an int such as 2 stored in the variable
 				// throws on unboxing and nothing is forwarded.

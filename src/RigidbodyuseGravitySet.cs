@@ -30,14 +30,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{	
-			bool isVerbose = true; 
+			bool expected = true; 
 			bool validValue = RigidbodyIn.Value as UnityEngine.Rigidbody != null;
 			
 			// Error is taken before the boolean input is unboxed.
 			if (!validValue){
 				errorMessage.Value = "Rigidbody is NULL";
 				ActivateTrigger ("Error"); 
-			} else if (validValue == isVerbose) {
+			} else if (validValue == expected) {
 				(RigidbodyIn.Value as UnityEngine.Rigidbody).useGravity = (bool) useGravityIn.Value;
 				// Reached only if the input held a boxed bool; any other type throws on unboxing
 				// first.

@@ -28,7 +28,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool isVerbose = true; 
+			bool expected = true; 
 			// The `as` cast maps any non-Rigidbody input to null, and Unity's overloaded != also
 			// treats a destroyed body as null, so both cases go to Error.
 			bool validValue = RigidbodyIn.Value as UnityEngine.Rigidbody != null;
@@ -36,7 +36,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			if (!validValue){
 				errorMessage.Value = "Rigidbody is NULL";
 				ActivateTrigger ("Error"); 
-			} else if (validValue == isVerbose) {
+			} else if (validValue == expected) {
 				// Exit fires only when a value was written; Error and Exit are never both
 				// activated.
 				velocityOut.Value = (RigidbodyIn.Value as UnityEngine.Rigidbody).velocity; 
