@@ -42,8 +42,8 @@ Output parameters:
 		public void In()
 		{
 			// A null or non-Animation instance becomes null here and goes to Error.
-			Animation AnimationInastAnimationOut = AnimationIn.Value as Animation;
-			if (AnimationInastAnimationOut == null) {
+			Animation instance = AnimationIn.Value as Animation;
+			if (instance == null) {
 				this.errorMessage.Value = "Animation Instance is NULL";
 				this.ActivateTrigger("Error");
 	            // Return early so no clip is added and the outputs are skipped.
@@ -51,12 +51,12 @@ Output parameters:
 	        }
 			// These are direct casts. A clip input that is not an AnimationClip throws
 			// InvalidCastException, and so does a name that is not a string.
-			AnimationInastAnimationOut.AddClip((AnimationClip)clipIn.Value, (string)newNameIn.Value);
+			instance.AddClip((AnimationClip)clipIn.Value, (string)newNameIn.Value);
 			
 			clipOut.Value = clipIn.Value;
 			newNameOut.Value = newNameIn.Value;
 			// AddClip returns void, so result forwards the instance for chaining.
-			result.Value = AnimationInastAnimationOut;
+			result.Value = instance;
 			ActivateTrigger();
 		}
 	}

@@ -54,8 +54,8 @@ Output parameters:
 		public void In()
 		{
 			// A missing or wrongly typed instance goes to Error and not to an exception.
-			Animation AnimationInastAnimationOut = AnimationIn.Value as Animation;
-			if (AnimationInastAnimationOut == null) {
+			Animation instance = AnimationIn.Value as Animation;
+			if (instance == null) {
 				this.errorMessage.Value = "Animation Instance is NULL";
 				this.ActivateTrigger("Error");
 	            // Return early so the clip is not added and none of the five outputs change.
@@ -63,7 +63,7 @@ Output parameters:
 	        }
 			// The frames must be boxed as int and the flag as bool. A boxed long, float or string
 			// throws InvalidCastException.
-			AnimationInastAnimationOut.AddClip((AnimationClip)clipIn.Value, (string)newNameIn.Value, (int)firstFrameIn.Value, (int)lastFrameIn.Value, (bool)addLoopFrameIn.Value);
+			instance.AddClip((AnimationClip)clipIn.Value, (string)newNameIn.Value, (int)firstFrameIn.Value, (int)lastFrameIn.Value, (bool)addLoopFrameIn.Value);
 			
 			clipOut.Value = clipIn.Value;
 			newNameOut.Value = newNameIn.Value;
@@ -71,7 +71,7 @@ Output parameters:
 			lastFrameOut.Value = lastFrameIn.Value;
 			addLoopFrameOut.Value = addLoopFrameIn.Value;
 			// The instance is output as result because AddClip returns nothing.
-			result.Value = AnimationInastAnimationOut;
+			result.Value = instance;
 			ActivateTrigger();
 		}
 	}

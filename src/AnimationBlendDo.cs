@@ -46,8 +46,8 @@ Output parameters:
 		public void In()
 		{
 			// A null or non-Animation input both end up on the Error route.
-			Animation AnimationInastAnimationOutast = AnimationIn.Value as Animation;
-			if (AnimationInastAnimationOutast == null) {
+			Animation instance = AnimationIn.Value as Animation;
+			if (instance == null) {
 				this.errorMessage.Value = "Animation Instance is NULL";
 				this.ActivateTrigger("Error");
 	            // Return so the outputs keep their previous values when the instance is missing.
@@ -55,13 +55,13 @@ Output parameters:
 	        }
 			// Both floats are unboxed directly. A value boxed as double or int throws
 			// InvalidCastException.
-			AnimationInastAnimationOutast.Blend((string)animationIn.Value, (float)targetWeightIn.Value, (float)fadeLengthIn.Value);
+			instance.Blend((string)animationIn.Value, (float)targetWeightIn.Value, (float)fadeLengthIn.Value);
 			
 			animationOut.Value = animationIn.Value;
 			targetWeightOut.Value = targetWeightIn.Value;
 			fadeLengthOut.Value = fadeLengthIn.Value;
 			// Blend returns void, so the instance itself is what the block outputs.
-			result.Value = AnimationInastAnimationOutast;
+			result.Value = instance;
 			ActivateTrigger();
 		}
 	}

@@ -41,19 +41,19 @@ Output parameters:
 		public void In()
 		{
 			// "as" maps a missing or wrongly typed instance to null, and that goes to Error.
-			Animation AnimationInastAnimationOutast = AnimationIn.Value as Animation;
-			if (AnimationInastAnimationOutast == null) {
+			Animation instance = AnimationIn.Value as Animation;
+			if (instance == null) {
 				this.errorMessage.Value = "Animation Instance is NULL";
 				this.ActivateTrigger("Error");
 	            // Return early so the outputs are skipped and the default trigger does not fire.
 	            return;
 	        }
 			// targetWeight must be boxed as float. Any other numeric box throws here.
-			AnimationInastAnimationOutast.Blend((string)animationIn.Value, (float)targetWeightIn.Value);
+			instance.Blend((string)animationIn.Value, (float)targetWeightIn.Value);
 			
 			animationOut.Value = animationIn.Value;
 			targetWeightOut.Value = targetWeightIn.Value;
-			result.Value = AnimationInastAnimationOutast;
+			result.Value = instance;
 			ActivateTrigger();
 		}
 	}

@@ -37,18 +37,18 @@ Output parameters:
 		public void In()
 		{
 			// Both a null input and a non-Animation input go to the Error route.
-			Animation AnimationInastAnimationOut = AnimationIn.Value as Animation;
-			if (AnimationInastAnimationOut == null) {
+			Animation instance = AnimationIn.Value as Animation;
+			if (instance == null) {
 				this.errorMessage.Value = "Animation Instance is NULL";
 				this.ActivateTrigger("Error");
 	            // Return early so no outputs change on error.
 	            return;
 	        }
-			AnimationInastAnimationOut.Blend((string)animationIn.Value);
+			instance.Blend((string)animationIn.Value);
 			
 			animationOut.Value = animationIn.Value;
 			// result carries the instance because Blend returns void.
-			result.Value = AnimationInastAnimationOut;
+			result.Value = instance;
 			ActivateTrigger();
 		}
 	}

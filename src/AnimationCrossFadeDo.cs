@@ -47,8 +47,8 @@ Output parameters:
 		{
 			// "as" gives null for a missing or wrongly typed input, so both cases take the Error
 			// route below.
-			Animation AnimationInastAnimationOut = AnimationIn.Value as Animation;
-			if (AnimationInastAnimationOut == null) {
+			Animation instance = AnimationIn.Value as Animation;
+			if (instance == null) {
 				this.errorMessage.Value = "Animation Instance is NULL";
 				this.ActivateTrigger("Error");
 	            // Return early so no outputs are written and the default trigger does not fire
@@ -57,13 +57,13 @@ Output parameters:
 	        }
 			// Mode is unboxed as int before the enum cast. This accepts a boxed int or a boxed
 			// int-based enum, but a boxed long throws.
-			AnimationInastAnimationOut.CrossFade((string)animationIn.Value, (float)fadeLengthIn.Value, (PlayMode)((int)modeIn.Value));
+			instance.CrossFade((string)animationIn.Value, (float)fadeLengthIn.Value, (PlayMode)((int)modeIn.Value));
 			
 			animationOut.Value = animationIn.Value;
 			fadeLengthOut.Value = fadeLengthIn.Value;
 			modeOut.Value = modeIn.Value;
 			// CrossFade returns nothing, so result carries the instance on for chaining.
-			result.Value = AnimationInastAnimationOut;
+			result.Value = instance;
 			ActivateTrigger();
 		}
 	}

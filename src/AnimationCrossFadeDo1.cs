@@ -42,8 +42,8 @@ Output parameters:
 		public void In()
 		{
 			// A missing input and a non-Animation input both become null here and go to Error.
-			Animation AnimationInastAnimationOut = AnimationIn.Value as Animation;
-			if (AnimationInastAnimationOut == null) {
+			Animation instance = AnimationIn.Value as Animation;
+			if (instance == null) {
 				this.errorMessage.Value = "Animation Instance is NULL";
 				this.ActivateTrigger("Error");
 	            // Leaving here keeps the outputs unchanged on the error path.
@@ -51,11 +51,11 @@ Output parameters:
 	        }
 			// The unboxing cast to float throws if the fade length was boxed as a double or an
 			// int.
-			AnimationInastAnimationOut.CrossFade((string)animationIn.Value, (float)fadeLengthIn.Value);
+			instance.CrossFade((string)animationIn.Value, (float)fadeLengthIn.Value);
 			
 			animationOut.Value = animationIn.Value;
 			fadeLengthOut.Value = fadeLengthIn.Value;
-			result.Value = AnimationInastAnimationOut;
+			result.Value = instance;
 			ActivateTrigger();
 		}
 	}

@@ -38,19 +38,19 @@ Output parameters:
 		public void In()
 		{
 			// "as" turns a missing or wrong-typed instance into null, and that routes to Error.
-			Animation AnimationInastAnimationOut = AnimationIn.Value as Animation;
-			if (AnimationInastAnimationOut == null) {
+			Animation instance = AnimationIn.Value as Animation;
+			if (instance == null) {
 				this.errorMessage.Value = "Animation Instance is NULL";
 				this.ActivateTrigger("Error");
 	            // Return early so the outputs are not written and the default trigger does not
 	            // fire.
 	            return;
 	        }
-			AnimationInastAnimationOut.CrossFade((string)animationIn.Value);
+			instance.CrossFade((string)animationIn.Value);
 			
 			animationOut.Value = animationIn.Value;
 			// result holds the instance because CrossFade returns void.
-			result.Value = AnimationInastAnimationOut;
+			result.Value = instance;
 			ActivateTrigger();
 		}
 	}

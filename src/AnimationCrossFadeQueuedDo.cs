@@ -52,8 +52,8 @@ Output parameters:
 		{
 			// "as" sends a missing or wrong-typed instance to the Error route, not to an
 			// exception.
-			Animation AnimationInastAnimationOut = AnimationIn.Value as Animation;
-			if (AnimationInastAnimationOut == null) {
+			Animation instance = AnimationIn.Value as Animation;
+			if (instance == null) {
 				this.errorMessage.Value = "Animation Instance is NULL";
 				this.ActivateTrigger("Error");
 	            // Return early so no call is made and the outputs are left untouched.
@@ -61,7 +61,7 @@ Output parameters:
 	        }
 			// Both enums are unboxed as int first. This accepts boxed ints or int-based enums, but
 			// a boxed value of another width throws.
-			result.Value = AnimationInastAnimationOut.CrossFadeQueued((string)animationIn.Value, (float)fadeLengthIn.Value, (QueueMode)((int)queueIn.Value), (PlayMode)((int)modeIn.Value));
+			result.Value = instance.CrossFadeQueued((string)animationIn.Value, (float)fadeLengthIn.Value, (QueueMode)((int)queueIn.Value), (PlayMode)((int)modeIn.Value));
 			
 			animationOut.Value = animationIn.Value;
 			fadeLengthOut.Value = fadeLengthIn.Value;

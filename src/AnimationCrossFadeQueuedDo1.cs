@@ -47,8 +47,8 @@ Output parameters:
 		public void In()
 		{
 			// A missing or non-Animation instance becomes null and goes to Error.
-			Animation AnimationInastAnimationOut = AnimationIn.Value as Animation;
-			if (AnimationInastAnimationOut == null) {
+			Animation instance = AnimationIn.Value as Animation;
+			if (instance == null) {
 				this.errorMessage.Value = "Animation Instance is NULL";
 				this.ActivateTrigger("Error");
 	            // Return early so neither the call nor the outputs happen on error.
@@ -56,7 +56,7 @@ Output parameters:
 	        }
 			// Queue mode goes through int before QueueMode, so a boxed int and a boxed QueueMode
 			// are both accepted.
-			result.Value = AnimationInastAnimationOut.CrossFadeQueued((string)animationIn.Value, (float)fadeLengthIn.Value, (QueueMode)((int)queueIn.Value));
+			result.Value = instance.CrossFadeQueued((string)animationIn.Value, (float)fadeLengthIn.Value, (QueueMode)((int)queueIn.Value));
 			
 			animationOut.Value = animationIn.Value;
 			fadeLengthOut.Value = fadeLengthIn.Value;

@@ -42,15 +42,15 @@ Output parameters:
 		public void In()
 		{
 			// "as" maps a missing or wrong-typed instance to null, and that takes the Error route.
-			Animation AnimationInastAnimationOut = AnimationIn.Value as Animation;
-			if (AnimationInastAnimationOut == null) {
+			Animation instance = AnimationIn.Value as Animation;
+			if (instance == null) {
 				this.errorMessage.Value = "Animation Instance is NULL";
 				this.ActivateTrigger("Error");
 	            // Return early so the outputs and the default trigger are skipped.
 	            return;
 	        }
 			// The fade length must be boxed as float, or the unboxing cast throws.
-			result.Value = AnimationInastAnimationOut.CrossFadeQueued((string)animationIn.Value, (float)fadeLengthIn.Value);
+			result.Value = instance.CrossFadeQueued((string)animationIn.Value, (float)fadeLengthIn.Value);
 			
 			animationOut.Value = animationIn.Value;
 			fadeLengthOut.Value = fadeLengthIn.Value;

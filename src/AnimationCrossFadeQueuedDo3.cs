@@ -39,15 +39,15 @@ Output parameters:
 		public void In()
 		{
 			// A missing or non-Animation instance goes to Error instead of throwing.
-			Animation AnimationInastAnimationOut = AnimationIn.Value as Animation;
-			if (AnimationInastAnimationOut == null) {
+			Animation instance = AnimationIn.Value as Animation;
+			if (instance == null) {
 				this.errorMessage.Value = "Animation Instance is NULL";
 				this.ActivateTrigger("Error");
 	            // Return early so result and the outputs stay unchanged.
 	            return;
 	        }
 			// result is the AnimationState that Unity returns, passed on unchecked.
-			result.Value = AnimationInastAnimationOut.CrossFadeQueued((string)animationIn.Value);
+			result.Value = instance.CrossFadeQueued((string)animationIn.Value);
 			
 			animationOut.Value = animationIn.Value;
 			ActivateTrigger();

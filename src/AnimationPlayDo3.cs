@@ -39,9 +39,9 @@ Output parameters:
 		public void In()
 		{
 			// A direct cast, so a value that is not an Animation throws InvalidCastException.
-			Animation AnimationInast = (Animation)AnimationIn.Value;
+			Animation instance = (Animation)AnimationIn.Value;
 
-			result.Value = AnimationInast.Play((string)animationIn.Value);
+			result.Value = instance.Play((string)animationIn.Value);
 			
 			animationOut.Value = animationIn.Value;
 			// The boolean from Play picks the route. True goes to the default trigger and false

@@ -47,8 +47,8 @@ Output parameters:
 		public void In()
 		{
 			// "as" turns a missing or mistyped instance into null, and that goes to Error.
-			Animation AnimationInastAnimationOut = AnimationIn.Value as Animation;
-			if (AnimationInastAnimationOut == null) {
+			Animation instance = AnimationIn.Value as Animation;
+			if (instance == null) {
 				this.errorMessage.Value = "Animation Instance is NULL";
 				this.ActivateTrigger("Error");
 	            // Return early so the queue call is not made and the outputs are not written.
@@ -56,7 +56,7 @@ Output parameters:
 	        }
 			// Both modes are unboxed as int, then cast to their enums. A boxed int or an int-based
 			// enum works, but other boxed types throw.
-			result.Value = AnimationInastAnimationOut.PlayQueued((string)animationIn.Value, (QueueMode)((int)queueIn.Value), (PlayMode)((int)modeIn.Value));
+			result.Value = instance.PlayQueued((string)animationIn.Value, (QueueMode)((int)queueIn.Value), (PlayMode)((int)modeIn.Value));
 			
 			animationOut.Value = animationIn.Value;
 			queueOut.Value = queueIn.Value;

@@ -42,15 +42,15 @@ Output parameters:
 		public void In()
 		{
 			// A null or non-Animation instance goes to Error.
-			Animation AnimationInastAnimationOut = AnimationIn.Value as Animation;
-			if (AnimationInastAnimationOut == null) {
+			Animation instance = AnimationIn.Value as Animation;
+			if (instance == null) {
 				this.errorMessage.Value = "Animation Instance is NULL";
 				this.ActivateTrigger("Error");
 	            // Return early so no clip is queued and the outputs are untouched.
 	            return;
 	        }
 			// Queue mode is unboxed as int first, so a boxed QueueMode or a boxed int both work.
-			result.Value = AnimationInastAnimationOut.PlayQueued((string)animationIn.Value, (QueueMode)((int)queueIn.Value));
+			result.Value = instance.PlayQueued((string)animationIn.Value, (QueueMode)((int)queueIn.Value));
 			
 			animationOut.Value = animationIn.Value;
 			queueOut.Value = queueIn.Value;

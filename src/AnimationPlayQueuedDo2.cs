@@ -38,8 +38,8 @@ Output parameters:
 		public void In()
 		{
 			// "as" sends a missing or wrongly typed instance to Error instead of throwing.
-			Animation AnimationInastAnimationOut = AnimationIn.Value as Animation;
-			if (AnimationInastAnimationOut == null) {
+			Animation instance = AnimationIn.Value as Animation;
+			if (instance == null) {
 				this.errorMessage.Value = "Animation Instance is NULL";
 				this.ActivateTrigger("Error");
 	            // Return early so result and the outputs keep their old values.
@@ -47,7 +47,7 @@ Output parameters:
 	        }
 			// result is the AnimationState returned for the queued clip and is not checked before
 			// the trigger.
-			result.Value = AnimationInastAnimationOut.PlayQueued((string)animationIn.Value);
+			result.Value = instance.PlayQueued((string)animationIn.Value);
 			
 			animationOut.Value = animationIn.Value;
 			ActivateTrigger();
