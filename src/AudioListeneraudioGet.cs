@@ -32,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool useError = true;
+			bool proceed = true;
 			// The "as" cast yields null both when the variable holds no value and when it holds
 			// some other type, so both cases take the Error path.
 			AudioListener thisAudioListener = (AudioListenerIn.Value as AudioListener);
@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			 errorMessage.Value = "AudioListener is NULL" ;
 			 ActivateTrigger("Error");
 			}
-			else if (useError == true)
+			else if (proceed == true)
 			{
 			// Only reached with a non-null listener. The Exit trigger fires after the output is
 			// written, so downstream blocks read the new value.

@@ -31,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool useError = true;
+			bool proceed = true;
 			// A null result covers an empty input, a wrong type and, through Unity's null
 			// overload, a destroyed listener.
 			AudioListener thisAudioListener = (AudioListenerIn.Value as AudioListener);
@@ -40,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			 errorMessage.Value = "AudioListener is NULL" ;
 			 ActivateTrigger("Error");
 			}
-			else if (useError == true)
+			else if (proceed == true)
 			{
 			// The output is assigned before Exit so downstream blocks read the new value.
 			colliderOut.Value = thisAudioListener.collider;

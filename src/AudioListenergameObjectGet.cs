@@ -31,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool useError = true;
+			bool proceed = true;
 			// A wrong type or empty value becomes null and is reported on Error.
 			AudioListener thisAudioListener = (AudioListenerIn.Value as AudioListener);
 			if (thisAudioListener == null)
@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			 errorMessage.Value = "AudioListener is NULL" ;
 			 ActivateTrigger("Error");
 			}
-			else if (useError == true)
+			else if (proceed == true)
 			{
 			// The value is written first so that blocks wired to Exit read it.
 			gameobjectOut.Value = thisAudioListener.gameObject;

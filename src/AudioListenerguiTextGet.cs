@@ -31,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool useError = true;
+			bool proceed = true;
 			// A wrong type or empty input gives null here, and Unity's overloaded null check also
 			// treats a destroyed listener as null.
 			AudioListener thisAudioListener = (AudioListenerIn.Value as AudioListener);
@@ -40,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			 errorMessage.Value = "AudioListener is NULL" ;
 			 ActivateTrigger("Error");
 			}
-			else if (useError == true)
+			else if (proceed == true)
 			{
 			// The value is written before the trigger fires, so blocks wired to Exit see it.
 			guitextOut.Value = thisAudioListener.guiText;

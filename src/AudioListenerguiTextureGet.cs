@@ -31,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool useError = true;
+			bool proceed = true;
 			// The cast never throws. A value of another type is reported the same way as an empty
 			// one.
 			AudioListener thisAudioListener = (AudioListenerIn.Value as AudioListener);
@@ -40,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			 errorMessage.Value = "AudioListener is NULL" ;
 			 ActivateTrigger("Error");
 			}
-			else if (useError == true)
+			else if (proceed == true)
 			{
 			// Exit is activated only after the output is written.
 			guitextureOut.Value = thisAudioListener.guiTexture;

@@ -30,7 +30,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool useError = true;
+			bool proceed = true;
 			// The "as" cast turns any non-listener input into null, which is reported on Error.
 			AudioListener thisAudioListener = (AudioListenerIn.Value as AudioListener);
 			if (thisAudioListener == null)
@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			 errorMessage.Value = "AudioListener is NULL" ;
 			 ActivateTrigger("Error");
 			}
-			else if (useError == true)
+			else if (proceed == true)
 			{
 			// The value comes from the UnityEngine.Object base, and the output is set before Exit
 			// fires.

@@ -31,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool useError = true;
+			bool proceed = true;
 			// On null, the flags are left unchanged and no output is written.
 			AudioListener thisAudioListener = (AudioListenerIn.Value as AudioListener);
 			if (thisAudioListener == null)
@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			 errorMessage.Value = "AudioListener is NULL" ;
 			 ActivateTrigger("Error");
 			}
-			else if (useError == true)
+			else if (proceed == true)
 			{
 			((UnityEngine.Object)thisAudioListener).hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
 			

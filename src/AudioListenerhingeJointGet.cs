@@ -31,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool useError = true;
+			bool proceed = true;
 			// Inputs of any other type become null and are reported as "AudioListener is NULL".
 			AudioListener thisAudioListener = (AudioListenerIn.Value as AudioListener);
 			if (thisAudioListener == null)
@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			 errorMessage.Value = "AudioListener is NULL" ;
 			 ActivateTrigger("Error");
 			}
-			else if (useError == true)
+			else if (proceed == true)
 			{
 			// The output is written before the Exit trigger fires.
 			hingejointOut.Value = thisAudioListener.hingeJoint;

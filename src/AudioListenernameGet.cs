@@ -31,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool useError = true;
+			bool proceed = true;
 			// An empty, wrong-typed or destroyed input takes the Error path.
 			AudioListener thisAudioListener = (AudioListenerIn.Value as AudioListener);
 			if (thisAudioListener == null)
@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			 errorMessage.Value = "AudioListener is NULL" ;
 			 ActivateTrigger("Error");
 			}
-			else if (useError == true)
+			else if (proceed == true)
 			{
 			// The output is written before Exit fires.
 			nameOut.Value = ((UnityEngine.Object)thisAudioListener).name;

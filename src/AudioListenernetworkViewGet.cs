@@ -31,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool useError = true;
+			bool proceed = true;
 			// Anything that is not an AudioListener, including null, becomes null here and is
 			// reported as "AudioListener is NULL".
 			AudioListener thisAudioListener = (AudioListenerIn.Value as AudioListener);
@@ -40,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			 errorMessage.Value = "AudioListener is NULL" ;
 			 ActivateTrigger("Error");
 			}
-			else if (useError == true)
+			else if (proceed == true)
 			{
 			// The output is set first and the Exit trigger second, so listeners on Exit read the
 			// current value.

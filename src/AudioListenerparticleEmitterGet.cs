@@ -32,7 +32,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool useError = true;
+			bool proceed = true;
 			// The "as" cast cannot throw, so bad input is handled only by the null check that
 			// follows.
 			AudioListener thisAudioListener = (AudioListenerIn.Value as AudioListener);
@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			 errorMessage.Value = "AudioListener is NULL" ;
 			 ActivateTrigger("Error");
 			}
-			else if (useError == true)
+			else if (proceed == true)
 			{
 			// The assignment precedes ActivateTrigger so Exit sees the value.
 			particleemitterOut.Value = thisAudioListener.particleEmitter;

@@ -29,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool useError = true;
+			bool proceed = true;
 			// Null here means empty, wrong-typed or destroyed input; all three take the Error
 			// branch.
 			AudioListener thisAudioListener = (AudioListenerIn.Value as AudioListener);
@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			 errorMessage.Value = "AudioListener is NULL" ;
 			 ActivateTrigger("Error");
 			}
-			else if (useError == true)
+			else if (proceed == true)
 			{
 			// The output is set before Exit fires.
 			particlesystemOut.Value = thisAudioListener.particleSystem;
