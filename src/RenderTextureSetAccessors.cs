@@ -34,7 +34,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger()]
     public void In() {
-      bool ____continue = true;
+      bool expected = true;
       // The "as" cast makes a missing value or a value of another type both land on the Error path
       // instead of throwing.
       UnityEngine.RenderTexture target = (this.RenderTextureIn.Value as UnityEngine.RenderTexture);
@@ -45,8 +45,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       }
       else {
         // This branch always runs when reached, since the else already means condition is true and
-        // ____continue is fixed at true.
-        if ((condition == ____continue)) {
+        // expected is fixed at true.
+        if ((condition == expected)) {
           // Unboxing cast: the input must hold a boxed float; a boxed int or double throws
           // InvalidCastException here.
           target.mipMapBias = ((float)(this.mipMapBiasIn.Value));
@@ -80,7 +80,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger()]
     public void In() {
-      bool ____continue = true;
+      bool expected = true;
       UnityEngine.RenderTexture target = (this.RenderTextureIn.Value as UnityEngine.RenderTexture);
       bool condition = (target != null);
       if ((condition == false)) {
@@ -88,7 +88,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         ActivateTrigger("Error");
       }
       else {
-        if ((condition == ____continue)) {
+        if ((condition == expected)) {
           // On the Error path this output keeps whatever value it had from an earlier run.
           this.texelsizeOut.Value = target.texelSize;
           ActivateTrigger();
@@ -119,7 +119,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger()]
     public void In() {
-      bool ____continue = true;
+      bool expected = true;
       UnityEngine.RenderTexture target = (this.RenderTextureIn.Value as UnityEngine.RenderTexture);
       bool condition = (target != null);
       if ((condition == false)) {
@@ -127,7 +127,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         ActivateTrigger("Error");
       }
       else {
-        if ((condition == ____continue)) {
+        if ((condition == expected)) {
           this.nameOut.Value = target.name;
           ActivateTrigger();
         }
@@ -159,7 +159,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger()]
     public void In() {
-      bool ____continue = true;
+      bool expected = true;
       UnityEngine.RenderTexture target = (this.RenderTextureIn.Value as UnityEngine.RenderTexture);
       bool condition = (target != null);
       if ((condition == false)) {
@@ -167,7 +167,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         ActivateTrigger("Error");
       }
       else {
-        if ((condition == ____continue)) {
+        if ((condition == expected)) {
           // A null nameIn casts to a null string without throwing; any non-string value throws
           // InvalidCastException.
           target.name = ((string)(this.nameIn.Value));
@@ -200,7 +200,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger()]
     public void In() {
-      bool ____continue = true;
+      bool expected = true;
       UnityEngine.RenderTexture target = (this.RenderTextureIn.Value as UnityEngine.RenderTexture);
       bool condition = (target != null);
       if ((condition == false)) {
@@ -208,7 +208,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         ActivateTrigger("Error");
       }
       else {
-        if ((condition == ____continue)) {
+        if ((condition == expected)) {
           this.hideflagsOut.Value = target.hideFlags;
           ActivateTrigger();
         }
@@ -240,7 +240,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
     [EntryTrigger()]
     public void In() {
-      bool ____continue = true;
+      bool expected = true;
       UnityEngine.RenderTexture target = (this.RenderTextureIn.Value as UnityEngine.RenderTexture);
       bool condition = (target != null);
       if ((condition == false)) {
@@ -248,7 +248,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         ActivateTrigger("Error");
       }
       else {
-        if ((condition == ____continue)) {
+        if ((condition == expected)) {
           // The input must hold a boxed HideFlags or its underlying int type, or the unboxing cast
           // throws.
           target.hideFlags = ((UnityEngine.HideFlags)(this.hideFlagsIn.Value));

@@ -534,7 +534,7 @@ Output parameters:
 		{
 			// This flag is always true, so the inner test below passes whenever the controller is
 			// non-null. Exit therefore fires exactly when Error does not.
-			bool PropertyDisabledCondition = true;
+			bool expected = true;
 			// The "as" cast sends a value of the wrong type to the Error path as well as a real
 			// null or destroyed controller.
 			UnityEngine.CharacterController CharacterController_isGrounded = this.CharacterControllerIn.Value as UnityEngine.CharacterController;
@@ -548,7 +548,7 @@ Output parameters:
 			}
 			else
 			{
-				if ((CharacterController_isGroundedNotNULL == PropertyDisabledCondition))
+				if ((CharacterController_isGroundedNotNULL == expected))
 				{
 					// Unity updates isGrounded from the most recent Move call, so reading it
 					// before any Move gives the initial state.
@@ -587,7 +587,7 @@ Output parameters:
 		public void In()
 		{
 			// This is always true, so a non-null controller always reaches the read and Exit.
-			bool PropertyDisabledCondition = true;
+			bool expected = true;
 			UnityEngine.CharacterController CharacterController_velocity = this.CharacterControllerIn.Value as UnityEngine.CharacterController;
 			bool CharacterController_velocityNotNULL = (CharacterController_velocity != null);
 			if ((CharacterController_velocityNotNULL == false))
@@ -597,7 +597,7 @@ Output parameters:
 			}
 			else
 			{
-				if ((CharacterController_velocityNotNULL == PropertyDisabledCondition))
+				if ((CharacterController_velocityNotNULL == expected))
 				{
 					// Vector3 is a struct, so the output holds a boxed copy; later movement does
 					// not change it.
@@ -636,7 +636,7 @@ Output parameters:
 		public void In()
 		{
 			// This is always true; it only mirrors the null test above it.
-			bool PropertyDisabledCondition = true;
+			bool expected = true;
 			UnityEngine.CharacterController CharacterController_collisionFlags = this.CharacterControllerIn.Value as UnityEngine.CharacterController;
 			bool CharacterController_collisionFlagsNotNULL = (CharacterController_collisionFlags != null);
 			if ((CharacterController_collisionFlagsNotNULL == false))
@@ -646,7 +646,7 @@ Output parameters:
 			}
 			else
 			{
-				if ((CharacterController_collisionFlagsNotNULL == PropertyDisabledCondition))
+				if ((CharacterController_collisionFlagsNotNULL == expected))
 				{
 					// CollisionFlags is a bit-flag enum from the last Move, so several sides can
 					// be set at once. Test it with bitwise AND rather than equality.
@@ -685,7 +685,7 @@ Output parameters:
 		public void In()
 		{
 			// This is always true, so Exit fires for every non-null controller.
-			bool PropertyDisabledCondition = true;
+			bool expected = true;
 			UnityEngine.CharacterController CharacterController_radius = this.CharacterControllerIn.Value as UnityEngine.CharacterController;
 			bool CharacterController_radiusNotNULL = (CharacterController_radius != null);
 			if ((CharacterController_radiusNotNULL == false))
@@ -695,7 +695,7 @@ Output parameters:
 			}
 			else
 			{
-				if ((CharacterController_radiusNotNULL == PropertyDisabledCondition))
+				if ((CharacterController_radiusNotNULL == expected))
 				{
 					// The float is boxed, so consumers must unbox it as float, not double.
 					radiusOut.Value = CharacterController_radius.radius;
@@ -735,7 +735,7 @@ Output parameters:
 		public void In()
 		{
 			// This is always true; only the null test decides between Error and Exit.
-			bool PropertyDisabledCondition = true;
+			bool expected = true;
 			UnityEngine.CharacterController CharacterController_radius = this.CharacterControllerIn.Value as UnityEngine.CharacterController;
 			bool CharacterController_radiusNotNULL = (CharacterController_radius != null);
 			if ((CharacterController_radiusNotNULL == false))
@@ -745,7 +745,7 @@ Output parameters:
 			}
 			else
 			{
-				if ((CharacterController_radiusNotNULL == PropertyDisabledCondition))
+				if ((CharacterController_radiusNotNULL == expected))
 				{
 					// Unboxing needs an exact boxed float. A boxed int or double, or null, throws
 					// here, after which neither Exit nor Error fires.
@@ -787,7 +787,7 @@ Output parameters:
 		public void In()
 		{
 			// This is always true, so the read runs whenever the controller is non-null.
-			bool PropertyDisabledCondition = true;
+			bool expected = true;
 			UnityEngine.CharacterController CharacterController_height = this.CharacterControllerIn.Value as UnityEngine.CharacterController;
 			bool CharacterController_heightNotNULL = (CharacterController_height != null);
 			if ((CharacterController_heightNotNULL == false))
@@ -797,7 +797,7 @@ Output parameters:
 			}
 			else
 			{
-				if ((CharacterController_heightNotNULL == PropertyDisabledCondition))
+				if ((CharacterController_heightNotNULL == expected))
 				{
 					// The value is boxed as a float.
 					heightOut.Value = CharacterController_height.height;
@@ -837,7 +837,7 @@ Output parameters:
 		public void In()
 		{
 			// This is always true; Exit follows every successful assignment.
-			bool PropertyDisabledCondition = true;
+			bool expected = true;
 			UnityEngine.CharacterController CharacterController_height = this.CharacterControllerIn.Value as UnityEngine.CharacterController;
 			bool CharacterController_heightNotNULL = (CharacterController_height != null);
 			if ((CharacterController_heightNotNULL == false))
@@ -847,7 +847,7 @@ Output parameters:
 			}
 			else
 			{
-				if ((CharacterController_heightNotNULL == PropertyDisabledCondition))
+				if ((CharacterController_heightNotNULL == expected))
 				{
 					// As with radius, only an exactly boxed float unboxes; any other value throws
 					// before the output and trigger.
@@ -888,7 +888,7 @@ Output parameters:
 		public void In()
 		{
 			// This is always true, so only the null test matters.
-			bool PropertyDisabledCondition = true;
+			bool expected = true;
 			UnityEngine.CharacterController CharacterController_center = this.CharacterControllerIn.Value as UnityEngine.CharacterController;
 			bool CharacterController_centerNotNULL = (CharacterController_center != null);
 			if ((CharacterController_centerNotNULL == false))
@@ -898,7 +898,7 @@ Output parameters:
 			}
 			else
 			{
-				if ((CharacterController_centerNotNULL == PropertyDisabledCondition))
+				if ((CharacterController_centerNotNULL == expected))
 				{
 					// This is a boxed copy of the struct; editing it later leaves the controller
 					// unchanged.
@@ -939,7 +939,7 @@ Output parameters:
 		public void In()
 		{
 			// This is always true; it only repeats the null check.
-			bool PropertyDisabledCondition = true;
+			bool expected = true;
 			UnityEngine.CharacterController CharacterController_center = this.CharacterControllerIn.Value as UnityEngine.CharacterController;
 			bool CharacterController_centerNotNULL = (CharacterController_center != null);
 			if ((CharacterController_centerNotNULL == false))
@@ -949,7 +949,7 @@ Output parameters:
 			}
 			else
 			{
-				if ((CharacterController_centerNotNULL == PropertyDisabledCondition))
+				if ((CharacterController_centerNotNULL == expected))
 				{
 					// A null input cannot be unboxed to the Vector3 struct and throws
 					// NullReferenceException. Another type throws InvalidCastException.
@@ -991,7 +991,7 @@ Output parameters:
 		public void In()
 		{
 			// This is always true, so a non-null controller always reaches Exit.
-			bool PropertyDisabledCondition = true;
+			bool expected = true;
 			UnityEngine.CharacterController CharacterController_slopeLimit = this.CharacterControllerIn.Value as UnityEngine.CharacterController;
 			bool CharacterController_slopeLimitNotNULL = (CharacterController_slopeLimit != null);
 			if ((CharacterController_slopeLimitNotNULL == false))
@@ -1001,7 +1001,7 @@ Output parameters:
 			}
 			else
 			{
-				if ((CharacterController_slopeLimitNotNULL == PropertyDisabledCondition))
+				if ((CharacterController_slopeLimitNotNULL == expected))
 				{
 					// slopeLimit is a boxed float.
 					slopelimitOut.Value = CharacterController_slopeLimit.slopeLimit;
@@ -1041,7 +1041,7 @@ Output parameters:
 		public void In()
 		{
 			// This is always true; only the null test selects the branch.
-			bool PropertyDisabledCondition = true;
+			bool expected = true;
 			UnityEngine.CharacterController CharacterController_slopeLimit = this.CharacterControllerIn.Value as UnityEngine.CharacterController;
 			bool CharacterController_slopeLimitNotNULL = (CharacterController_slopeLimit != null);
 			if ((CharacterController_slopeLimitNotNULL == false))
@@ -1051,7 +1051,7 @@ Output parameters:
 			}
 			else
 			{
-				if ((CharacterController_slopeLimitNotNULL == PropertyDisabledCondition))
+				if ((CharacterController_slopeLimitNotNULL == expected))
 				{
 					// Only an exactly boxed float is accepted; a boxed int such as 45 throws
 					// InvalidCastException.
@@ -1092,7 +1092,7 @@ Output parameters:
 		public void In()
 		{
 			// This is always true, so the read follows any non-null controller.
-			bool PropertyDisabledCondition = true;
+			bool expected = true;
 			UnityEngine.CharacterController CharacterController_stepOffset = this.CharacterControllerIn.Value as UnityEngine.CharacterController;
 			bool CharacterController_stepOffsetNotNULL = (CharacterController_stepOffset != null);
 			if ((CharacterController_stepOffsetNotNULL == false))
@@ -1102,7 +1102,7 @@ Output parameters:
 			}
 			else
 			{
-				if ((CharacterController_stepOffsetNotNULL == PropertyDisabledCondition))
+				if ((CharacterController_stepOffsetNotNULL == expected))
 				{
 					// The step offset is boxed as a float.
 					stepoffsetOut.Value = CharacterController_stepOffset.stepOffset;
@@ -1142,7 +1142,7 @@ Output parameters:
 		public void In()
 		{
 			// This is always true; Error and Exit stay mutually exclusive.
-			bool PropertyDisabledCondition = true;
+			bool expected = true;
 			UnityEngine.CharacterController CharacterController_stepOffset = this.CharacterControllerIn.Value as UnityEngine.CharacterController;
 			bool CharacterController_stepOffsetNotNULL = (CharacterController_stepOffset != null);
 			if ((CharacterController_stepOffsetNotNULL == false))
@@ -1152,7 +1152,7 @@ Output parameters:
 			}
 			else
 			{
-				if ((CharacterController_stepOffsetNotNULL == PropertyDisabledCondition))
+				if ((CharacterController_stepOffsetNotNULL == expected))
 				{
 					// An exactly boxed float is required, and null or another numeric type throws.
 					// In that case neither the output nor any trigger is set.
