@@ -38,15 +38,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         [EntryTrigger]
         public void In()
         {
-            float localVariable0;
+            float distance;
             // The out parameter is the distance from the ray origin to the hit. For example, a ray
             // from (0,0,-5) pointing along +z hits a unit box centered at the origin at distance
             // 4.5.
-            result.Value = ((Bounds)BoundsIn.Value).IntersectRay ((Ray)rayIn.Value, out localVariable0);
+            result.Value = ((Bounds)BoundsIn.Value).IntersectRay ((Ray)rayIn.Value, out distance);
             rayOut.Value = rayIn.Value;
             // The distance is written even when the result is false, so readers should check
             // result first.
-            distanceOut.Value = localVariable0;
+            distanceOut.Value = distance;
             if ((bool)result.Value) {
                 this.ActivateTrigger (); 
             } else {

@@ -35,14 +35,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         public void In()
         {
             // Null, a wrong type or a destroyed collider goes to Error.
-            BoxCollider localVariable0 = BoxColliderIn.Value as BoxCollider;
-            if (localVariable0 == null) {
+            BoxCollider boxCollider = BoxColliderIn.Value as BoxCollider;
+            if (boxCollider == null) {
                 errorMessage.Value = (object)"BoxCollider is NULL";
                 ActivateTrigger ("Error");
             } else {
                 // This is null when no Rigidbody is attached. That still exits normally, so
                 // downstream blocks must handle null.
-                attachedrigidbodyOut.Value = (Rigidbody)localVariable0.attachedRigidbody;
+                attachedrigidbodyOut.Value = (Rigidbody)boxCollider.attachedRigidbody;
                 ActivateTrigger (); 
             } 
         } 

@@ -36,14 +36,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         public void In()
         {
             // Null, a wrong type or a destroyed collider goes to Error.
-            BoxCollider localVariable0 = BoxColliderIn.Value as BoxCollider;
-            if (localVariable0 == null) {
+            BoxCollider boxCollider = BoxColliderIn.Value as BoxCollider;
+            if (boxCollider == null) {
                 errorMessage.Value = (object)"BoxCollider is NULL";
                 ActivateTrigger ("Error");
             } else {
                 // Bounds is a struct, so the output holds a snapshot that does not follow later
                 // movement of the collider.
-                boundsOut.Value = (Bounds)localVariable0.bounds;
+                boundsOut.Value = (Bounds)boxCollider.bounds;
                 ActivateTrigger (); 
             } 
         } 

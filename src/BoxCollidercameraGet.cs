@@ -36,14 +36,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         public void In()
         {
             // Null, a wrong type or a destroyed collider goes to Error.
-            BoxCollider localVariable0 = BoxColliderIn.Value as BoxCollider;
-            if (localVariable0 == null) {
+            BoxCollider boxCollider = BoxColliderIn.Value as BoxCollider;
+            if (boxCollider == null) {
                 errorMessage.Value = (object)"BoxCollider is NULL";
                 ActivateTrigger ("Error");
             } else {
                 // A null result, when the object has no Camera, still takes the normal path; only
                 // a missing collider counts as an error.
-                cameraOut.Value = (Camera)localVariable0.camera;
+                cameraOut.Value = (Camera)boxCollider.camera;
                 ActivateTrigger (); 
             } 
         } 

@@ -36,13 +36,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         {
             // With "as", a wrong-typed input becomes null instead of throwing. Unity's == also
             // treats a destroyed collider as null, so both cases take the Error path.
-            BoxCollider localVariable0 = BoxColliderIn.Value as BoxCollider;
-            if (localVariable0 == null) {
+            BoxCollider boxCollider = BoxColliderIn.Value as BoxCollider;
+            if (boxCollider == null) {
                 errorMessage.Value = (object)"BoxCollider is NULL";
                 ActivateTrigger ("Error");
             } else {
                 // The output keeps its previous value when the Error path is taken.
-                centerOut.Value = (Vector3)localVariable0.center;
+                centerOut.Value = (Vector3)boxCollider.center;
                 ActivateTrigger (); 
             } 
         } 

@@ -37,17 +37,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         {
             // A wrong type or a destroyed object ends up as null here and is reported through
             // Error rather than thrown.
-            BoxCollider localVariable0 = BoxColliderIn.Value as BoxCollider;
-            if (localVariable0 == null) {
+            BoxCollider boxCollider = BoxColliderIn.Value as BoxCollider;
+            if (boxCollider == null) {
                 errorMessage.Value = (object)"BoxCollider is NULL";
                 ActivateTrigger ("Error");
             } else {
                 // The unboxing cast still throws if centerIn is empty or not a Vector3; the null
                 // check does not cover it.
-                localVariable0.center = (Vector3)centerIn.Value;
+                boxCollider.center = (Vector3)centerIn.Value;
                 // The output is the same collider instance, not a copy, so the next block sees the
                 // change.
-                BoxColliderOut.Value = localVariable0;
+                BoxColliderOut.Value = boxCollider;
                 ActivateTrigger (); 
             } 
         } 

@@ -35,13 +35,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         public void In()
         {
             // A wrong type or a destroyed collider compares equal to null and goes to Error.
-            BoxCollider localVariable0 = BoxColliderIn.Value as BoxCollider;
-            if (localVariable0 == null) {
+            BoxCollider boxCollider = BoxColliderIn.Value as BoxCollider;
+            if (boxCollider == null) {
                 errorMessage.Value = (object)"BoxCollider is NULL";
                 ActivateTrigger ("Error");
             } else {
                 // The flag is boxed as a bool and stored in the output.
-                enabledOut.Value = (bool)localVariable0.enabled;
+                enabledOut.Value = (bool)boxCollider.enabled;
                 // The normal path continues only after the output is written.
                 ActivateTrigger (); 
             } 

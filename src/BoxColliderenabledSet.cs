@@ -36,16 +36,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         public void In()
         {
             // Missing, wrong-typed or destroyed colliders are reported through Error.
-            BoxCollider localVariable0 = BoxColliderIn.Value as BoxCollider;
-            if (localVariable0 == null) {
+            BoxCollider boxCollider = BoxColliderIn.Value as BoxCollider;
+            if (boxCollider == null) {
                 errorMessage.Value = (object)"BoxCollider is NULL";
                 ActivateTrigger ("Error");
             } else {
                 // An empty or non-bool enabledIn throws on unboxing, because only the collider
                 // input is checked.
-                localVariable0.enabled = (bool)enabledIn.Value;
+                boxCollider.enabled = (bool)enabledIn.Value;
                 // The same instance is forwarded so that the change is visible downstream.
-                BoxColliderOut.Value = localVariable0;
+                BoxColliderOut.Value = boxCollider;
                 ActivateTrigger (); 
             } 
         } 

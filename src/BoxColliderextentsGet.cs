@@ -35,13 +35,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         public void In()
         {
             // Null, a wrong type and a destroyed collider all take the Error path.
-            BoxCollider localVariable0 = BoxColliderIn.Value as BoxCollider;
-            if (localVariable0 == null) {
+            BoxCollider boxCollider = BoxColliderIn.Value as BoxCollider;
+            if (boxCollider == null) {
                 errorMessage.Value = (object)"BoxCollider is NULL";
                 ActivateTrigger ("Error");
             } else {
                 // The output is not written when the Error path is taken.
-                extentsOut.Value = (Vector3)localVariable0.extents;
+                extentsOut.Value = (Vector3)boxCollider.extents;
                 ActivateTrigger (); 
             } 
         } 

@@ -37,15 +37,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         public void In()
         {
             // Null, a wrong type or a destroyed object reports through Error instead of throwing.
-            BoxCollider localVariable0 = BoxColliderIn.Value as BoxCollider;
-            if (localVariable0 == null) {
+            BoxCollider boxCollider = BoxColliderIn.Value as BoxCollider;
+            if (boxCollider == null) {
                 errorMessage.Value = (object)"BoxCollider is NULL";
                 ActivateTrigger ("Error");
             } else {
                 // A cast failure on extentsIn is not caught and throws.
-                localVariable0.extents = (Vector3)extentsIn.Value;
+                boxCollider.extents = (Vector3)extentsIn.Value;
                 // The same collider instance is forwarded.
-                BoxColliderOut.Value = localVariable0;
+                BoxColliderOut.Value = boxCollider;
                 ActivateTrigger (); 
             } 
         } 

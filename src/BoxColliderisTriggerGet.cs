@@ -36,13 +36,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         public void In()
         {
             // A wrong type or a destroyed collider is treated as null and goes to Error.
-            BoxCollider localVariable0 = BoxColliderIn.Value as BoxCollider;
-            if (localVariable0 == null) {
+            BoxCollider boxCollider = BoxColliderIn.Value as BoxCollider;
+            if (boxCollider == null) {
                 errorMessage.Value = (object)"BoxCollider is NULL";
                 ActivateTrigger ("Error");
             } else {
                 // The output is left unchanged on the Error path.
-                istriggerOut.Value = (bool)localVariable0.isTrigger;
+                istriggerOut.Value = (bool)boxCollider.isTrigger;
                 ActivateTrigger (); 
             } 
         } 

@@ -37,15 +37,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         {
             // Null, a wrong type or a destroyed collider is reported through Error rather than
             // thrown.
-            BoxCollider localVariable0 = BoxColliderIn.Value as BoxCollider;
-            if (localVariable0 == null) {
+            BoxCollider boxCollider = BoxColliderIn.Value as BoxCollider;
+            if (boxCollider == null) {
                 errorMessage.Value = (object)"BoxCollider is NULL";
                 ActivateTrigger ("Error");
             } else {
                 // An empty or non-bool isTriggerIn still throws on unboxing.
-                localVariable0.isTrigger = (bool)isTriggerIn.Value;
+                boxCollider.isTrigger = (bool)isTriggerIn.Value;
                 // The same collider instance is forwarded, not a copy.
-                BoxColliderOut.Value = localVariable0;
+                BoxColliderOut.Value = boxCollider;
                 ActivateTrigger (); 
             } 
         } 

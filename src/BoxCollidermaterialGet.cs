@@ -36,13 +36,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         public void In()
         {
             // A missing, wrong-typed or destroyed collider goes to Error.
-            BoxCollider localVariable0 = BoxColliderIn.Value as BoxCollider;
-            if (localVariable0 == null) {
+            BoxCollider boxCollider = BoxColliderIn.Value as BoxCollider;
+            if (boxCollider == null) {
                 errorMessage.Value = (object)"BoxCollider is NULL";
                 ActivateTrigger ("Error");
             } else {
                 // The output is left unchanged when the Error path is taken.
-                materialOut.Value = (PhysicMaterial)localVariable0.material;
+                materialOut.Value = (PhysicMaterial)boxCollider.material;
                 ActivateTrigger (); 
             } 
         } 

@@ -36,15 +36,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         public void In()
         {
             // Null, a wrong type or a destroyed collider takes the Error path.
-            BoxCollider localVariable0 = BoxColliderIn.Value as BoxCollider;
-            if (localVariable0 == null) {
+            BoxCollider boxCollider = BoxColliderIn.Value as BoxCollider;
+            if (boxCollider == null) {
                 errorMessage.Value = (object)"BoxCollider is NULL";
                 ActivateTrigger ("Error");
             } else {
                 // A cast from a null input passes null through; a non-PhysicMaterial value throws.
-                localVariable0.material = (PhysicMaterial)materialIn.Value;
+                boxCollider.material = (PhysicMaterial)materialIn.Value;
                 // The same instance is forwarded so that later blocks see the new material.
-                BoxColliderOut.Value = localVariable0;
+                BoxColliderOut.Value = boxCollider;
                 ActivateTrigger (); 
             } 
         } 

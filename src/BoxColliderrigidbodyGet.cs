@@ -37,14 +37,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         public void In()
         {
             // Null, a wrong type or a destroyed collider leads to Error.
-            BoxCollider localVariable0 = BoxColliderIn.Value as BoxCollider;
-            if (localVariable0 == null) {
+            BoxCollider boxCollider = BoxColliderIn.Value as BoxCollider;
+            if (boxCollider == null) {
                 errorMessage.Value = (object)"BoxCollider is NULL";
                 ActivateTrigger ("Error");
             } else {
                 // The value can be null when the object has no Rigidbody, and that still takes the
                 // normal path, not Error.
-                rigidbodyOut.Value = (Rigidbody)localVariable0.rigidbody;
+                rigidbodyOut.Value = (Rigidbody)boxCollider.rigidbody;
                 ActivateTrigger (); 
             } 
         } 

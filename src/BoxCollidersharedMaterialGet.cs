@@ -36,14 +36,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         public void In()
         {
             // A wrong type or a destroyed collider is treated as null and goes to Error.
-            BoxCollider localVariable0 = BoxColliderIn.Value as BoxCollider;
-            if (localVariable0 == null) {
+            BoxCollider boxCollider = BoxColliderIn.Value as BoxCollider;
+            if (boxCollider == null) {
                 errorMessage.Value = (object)"BoxCollider is NULL";
                 ActivateTrigger ("Error");
             } else {
                 // The value may be null when no material is assigned, and that still exits
                 // normally.
-                sharedmaterialOut.Value = (PhysicMaterial)localVariable0.sharedMaterial;
+                sharedmaterialOut.Value = (PhysicMaterial)boxCollider.sharedMaterial;
                 ActivateTrigger (); 
             } 
         } 

@@ -37,15 +37,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         public void In()
         {
             // A missing, wrong-typed or destroyed collider is reported through Error.
-            BoxCollider localVariable0 = BoxColliderIn.Value as BoxCollider;
-            if (localVariable0 == null) {
+            BoxCollider boxCollider = BoxColliderIn.Value as BoxCollider;
+            if (boxCollider == null) {
                 errorMessage.Value = (object)"BoxCollider is NULL";
                 ActivateTrigger ("Error");
             } else {
                 // A null input passes through the cast as null; a value of another type throws.
-                localVariable0.sharedMaterial = (PhysicMaterial)sharedMaterialIn.Value;
+                boxCollider.sharedMaterial = (PhysicMaterial)sharedMaterialIn.Value;
                 // The same collider instance is forwarded.
-                BoxColliderOut.Value = localVariable0;
+                BoxColliderOut.Value = boxCollider;
                 ActivateTrigger (); 
             } 
         } 

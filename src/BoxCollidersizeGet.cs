@@ -36,13 +36,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         {
             // A wrong type, a null value and a destroyed collider all fail this cast or check and
             // lead to Error.
-            BoxCollider localVariable0 = BoxColliderIn.Value as BoxCollider;
-            if (localVariable0 == null) {
+            BoxCollider boxCollider = BoxColliderIn.Value as BoxCollider;
+            if (boxCollider == null) {
                 errorMessage.Value = (object)"BoxCollider is NULL";
                 ActivateTrigger ("Error");
             } else {
                 // The output is left untouched on the Error path.
-                sizeOut.Value = (Vector3)localVariable0.size;
+                sizeOut.Value = (Vector3)boxCollider.size;
                 ActivateTrigger (); 
             } 
         } 

@@ -36,16 +36,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         public void In()
         {
             // Invalid or destroyed colliders go to Error instead of throwing.
-            BoxCollider localVariable0 = BoxColliderIn.Value as BoxCollider;
-            if (localVariable0 == null) {
+            BoxCollider boxCollider = BoxColliderIn.Value as BoxCollider;
+            if (boxCollider == null) {
                 errorMessage.Value = (object)"BoxCollider is NULL";
                 ActivateTrigger ("Error");
             } else {
                 // A missing or non-Vector3 sizeIn still throws here, because only the collider is
                 // checked.
-                localVariable0.size = (Vector3)sizeIn.Value;
+                boxCollider.size = (Vector3)sizeIn.Value;
                 // The same instance is forwarded, so later blocks see the new size.
-                BoxColliderOut.Value = localVariable0;
+                BoxColliderOut.Value = boxCollider;
                 ActivateTrigger (); 
             } 
         } 

@@ -37,14 +37,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
         public void In()
         {
             // Missing, wrong-typed or destroyed colliders all take the Error path.
-            BoxCollider localVariable0 = BoxColliderIn.Value as BoxCollider;
-            if (localVariable0 == null) {
+            BoxCollider boxCollider = BoxColliderIn.Value as BoxCollider;
+            if (boxCollider == null) {
                 errorMessage.Value = (object)"BoxCollider is NULL";
                 ActivateTrigger ("Error");
             } else {
                 // The output holds a reference to the live Transform, not a copy, so later changes
                 // to it are visible through the output.
-                transformOut.Value = (Transform)localVariable0.transform;
+                transformOut.Value = (Transform)boxCollider.transform;
                 ActivateTrigger (); 
             } 
         } 

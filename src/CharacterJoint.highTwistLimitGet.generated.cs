@@ -33,15 +33,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// A null result covers both a missing joint and an input of another type.
 			var obj =  CharacterJointIn.Value as UnityEngine.CharacterJoint;
 			
-				var unityVar0 = obj != null;
+				var hasJoint = obj != null;
 				// Error and Exit are exclusive. On this path, hightwistlimitOut is left unchanged.
-				if(!unityVar0)
+				if(!hasJoint)
 				{
 					errorMessage.Value = "CharacterJoint is NULL";
 					ActivateTrigger("Error");
 				}
 				
-				if( unityVar0 == checkPassed)
+				if( hasJoint == checkPassed)
 				{
 					// This is a struct copy. Changes to it do not reach the joint unless written
 					// back through a setter.

@@ -35,15 +35,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// Either a missing joint or a non-joint value gives null here and goes to Error.
 			var obj =  CharacterJointIn.Value as UnityEngine.CharacterJoint;
 			
-				var unityVar0 = obj != null;
+				var hasJoint = obj != null;
 				// On Error, neither the joint nor CharacterJointOut is touched.
-				if(!unityVar0)
+				if(!hasJoint)
 				{
 					errorMessage.Value = "CharacterJoint is NULL";
 					ActivateTrigger("Error");
 				}
 				
-				if( unityVar0 == checkPassed)
+				if( hasJoint == checkPassed)
 				{
 					// The full limit struct is assigned to the live component. The input must
 					// unbox to SoftJointLimit.

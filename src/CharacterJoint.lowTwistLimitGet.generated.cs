@@ -32,15 +32,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// A null or wrongly typed input becomes null and is routed to Error.
 			var obj = CharacterJointIn.Value as UnityEngine.CharacterJoint;
 			
-				var unityVar0 = obj != null;
+				var hasJoint = obj != null;
 				// Only Error fires here, and lowtwistlimitOut keeps its old value.
-				if(!unityVar0)
+				if(!hasJoint)
 				{
 					errorMessage.Value = "CharacterJoint is NULL";
 					ActivateTrigger("Error");
 				}
 				
-				if( unityVar0 == checkPassed)
+				if( hasJoint == checkPassed)
 				{
 					// SoftJointLimit is a struct, so this is a copy. Editing it does not change
 					// the joint until it is passed to a setter block.

@@ -35,15 +35,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// `as` turns a missing or non-joint input into null, which takes the Error path.
 			var obj =  CharacterJointIn.Value as UnityEngine.CharacterJoint;
 			
-				var unityVar0 = obj != null;
+				var hasJoint = obj != null;
 				// With no joint, no property is written and CharacterJointOut stays as before.
-				if(!unityVar0)
+				if(!hasJoint)
 				{
 					errorMessage.Value = "CharacterJoint is NULL";
 					ActivateTrigger("Error");
 				}
 				
-				if( unityVar0 == checkPassed)
+				if( hasJoint == checkPassed)
 				{
 					// The whole SoftJointLimit struct is replaced on the live joint.
 					// lowTwistLimitIn must unbox to SoftJointLimit.

@@ -32,15 +32,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// `as` maps a missing or mistyped input to null, which is reported through Error.
 			var obj = CharacterJointIn.Value as UnityEngine.CharacterJoint;
 			
-				var unityVar0 = obj != null;
+				var hasJoint = obj != null;
 				// Only Error fires, and swing1limitOut keeps its previous value.
-				if(!unityVar0)
+				if(!hasJoint)
 				{
 					errorMessage.Value = "CharacterJoint is NULL";
 					ActivateTrigger("Error");
 				}
 				
-				if( unityVar0 == checkPassed)
+				if( hasJoint == checkPassed)
 				{
 					// The struct is copied out. Edits to the copy leave the joint's limit as it
 					// is.

@@ -35,15 +35,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// A missing joint or a non-joint input becomes null and takes the Error path.
 			var obj =  CharacterJointIn.Value as UnityEngine.CharacterJoint;
 			
-				var unityVar0 = obj != null;
+				var hasJoint = obj != null;
 				// On Error, nothing is written to the joint or to CharacterJointOut.
-				if(!unityVar0)
+				if(!hasJoint)
 				{
 					errorMessage.Value = "CharacterJoint is NULL";
 					ActivateTrigger("Error");
 				}
 				
-				if( unityVar0 == checkPassed)
+				if( hasJoint == checkPassed)
 				{
 					// This replaces the whole limit on the live joint. The input must unbox to
 					// SoftJointLimit.

@@ -33,15 +33,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// `as` yields null for a missing joint and for any other type alike.
 			var obj =  CharacterJointIn.Value as UnityEngine.CharacterJoint;
 			
-				var unityVar0 = obj != null;
+				var hasJoint = obj != null;
 				// Only Error fires, and swing2limitOut is left as before.
-				if(!unityVar0)
+				if(!hasJoint)
 				{
 					errorMessage.Value = "CharacterJoint is NULL";
 					ActivateTrigger("Error");
 				}
 				
-				if( unityVar0 == checkPassed)
+				if( hasJoint == checkPassed)
 				{
 					// A struct copy is returned. Changing it does not alter the joint.
 					swing2limitOut.Value = obj.swing2Limit;

@@ -35,15 +35,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// Either a missing joint or a wrongly typed input routes to Error.
 			var obj =  CharacterJointIn.Value as UnityEngine.CharacterJoint;
 			
-				var unityVar0 = obj != null;
+				var hasJoint = obj != null;
 				// On Error, the joint and CharacterJointOut are both left untouched.
-				if(!unityVar0)
+				if(!hasJoint)
 				{
 					errorMessage.Value = "CharacterJoint is NULL";
 					ActivateTrigger("Error");
 				}
 				
-				if( unityVar0 == checkPassed)
+				if( hasJoint == checkPassed)
 				{
 					// The whole limit struct is replaced on the live component. The input must
 					// unbox to SoftJointLimit.

@@ -35,9 +35,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// cases take the Error path.
 			var obj =  CharacterJointIn.Value as UnityEngine.CharacterJoint;
 			
-				var unityVar0 = obj != null;
+				var hasJoint = obj != null;
 				// For a null joint, only Error fires, and swingaxisOut keeps its previous value.
-				if(!unityVar0)
+				if(!hasJoint)
 				{
 					errorMessage.Value = "CharacterJoint is NULL";
 					ActivateTrigger("Error");
@@ -45,7 +45,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				
 				// This branch and the Error branch are exclusive, so exactly one trigger fires per
 				// call.
-				if( unityVar0 == checkPassed)
+				if( hasJoint == checkPassed)
 				{
 					// The Vector3 is a copy. Changing it downstream does not move the joint's
 					// axis.

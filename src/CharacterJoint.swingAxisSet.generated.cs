@@ -37,15 +37,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// through Error.
 			var obj =  CharacterJointIn.Value as UnityEngine.CharacterJoint;
 			
-				var unityVar0 = obj != null;
+				var hasJoint = obj != null;
 				// On Error, the joint is untouched and CharacterJointOut is not written.
-				if(!unityVar0)
+				if(!hasJoint)
 				{
 					errorMessage.Value = "CharacterJoint is NULL";
 					ActivateTrigger("Error");
 				}
 				
-				if( unityVar0 == checkPassed)
+				if( hasJoint == checkPassed)
 				{
 					// CharacterJoint is a reference type, so this changes the live component
 					// itself, not a copy.

@@ -32,15 +32,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// `as` yields null for a missing joint or a non-joint input, and both go to Error.
 			var obj = CharacterJointIn.Value as UnityEngine.CharacterJoint;
 			
-				var unityVar0 = obj != null;
+				var hasJoint = obj != null;
 				// Only Error fires on this path, and targetrotationOut keeps its previous value.
-				if(!unityVar0)
+				if(!hasJoint)
 				{
 					errorMessage.Value = "CharacterJoint is NULL";
 					ActivateTrigger("Error");
 				}
 				
-				if( unityVar0 == checkPassed)
+				if( hasJoint == checkPassed)
 				{
 					// The Quaternion is a copy. Changing it downstream does not rotate the joint.
 					targetrotationOut.Value = obj.targetRotation;
