@@ -45,23 +45,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTriggerAttribute]
         public void In()
         {
-            bool distCondition3 = true;
-            Camera objCamera5 = CameraIn.Value as Camera;
-            bool objIdentityCondition6 = (objCamera5 != null);
-            if ((objIdentityCondition6 == false))
+            bool expected = true;
+            Camera camera = CameraIn.Value as Camera;
+            bool hasCamera = (camera != null);
+            if ((hasCamera == false))
             {
                 errorMessage.Value = "Camera Instance is NULL";
                 this.ActivateTrigger("Error");
             }
             else
             {
-                if ((objIdentityCondition6 == distCondition3))
+                if ((hasCamera == expected))
                 {
                     // A null method name passes the string cast unchanged. The outputs are written
                     // only after the broadcast returns.
-                    objCamera5.BroadcastMessage(((string)(methodNameIn.Value)));
+                    camera.BroadcastMessage(((string)(methodNameIn.Value)));
                     methodNameOut.Value = methodNameIn.Value;
-                    result.Value = objCamera5;
+                    result.Value = camera;
                     this.ActivateTrigger();
                 }
             }

@@ -46,25 +46,25 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTriggerAttribute]
         public void In()
         {
-            bool distCondition3 = true;
-            Camera objCamera5 = CameraIn.Value as Camera;
-            bool objIdentityCondition6 = (objCamera5 != null);
-            if ((objIdentityCondition6 == false))
+            bool expected = true;
+            Camera camera = CameraIn.Value as Camera;
+            bool hasCamera = (camera != null);
+            if ((hasCamera == false))
             {
                 errorMessage.Value = "Camera Instance is NULL";
                 this.ActivateTrigger("Error");
             }
             else
             {
-                if ((objIdentityCondition6 == distCondition3))
+                if ((hasCamera == expected))
                 {
                     // Unboxing optionsIn throws if it is null or holds another type, so the
                     // exception escapes instead of firing Error.
-                    objCamera5.BroadcastMessage(((string)(methodNameIn.Value)), ((SendMessageOptions)(optionsIn.Value)));
+                    camera.BroadcastMessage(((string)(methodNameIn.Value)), ((SendMessageOptions)(optionsIn.Value)));
                     methodNameOut.Value = methodNameIn.Value;
                     // The outputs echo the inputs as given, after the call has succeeded.
                     optionsOut.Value = optionsIn.Value;
-                    result.Value = objCamera5;
+                    result.Value = camera;
                     this.ActivateTrigger();
                 }
             }

@@ -38,21 +38,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTriggerAttribute]
         public void In()
         {
-            bool distCondition3 = true;
-            Camera objCamera5 = CameraIn.Value as Camera;
-            bool objIdentityCondition6 = (objCamera5 != null);
-            if ((objIdentityCondition6 == false))
+            bool expected = true;
+            Camera camera = CameraIn.Value as Camera;
+            bool hasCamera = (camera != null);
+            if ((hasCamera == false))
             {
                 errorMessage.Value = "Camera Instance is NULL";
                 this.ActivateTrigger("Error");
             }
             else
             {
-                if ((objIdentityCondition6 == distCondition3))
+                if ((hasCamera == expected))
                 {
                     // result is set before the default trigger fires, so blocks that run next read
                     // the fresh id.
-                    result.Value = objCamera5.GetInstanceID();
+                    result.Value = camera.GetInstanceID();
                     this.ActivateTrigger();
                 }
             }

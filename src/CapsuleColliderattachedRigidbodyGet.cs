@@ -29,21 +29,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTriggerAttribute]
         public void In()
         {
-            bool distCondition14 = true;
-            CapsuleCollider objCapsuleCollider16 = CapsuleColliderIn.Value as CapsuleCollider;
-            bool objIdentityCondition17 = (objCapsuleCollider16 != null);
-            if ((objIdentityCondition17 == false))
+            bool expected = true;
+            CapsuleCollider capsuleCollider = CapsuleColliderIn.Value as CapsuleCollider;
+            bool hasCapsuleCollider = (capsuleCollider != null);
+            if ((hasCapsuleCollider == false))
             {
                 errorMessage.Value = "CapsuleCollider is NULL";
                 this.ActivateTrigger("Error");
             }
             else
             {
-                if ((objIdentityCondition17 == distCondition14))
+                if ((hasCapsuleCollider == expected))
                 {
                     // A null value here is valid output: the collider has no attached Rigidbody,
                     // and Exit still fires.
-                    attachedrigidbodyOut.Value = ((Collider)(objCapsuleCollider16)).attachedRigidbody;
+                    attachedrigidbodyOut.Value = ((Collider)(capsuleCollider)).attachedRigidbody;
                     this.ActivateTrigger();
                 }
             }

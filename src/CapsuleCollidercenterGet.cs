@@ -31,21 +31,21 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         {
             // A missing, wrong-typed or destroyed collider sets errorMessage and fires Error.
             // centerOut then stays as it was.
-            bool distCondition14 = true;
-            CapsuleCollider objCapsuleCollider16 = CapsuleColliderIn.Value as CapsuleCollider;
-            bool objIdentityCondition17 = (objCapsuleCollider16 != null);
-            if ((objIdentityCondition17 == false))
+            bool expected = true;
+            CapsuleCollider capsuleCollider = CapsuleColliderIn.Value as CapsuleCollider;
+            bool hasCapsuleCollider = (capsuleCollider != null);
+            if ((hasCapsuleCollider == false))
             {
                 errorMessage.Value = "CapsuleCollider is NULL";
                 this.ActivateTrigger("Error");
             }
             else
             {
-                if ((objIdentityCondition17 == distCondition14))
+                if ((hasCapsuleCollider == expected))
                 {
                     // Vector3 is a struct, so the output holds a value copy. Later changes to the
                     // collider do not change it.
-                    centerOut.Value = objCapsuleCollider16.center;
+                    centerOut.Value = capsuleCollider.center;
                     this.ActivateTrigger();
                 }
             }

@@ -30,22 +30,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTriggerAttribute]
         public void In()
         {
-            bool distCondition14 = true;
-            CapsuleCollider objCapsuleCollider16 = CapsuleColliderIn.Value as CapsuleCollider;
-            bool objIdentityCondition17 = (objCapsuleCollider16 != null);
-            if ((objIdentityCondition17 == false))
+            bool expected = true;
+            CapsuleCollider capsuleCollider = CapsuleColliderIn.Value as CapsuleCollider;
+            bool hasCapsuleCollider = (capsuleCollider != null);
+            if ((hasCapsuleCollider == false))
             {
                 errorMessage.Value = "CapsuleCollider is NULL";
                 this.ActivateTrigger("Error");
             }
             else
             {
-                if ((objIdentityCondition17 == distCondition14))
+                if ((hasCapsuleCollider == expected))
                 {
                     // The unbox throws unless centerIn holds a Vector3. The collider is left
                     // unchanged then, and Exit does not fire.
-                    objCapsuleCollider16.center = ((Vector3)(centerIn.Value));
-                    CapsuleColliderOut.Value = objCapsuleCollider16;
+                    capsuleCollider.center = ((Vector3)(centerIn.Value));
+                    CapsuleColliderOut.Value = capsuleCollider;
                     this.ActivateTrigger();
                 }
             }

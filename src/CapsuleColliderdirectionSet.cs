@@ -32,22 +32,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTriggerAttribute]
         public void In()
         {
-            bool distCondition14 = true;
-            CapsuleCollider objCapsuleCollider16 = CapsuleColliderIn.Value as CapsuleCollider;
-            bool objIdentityCondition17 = (objCapsuleCollider16 != null);
-            if ((objIdentityCondition17 == false))
+            bool expected = true;
+            CapsuleCollider capsuleCollider = CapsuleColliderIn.Value as CapsuleCollider;
+            bool hasCapsuleCollider = (capsuleCollider != null);
+            if ((hasCapsuleCollider == false))
             {
                 errorMessage.Value = "CapsuleCollider is NULL";
                 this.ActivateTrigger("Error");
             }
             else
             {
-                if ((objIdentityCondition17 == distCondition14))
+                if ((hasCapsuleCollider == expected))
                 {
                     // Unboxing needs a boxed int. A long or float throws, and the value is passed
                     // to Unity without a range check here.
-                    objCapsuleCollider16.direction = ((int)(directionIn.Value));
-                    CapsuleColliderOut.Value = objCapsuleCollider16;
+                    capsuleCollider.direction = ((int)(directionIn.Value));
+                    CapsuleColliderOut.Value = capsuleCollider;
                     this.ActivateTrigger();
                 }
             }

@@ -32,22 +32,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTriggerAttribute]
         public void In()
         {
-            bool distCondition14 = true;
-            CapsuleCollider objCapsuleCollider16 = CapsuleColliderIn.Value as CapsuleCollider;
-            bool objIdentityCondition17 = (objCapsuleCollider16 != null);
-            if ((objIdentityCondition17 == false))
+            bool expected = true;
+            CapsuleCollider capsuleCollider = CapsuleColliderIn.Value as CapsuleCollider;
+            bool hasCapsuleCollider = (capsuleCollider != null);
+            if ((hasCapsuleCollider == false))
             {
                 errorMessage.Value = "CapsuleCollider is NULL";
                 this.ActivateTrigger("Error");
             }
             else
             {
-                if ((objIdentityCondition17 == distCondition14))
+                if ((hasCapsuleCollider == expected))
                 {
-                    ((Collider)(objCapsuleCollider16)).enabled = ((bool)(enabledIn.Value));
+                    ((Collider)(capsuleCollider)).enabled = ((bool)(enabledIn.Value));
                     // This runs only if the bool unbox above succeeded. A null or non-bool
                     // enabledIn throws first and leaves the flag unchanged.
-                    CapsuleColliderOut.Value = objCapsuleCollider16;
+                    CapsuleColliderOut.Value = capsuleCollider;
                     this.ActivateTrigger();
                 }
             }

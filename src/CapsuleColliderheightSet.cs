@@ -32,22 +32,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTriggerAttribute]
         public void In()
         {
-            bool distCondition14 = true;
-            CapsuleCollider objCapsuleCollider16 = CapsuleColliderIn.Value as CapsuleCollider;
-            bool objIdentityCondition17 = (objCapsuleCollider16 != null);
-            if ((objIdentityCondition17 == false))
+            bool expected = true;
+            CapsuleCollider capsuleCollider = CapsuleColliderIn.Value as CapsuleCollider;
+            bool hasCapsuleCollider = (capsuleCollider != null);
+            if ((hasCapsuleCollider == false))
             {
                 errorMessage.Value = "CapsuleCollider is NULL";
                 this.ActivateTrigger("Error");
             }
             else
             {
-                if ((objIdentityCondition17 == distCondition14))
+                if ((hasCapsuleCollider == expected))
                 {
                     // Unboxing needs an exact boxed float. For example, a boxed double 1.5 throws
                     // InvalidCastException before the height changes.
-                    objCapsuleCollider16.height = ((float)(heightIn.Value));
-                    CapsuleColliderOut.Value = objCapsuleCollider16;
+                    capsuleCollider.height = ((float)(heightIn.Value));
+                    CapsuleColliderOut.Value = capsuleCollider;
                     this.ActivateTrigger();
                 }
             }

@@ -30,22 +30,22 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTriggerAttribute]
         public void In()
         {
-            bool distCondition14 = true;
-            CapsuleCollider objCapsuleCollider16 = CapsuleColliderIn.Value as CapsuleCollider;
-            bool objIdentityCondition17 = (objCapsuleCollider16 != null);
-            if ((objIdentityCondition17 == false))
+            bool expected = true;
+            CapsuleCollider capsuleCollider = CapsuleColliderIn.Value as CapsuleCollider;
+            bool hasCapsuleCollider = (capsuleCollider != null);
+            if ((hasCapsuleCollider == false))
             {
                 errorMessage.Value = "CapsuleCollider is NULL";
                 this.ActivateTrigger("Error");
             }
             else
             {
-                if ((objIdentityCondition17 == distCondition14))
+                if ((hasCapsuleCollider == expected))
                 {
-                    ((Collider)(objCapsuleCollider16)).material = ((PhysicMaterial)(materialIn.Value));
+                    ((Collider)(capsuleCollider)).material = ((PhysicMaterial)(materialIn.Value));
                     // A reference cast lets null through, so a null materialIn is assigned as
                     // given. Another type throws before the assignment.
-                    CapsuleColliderOut.Value = objCapsuleCollider16;
+                    CapsuleColliderOut.Value = capsuleCollider;
                     this.ActivateTrigger();
                 }
             }
