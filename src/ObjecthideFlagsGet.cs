@@ -24,20 +24,20 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			var condition = true;
 
 			// A destroyed or wrongly typed object goes to the Error exit.
-			var obj4 = ObjectIn.Value as UnityEngine.Object;
-			var result5 = obj4 != null;
+			var obj = ObjectIn.Value as UnityEngine.Object;
+			var isNotNull = obj != null;
 
-			if (!result5)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Object is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (result5 == condition)
+			if (isNotNull == condition)
 			{
 				// The enum is stored boxed, not as an int.
-				hideflagsOut.Value = obj4.hideFlags;
+				hideflagsOut.Value = obj.hideFlags;
 
 				ActivateTrigger();
 				return;

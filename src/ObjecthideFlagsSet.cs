@@ -25,23 +25,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			var condition = true;
 
 			// A destroyed or wrongly typed object goes to the Error exit.
-			var obj4 = ObjectIn.Value as UnityEngine.Object;
-			var result5 = obj4 != null;
+			var obj = ObjectIn.Value as UnityEngine.Object;
+			var isNotNull = obj != null;
 
-			if (!result5)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Object is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (result5 == condition)
+			if (isNotNull == condition)
 			{
 				// The flags must arrive as a boxed int; a boxed HideFlags enum would throw on the
 				// int unbox.
-				obj4.hideFlags = (HideFlags) (int) hideFlagsIn.Value;
+				obj.hideFlags = (HideFlags) (int) hideFlagsIn.Value;
 				// The object is passed on so blocks can be chained after setting the flags.
-				ObjectOut.Value = obj4;
+				ObjectOut.Value = obj;
 
 				ActivateTrigger();
 				return;

@@ -24,10 +24,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			var condition = true;
 
 			// The Unity null check also treats a destroyed object as null, so it goes to Error.
-			var obj4 = ObjectIn.Value as UnityEngine.Object;
-			var result5 = obj4 != null;
+			var obj = ObjectIn.Value as UnityEngine.Object;
+			var isNotNull = obj != null;
 
-			if (!result5)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Object is NULL";
 				ActivateTrigger("Error");
@@ -36,9 +36,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// Always true once the null branch has returned, so the Exit path is the only one
 			// left.
-			if (result5 == condition)
+			if (isNotNull == condition)
 			{
-				nameOut.Value = obj4.name;
+				nameOut.Value = obj.name;
 
 				ActivateTrigger();
 				return;

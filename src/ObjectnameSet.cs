@@ -25,23 +25,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			var condition = true;
 
 			// A destroyed or non-Object input is reported as missing.
-			var obj4 = ObjectIn.Value as UnityEngine.Object;
-			var result5 = obj4 != null;
+			var obj = ObjectIn.Value as UnityEngine.Object;
+			var isNotNull = obj != null;
 
-			if (!result5)
+			if (!isNotNull)
 			{
 				errorMessage.Value = "Object is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 
-			if (result5 == condition)
+			if (isNotNull == condition)
 			{
 				// A non-string name input makes this cast throw; a null name is passed on
 				// unchanged.
-				obj4.name = (string) nameIn.Value;
+				obj.name = (string) nameIn.Value;
 				// The same object is passed on, so blocks can be chained after the rename.
-				ObjectOut.Value = obj4;
+				ObjectOut.Value = obj;
 
 				ActivateTrigger();
 				return;

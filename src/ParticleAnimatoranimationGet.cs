@@ -23,17 +23,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTrigger()]
 		public void In()
 		{
-			System.Boolean cond5 = true;
-			UnityEngine.ParticleAnimator obj4 = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			System.Boolean expected = true;
+			UnityEngine.ParticleAnimator particleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
 			// A value of the wrong type, a null value or a destroyed object goes to Error with a
 			// fixed message. animationOut is left untouched.
-			System.Boolean cond2 = ((obj4) != null);
-			if(!(cond2))
+			System.Boolean hasParticleAnimator = ((particleAnimator) != null);
+			if(!(hasParticleAnimator))
 			{
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(cond2 == cond5)
+			else if(hasParticleAnimator == expected)
 			{
 				animationOut.Value = ((UnityEngine.ParticleAnimator)ParticleAnimatorIn.Value).animation;
 				// The output is set first, then Exit fires.

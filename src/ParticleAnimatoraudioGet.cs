@@ -23,17 +23,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTrigger()]
 		public void In()
 		{
-			System.Boolean cond5 = true;
-			UnityEngine.ParticleAnimator obj4 = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			System.Boolean expected = true;
+			UnityEngine.ParticleAnimator particleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
 			// A wrong-typed input also yields null through as, and it is reported with the same
 			// NULL message.
-			System.Boolean cond2 = ((obj4) != null);
-			if(!(cond2))
+			System.Boolean hasParticleAnimator = ((particleAnimator) != null);
+			if(!(hasParticleAnimator))
 			{
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(cond2 == cond5)
+			else if(hasParticleAnimator == expected)
 			{
 				audioOut.Value = ((UnityEngine.ParticleAnimator)ParticleAnimatorIn.Value).audio;
 				// Exit fires after audioOut is set. On the error path it never fires.

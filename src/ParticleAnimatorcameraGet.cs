@@ -23,17 +23,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTrigger()]
 		public void In()
 		{
-			System.Boolean cond5 = true;
-			UnityEngine.ParticleAnimator obj4 = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			System.Boolean expected = true;
+			UnityEngine.ParticleAnimator particleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
 			// A null input, a non-animator input or a destroyed animator all fail this check. In
 			// that case only errorMessage and Error are set.
-			System.Boolean cond2 = ((obj4) != null);
-			if(!(cond2))
+			System.Boolean hasParticleAnimator = ((particleAnimator) != null);
+			if(!(hasParticleAnimator))
 			{
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(cond2 == cond5)
+			else if(hasParticleAnimator == expected)
 			{
 				cameraOut.Value = ((UnityEngine.ParticleAnimator)ParticleAnimatorIn.Value).camera;
 				// The output is written before Exit fires, so the blocks downstream see the new

@@ -23,17 +23,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTrigger()]
 		public void In()
 		{
-			System.Boolean cond5 = true;
-			UnityEngine.ParticleAnimator obj4 = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			System.Boolean expected = true;
+			UnityEngine.ParticleAnimator particleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
 			// A missing or wrong-typed input sends the Error trigger and leaves constantforceOut
 			// holding its previous value.
-			System.Boolean cond2 = ((obj4) != null);
-			if(!(cond2))
+			System.Boolean hasParticleAnimator = ((particleAnimator) != null);
+			if(!(hasParticleAnimator))
 			{
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(cond2 == cond5)
+			else if(hasParticleAnimator == expected)
 			{
 				constantforceOut.Value = ((UnityEngine.ParticleAnimator)ParticleAnimatorIn.Value).constantForce;
 				// Exit runs only after the output has been written.

@@ -23,16 +23,16 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[Obvobex.Elrivik.Runtime.EntryTrigger()]
 		public void In()
 		{
-			System.Boolean cond5 = true;
-			UnityEngine.ParticleAnimator obj4 = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
+			System.Boolean expected = true;
+			UnityEngine.ParticleAnimator particleAnimator = ParticleAnimatorIn.Value as UnityEngine.ParticleAnimator;
 			// Null, destroyed or non-animator inputs trigger Error and leave guitextOut unchanged.
-			System.Boolean cond2 = ((obj4) != null);
-			if(!(cond2))
+			System.Boolean hasParticleAnimator = ((particleAnimator) != null);
+			if(!(hasParticleAnimator))
 			{
 				errorMessage.Value = "ParticleAnimator is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(cond2 == cond5)
+			else if(hasParticleAnimator == expected)
 			{
 				guitextOut.Value = ((UnityEngine.ParticleAnimator)ParticleAnimatorIn.Value).guiText;
 				// Exit comes only after the output has been written.
