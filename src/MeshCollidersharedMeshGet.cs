@@ -24,24 +24,24 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool res1 = true;
+			bool expected = true;
 			// The "as" cast sends both a missing and a wrongly typed input to the Error exit.
-			var MeshColliderIn1 = MeshColliderIn.Value as UnityEngine.MeshCollider;
+			var meshCollider = MeshColliderIn.Value as UnityEngine.MeshCollider;
 
-			bool ComparisonResult2 = (MeshColliderIn1 != null);
+			bool isNotNull = (meshCollider != null);
 
-			if(ComparisonResult2 != res1)
+			if(isNotNull != expected)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(ComparisonResult2 == res1)
+			else if(isNotNull == expected)
 			{
 				
 			
 				// A collider with no mesh assigned yields null here but still takes the normal
 				// Exit.
-				sharedmeshOut.Value = MeshColliderIn1.sharedMesh;
+				sharedmeshOut.Value = meshCollider.sharedMesh;
 				
 				ActivateTrigger();
 			}		

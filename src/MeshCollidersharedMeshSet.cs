@@ -25,25 +25,25 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool res1 = true;
+			bool expected = true;
 			// Only the collider is checked; sharedMeshIn may be null and is assigned as it is.
-			var MeshColliderIn1 = MeshColliderIn.Value as UnityEngine.MeshCollider;
+			var meshCollider = MeshColliderIn.Value as UnityEngine.MeshCollider;
 
-			bool ComparisonResult2 = (MeshColliderIn1 != null);
+			bool isNotNull = (meshCollider != null);
 
-			if(ComparisonResult2 != res1)
+			if(isNotNull != expected)
 			{
 				errorMessage.Value = "MeshCollider is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(ComparisonResult2 == res1)
+			else if(isNotNull == expected)
 			{
 
 			
 				// A direct cast, so a non-Mesh value in sharedMeshIn throws instead of routing to
 				// Error.
-				MeshColliderIn1.sharedMesh = (UnityEngine.Mesh)sharedMeshIn.Value;
-				MeshColliderOut.Value = MeshColliderIn1;
+				meshCollider.sharedMesh = (UnityEngine.Mesh)sharedMeshIn.Value;
+				MeshColliderOut.Value = meshCollider;
 				
 				ActivateTrigger();
 			}		

@@ -27,26 +27,26 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool res1 = true;
+			bool expected = true;
 			// The "as" cast yields null both for an unconnected input and for a value that is not
 			// a Mesh, so both take the Error exit.
-			var MeshIn1 = MeshIn.Value as UnityEngine.Mesh;
+			var mesh = MeshIn.Value as UnityEngine.Mesh;
 
-			bool ComparisonResult2 = (MeshIn1 != null);
+			bool isNotNull = (mesh != null);
 
-			if(ComparisonResult2 != res1)
+			if(isNotNull != expected)
 			{
 				errorMessage.Value = "Mesh is NULL";
 				ActivateTrigger("Error");
 			}
-			else if(ComparisonResult2 == res1)
+			else if(isNotNull == expected)
 			{
 
 			
 				// A direct cast, so hideFlagsIn must hold a boxed HideFlags or this throws instead
 				// of routing to Error.
-				MeshIn1.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
-				MeshOut.Value = MeshIn1;
+				mesh.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
+				MeshOut.Value = mesh;
 				
 				ActivateTrigger();
 			}		
