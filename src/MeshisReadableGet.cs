@@ -29,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool something = true;
+			bool expected = true;
 			// The as cast turns a value of any other type into null as well, so a wrongly typed
 			// input also reaches the Error branch.
 			Mesh mesh = MeshIn.Value as Mesh;
@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			    ActivateTrigger ("Error");
 			    return;
 			}
-                        if (mesh != null == something)
+                        if (mesh != null == expected)
 			{				
 				// Output Code
 				isreadableOut.Value = mesh.isReadable;

@@ -29,7 +29,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool something = true;
+			bool expected = true;
 			Mesh mesh = MeshIn.Value as Mesh;
 			if (mesh == null)
 			{
@@ -37,7 +37,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			    ActivateTrigger ("Error");
 			    return;
 			}
-                        if (mesh != null == something)
+                        if (mesh != null == expected)
 			{				
 				// Output Code
 				normalsOut.Value = mesh.normals;

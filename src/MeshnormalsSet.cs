@@ -30,7 +30,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool something = true;
+			bool expected = true;
 			Mesh mesh = MeshIn.Value as Mesh;
 			if (mesh == null)
 			{
@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			    return;
 			}
 
-                        if (mesh != null == something)
+                        if (mesh != null == expected)
 			{				
 				// Pass arguments into parameters
 				mesh.normals = (Vector3[])normalsIn.Value;

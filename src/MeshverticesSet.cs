@@ -31,7 +31,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In ()
 		{
-			bool something = true;
+			bool expected = true;
 			Mesh mesh = MeshIn.Value as Mesh;
 			if (mesh == null)
 			{
@@ -40,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			    return;
 			}
 
-                        if (mesh != null == something)
+                        if (mesh != null == expected)
 			{				
 				// Pass arguments into parameters
 				mesh.vertices = (Vector3[])verticesIn.Value;
