@@ -309,9 +309,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// Under the `as` cast, a value that is not a Rigidbody becomes null and is reported
 			// the same way as a missing one. Unity's equality also treats a destroyed body as null
 			// here.
-			UnityEngine.Rigidbody RigidbodyInCSharp = RigidbodyIn.Value as UnityEngine.Rigidbody;
+			UnityEngine.Rigidbody rigidbody = RigidbodyIn.Value as UnityEngine.Rigidbody;
 			
-			if(RigidbodyInCSharp == null)
+			if(rigidbody == null)
 			{
 				this.errorMessage.Value = (object) "Rigidbody Instance is NULL";
 				this.ActivateTrigger ("Error");
@@ -321,14 +321,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			// The cast unboxes, so densityIn must hold a boxed float. A null, double or int value
 			// throws here before any output is written. Unity recomputes the body's mass from this
 			// density and the volume of its attached colliders.
-			RigidbodyInCSharp.SetDensity ((System.Single)densityIn.Value);
+			rigidbody.SetDensity ((System.Single)densityIn.Value);
 
 			// The input is echoed only after the call, so the outputs are never set on the Error
 			// path or when the call throws.
 			densityOut.Value = densityIn.Value;
 			
 			// result carries the same instance onward so further Rigidbody blocks can be chained.
-			result.Value = RigidbodyInCSharp;
+			result.Value = rigidbody;
 			
 			this.ActivateTrigger (); 
 		}		
@@ -364,9 +364,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// This is the same NULL test as in SetDensity: a wrong type or a destroyed body goes
 			// to Error.
-			UnityEngine.Rigidbody RigidbodyInCSharp = RigidbodyIn.Value as UnityEngine.Rigidbody;
+			UnityEngine.Rigidbody rigidbody = RigidbodyIn.Value as UnityEngine.Rigidbody;
 			
-			if(RigidbodyInCSharp == null)
+			if(rigidbody == null)
 			{
 				this.errorMessage.Value = (object) "Rigidbody Instance is NULL";
 				this.ActivateTrigger ("Error");
@@ -375,13 +375,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// forceIn must hold a boxed Vector3 and modeIn a ForceMode. A null or differently
 			// typed value throws here. The force is applied in world space.
-			RigidbodyInCSharp.AddForce ((UnityEngine.Vector3)forceIn.Value, (UnityEngine.ForceMode)modeIn.Value);
+			rigidbody.AddForce ((UnityEngine.Vector3)forceIn.Value, (UnityEngine.ForceMode)modeIn.Value);
 
 			// The outputs echo the inputs and are written only after AddForce has run.
 			forceOut.Value = forceIn.Value;
 			modeOut.Value = modeIn.Value;
 			
-			result.Value = RigidbodyInCSharp;
+			result.Value = rigidbody;
 			
 			this.ActivateTrigger (); 
 		}		
@@ -413,9 +413,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.Rigidbody RigidbodyInCSharp = RigidbodyIn.Value as UnityEngine.Rigidbody;
+			UnityEngine.Rigidbody rigidbody = RigidbodyIn.Value as UnityEngine.Rigidbody;
 			
-			if(RigidbodyInCSharp == null)
+			if(rigidbody == null)
 			{
 				this.errorMessage.Value = (object) "Rigidbody Instance is NULL";
 				this.ActivateTrigger ("Error");
@@ -424,12 +424,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// Without a mode argument, Unity uses ForceMode.Force, so the force scales with mass
 			// and the physics step.
-			RigidbodyInCSharp.AddForce ((UnityEngine.Vector3)forceIn.Value);
+			rigidbody.AddForce ((UnityEngine.Vector3)forceIn.Value);
 
 			// The output echoes the input only after the force was applied.
 			forceOut.Value = forceIn.Value;
 			
-			result.Value = RigidbodyInCSharp;
+			result.Value = rigidbody;
 			
 			this.ActivateTrigger (); 
 		}		
@@ -465,9 +465,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.Rigidbody RigidbodyInCSharp = RigidbodyIn.Value as UnityEngine.Rigidbody;
+			UnityEngine.Rigidbody rigidbody = RigidbodyIn.Value as UnityEngine.Rigidbody;
 			
-			if(RigidbodyInCSharp == null)
+			if(rigidbody == null)
 			{
 				this.errorMessage.Value = (object) "Rigidbody Instance is NULL";
 				this.ActivateTrigger ("Error");
@@ -476,7 +476,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// Each component must be a boxed float. A boxed int or double throws on unboxing even
 			// when the value is whole, for example 1 rather than 1f.
-			RigidbodyInCSharp.AddForce ((System.Single)xIn.Value, (System.Single)yIn.Value, (System.Single)zIn.Value);
+			rigidbody.AddForce ((System.Single)xIn.Value, (System.Single)yIn.Value, (System.Single)zIn.Value);
 
 			// The components are echoed separately, in the same order as the inputs, only after
 			// the call has run.
@@ -484,7 +484,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			yOut.Value = yIn.Value;
 			zOut.Value = zIn.Value;
 			
-			result.Value = RigidbodyInCSharp;
+			result.Value = rigidbody;
 			
 			this.ActivateTrigger (); 
 		}		
@@ -522,9 +522,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.Rigidbody RigidbodyInCSharp = RigidbodyIn.Value as UnityEngine.Rigidbody;
+			UnityEngine.Rigidbody rigidbody = RigidbodyIn.Value as UnityEngine.Rigidbody;
 			
-			if(RigidbodyInCSharp == null)
+			if(rigidbody == null)
 			{
 				this.errorMessage.Value = (object) "Rigidbody Instance is NULL";
 				this.ActivateTrigger ("Error");
@@ -533,14 +533,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// This is the component form of the Vector3 overload: (x, y, z, mode) behaves like
 			// AddForce(new Vector3(x, y, z), mode). Every input must unbox to its exact type.
-			RigidbodyInCSharp.AddForce ((System.Single)xIn.Value, (System.Single)yIn.Value, (System.Single)zIn.Value, (UnityEngine.ForceMode)modeIn.Value);
+			rigidbody.AddForce ((System.Single)xIn.Value, (System.Single)yIn.Value, (System.Single)zIn.Value, (UnityEngine.ForceMode)modeIn.Value);
 
 			xOut.Value = xIn.Value;
 			yOut.Value = yIn.Value;
 			zOut.Value = zIn.Value;
 			modeOut.Value = modeIn.Value;
 			
-			result.Value = RigidbodyInCSharp;
+			result.Value = rigidbody;
 			
 			this.ActivateTrigger (); 
 		}		
@@ -574,9 +574,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.Rigidbody RigidbodyInCSharp = RigidbodyIn.Value as UnityEngine.Rigidbody;
+			UnityEngine.Rigidbody rigidbody = RigidbodyIn.Value as UnityEngine.Rigidbody;
 			
-			if(RigidbodyInCSharp == null)
+			if(rigidbody == null)
 			{
 				this.errorMessage.Value = (object) "Rigidbody Instance is NULL";
 				this.ActivateTrigger ("Error");
@@ -585,13 +585,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// The relative forms take the vector in the body's local space. For example, (0, 0, 1)
 			// pushes along the body's own forward axis, whatever way it is turned.
-			RigidbodyInCSharp.AddRelativeForce ((UnityEngine.Vector3)forceIn.Value, (UnityEngine.ForceMode)modeIn.Value);
+			rigidbody.AddRelativeForce ((UnityEngine.Vector3)forceIn.Value, (UnityEngine.ForceMode)modeIn.Value);
 
 			// The outputs echo the inputs and are written only after the call has run.
 			forceOut.Value = forceIn.Value;
 			modeOut.Value = modeIn.Value;
 			
-			result.Value = RigidbodyInCSharp;
+			result.Value = rigidbody;
 			
 			this.ActivateTrigger (); 
 		}		
@@ -623,9 +623,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.Rigidbody RigidbodyInCSharp = RigidbodyIn.Value as UnityEngine.Rigidbody;
+			UnityEngine.Rigidbody rigidbody = RigidbodyIn.Value as UnityEngine.Rigidbody;
 			
-			if(RigidbodyInCSharp == null)
+			if(rigidbody == null)
 			{
 				this.errorMessage.Value = (object) "Rigidbody Instance is NULL";
 				this.ActivateTrigger ("Error");
@@ -633,11 +633,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// This is the local-space force with the default ForceMode.Force.
-			RigidbodyInCSharp.AddRelativeForce ((UnityEngine.Vector3)forceIn.Value);
+			rigidbody.AddRelativeForce ((UnityEngine.Vector3)forceIn.Value);
 
 			forceOut.Value = forceIn.Value;
 			
-			result.Value = RigidbodyInCSharp;
+			result.Value = rigidbody;
 			
 			this.ActivateTrigger (); 
 		}		
@@ -673,9 +673,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.Rigidbody RigidbodyInCSharp = RigidbodyIn.Value as UnityEngine.Rigidbody;
+			UnityEngine.Rigidbody rigidbody = RigidbodyIn.Value as UnityEngine.Rigidbody;
 			
-			if(RigidbodyInCSharp == null)
+			if(rigidbody == null)
 			{
 				this.errorMessage.Value = (object) "Rigidbody Instance is NULL";
 				this.ActivateTrigger ("Error");
@@ -684,7 +684,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// Each of x, y and z must be a boxed float. The vector is read in the body's local
 			// axes.
-			RigidbodyInCSharp.AddRelativeForce ((System.Single)xIn.Value, (System.Single)yIn.Value, (System.Single)zIn.Value);
+			rigidbody.AddRelativeForce ((System.Single)xIn.Value, (System.Single)yIn.Value, (System.Single)zIn.Value);
 
 			// These are written only after AddRelativeForce has run, so they stay unchanged on the
 			// Error path.
@@ -692,7 +692,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			yOut.Value = yIn.Value;
 			zOut.Value = zIn.Value;
 			
-			result.Value = RigidbodyInCSharp;
+			result.Value = rigidbody;
 			
 			this.ActivateTrigger (); 
 		}		
@@ -730,9 +730,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.Rigidbody RigidbodyInCSharp = RigidbodyIn.Value as UnityEngine.Rigidbody;
+			UnityEngine.Rigidbody rigidbody = RigidbodyIn.Value as UnityEngine.Rigidbody;
 			
-			if(RigidbodyInCSharp == null)
+			if(rigidbody == null)
 			{
 				this.errorMessage.Value = (object) "Rigidbody Instance is NULL";
 				this.ActivateTrigger ("Error");
@@ -741,14 +741,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// The local-space force is built from three floats with an explicit mode. Every input
 			// must unbox to its exact type or the block throws before any output is set.
-			RigidbodyInCSharp.AddRelativeForce ((System.Single)xIn.Value, (System.Single)yIn.Value, (System.Single)zIn.Value, (UnityEngine.ForceMode)modeIn.Value);
+			rigidbody.AddRelativeForce ((System.Single)xIn.Value, (System.Single)yIn.Value, (System.Single)zIn.Value, (UnityEngine.ForceMode)modeIn.Value);
 
 			xOut.Value = xIn.Value;
 			yOut.Value = yIn.Value;
 			zOut.Value = zIn.Value;
 			modeOut.Value = modeIn.Value;
 			
-			result.Value = RigidbodyInCSharp;
+			result.Value = rigidbody;
 			
 			this.ActivateTrigger (); 
 		}		
@@ -782,9 +782,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.Rigidbody RigidbodyInCSharp = RigidbodyIn.Value as UnityEngine.Rigidbody;
+			UnityEngine.Rigidbody rigidbody = RigidbodyIn.Value as UnityEngine.Rigidbody;
 			
-			if(RigidbodyInCSharp == null)
+			if(rigidbody == null)
 			{
 				this.errorMessage.Value = (object) "Rigidbody Instance is NULL";
 				this.ActivateTrigger ("Error");
@@ -793,13 +793,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
 			// The torque vector is in world space, and its direction is the axis of rotation.
 			// torqueIn must hold a boxed Vector3 and modeIn a ForceMode.
-			RigidbodyInCSharp.AddTorque ((UnityEngine.Vector3)torqueIn.Value, (UnityEngine.ForceMode)modeIn.Value);
+			rigidbody.AddTorque ((UnityEngine.Vector3)torqueIn.Value, (UnityEngine.ForceMode)modeIn.Value);
 
 			// The outputs echo the inputs only after the torque has been applied.
 			torqueOut.Value = torqueIn.Value;
 			modeOut.Value = modeIn.Value;
 			
-			result.Value = RigidbodyInCSharp;
+			result.Value = rigidbody;
 			
 			this.ActivateTrigger (); 
 		}		
@@ -831,9 +831,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			UnityEngine.Rigidbody RigidbodyInCSharp = RigidbodyIn.Value as UnityEngine.Rigidbody;
+			UnityEngine.Rigidbody rigidbody = RigidbodyIn.Value as UnityEngine.Rigidbody;
 			
-			if(RigidbodyInCSharp == null)
+			if(rigidbody == null)
 			{
 				this.errorMessage.Value = (object) "Rigidbody Instance is NULL";
 				this.ActivateTrigger ("Error");
@@ -841,12 +841,12 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 
 			// Without a mode argument, Unity uses ForceMode.Force for torque as well.
-			RigidbodyInCSharp.AddTorque ((UnityEngine.Vector3)torqueIn.Value);
+			rigidbody.AddTorque ((UnityEngine.Vector3)torqueIn.Value);
 
 			// The output echoes the input only after AddTorque has run.
 			torqueOut.Value = torqueIn.Value;
 			
-			result.Value = RigidbodyInCSharp;
+			result.Value = rigidbody;
 			
 			this.ActivateTrigger (); 
 		}		
