@@ -21,8 +21,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// Keyframe is a struct, so the cast unboxes a copy; a null or wrong-typed input throws
 			// instead of reaching the Exit trigger.
-			Keyframe thiss = (Keyframe)KeyframeIn.Value;
-			tangentmodeOut.Value = thiss.tangentMode;
+			Keyframe instance = (Keyframe)KeyframeIn.Value;
+			tangentmodeOut.Value = instance.tangentMode;
 			// Both the default and the custom triggers fire after the output is set.
 			ActivateTrigger();
 			ActivateCustomTriggers();

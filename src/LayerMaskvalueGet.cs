@@ -21,8 +21,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// LayerMask is a struct; a null or non-LayerMask input throws here because there is no
 			// Error trigger.
-			LayerMask thiss = (LayerMask)LayerMaskIn.Value;
-			valueOut.Value = thiss.value;
+			LayerMask instance = (LayerMask)LayerMaskIn.Value;
+			valueOut.Value = instance.value;
 			// Both the default and the custom triggers fire after the output is set.
 			ActivateTrigger();
 			ActivateCustomTriggers();

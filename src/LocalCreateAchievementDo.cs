@@ -31,15 +31,15 @@ Output parameters:
 		public void In()
 		{
 			// A null or non-Local input goes to Error and no achievement is created.
-			Local thiss = LocalIn.Value as Local;
-			if (thiss == null)
+			Local instance = LocalIn.Value as Local;
+			if (instance == null)
 			{
 				errorMessage.Value = "Local Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			// Here result holds the new achievement, not the Local instance.
-			result.Value = thiss.CreateAchievement();
+			result.Value = instance.CreateAchievement();
 			ActivateTrigger();
 		}
 	}

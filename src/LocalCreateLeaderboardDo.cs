@@ -31,15 +31,15 @@ Output parameters:
 		public void In()
 		{
 			// A null or non-Local input goes to Error and no leaderboard is created.
-			Local thiss = LocalIn.Value as Local;
-			if (thiss == null)
+			Local instance = LocalIn.Value as Local;
+			if (instance == null)
 			{
 				errorMessage.Value = "Local Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			// Unlike the other Local blocks, result holds the new leaderboard, not the instance.
-			result.Value = thiss.CreateLeaderboard();
+			result.Value = instance.CreateLeaderboard();
 			ActivateTrigger();
 		}
 	}

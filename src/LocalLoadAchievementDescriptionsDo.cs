@@ -36,18 +36,18 @@ Output parameters:
 		public void In()
 		{
 			// A null or wrong-typed instance reports the error and returns before the call.
-			Local thiss = LocalIn.Value as Local;
-			if (thiss == null)
+			Local instance = LocalIn.Value as Local;
+			if (instance == null)
 			{
 				errorMessage.Value = "Local Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			// Descriptions come through the callback; Exit does not wait for them.
-			thiss.LoadAchievementDescriptions((Action<IAchievementDescription[]>)callbackIn.Value);
+			instance.LoadAchievementDescriptions((Action<IAchievementDescription[]>)callbackIn.Value);
 			callbackOut.Value = callbackIn.Value;
 			// The same instance is returned for chaining.
-			result.Value = thiss;
+			result.Value = instance;
 			ActivateTrigger();
 		}
 	}

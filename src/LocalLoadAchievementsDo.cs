@@ -36,8 +36,8 @@ Output parameters:
 		public void In()
 		{
 			// A null or wrong-typed instance stops here with the Error trigger.
-			Local thiss = LocalIn.Value as Local;
-			if (thiss == null)
+			Local instance = LocalIn.Value as Local;
+			if (instance == null)
 			{
 				errorMessage.Value = "Local Instance is NULL";
 				ActivateTrigger("Error");
@@ -45,9 +45,9 @@ Output parameters:
 			}
 			// Exit fires right after the call; loaded achievements arrive only through the
 			// callback.
-			thiss.LoadAchievements((Action<IAchievement[]>)callbackIn.Value);
+			instance.LoadAchievements((Action<IAchievement[]>)callbackIn.Value);
 			callbackOut.Value = callbackIn.Value;
-			result.Value = thiss;
+			result.Value = instance;
 			ActivateTrigger();
 		}
 	}

@@ -40,19 +40,19 @@ Output parameters:
 		public void In()
 		{
 			// A null or wrong-typed instance goes to Error and no scores are requested.
-			Local thiss = LocalIn.Value as Local;
-			if (thiss == null)
+			Local instance = LocalIn.Value as Local;
+			if (instance == null)
 			{
 				errorMessage.Value = "Local Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			// Scores reach the callback; Exit fires as soon as the request is made.
-			thiss.LoadScores((string)leaderboardIDIn.Value, (Action<IScore[]>)callbackIn.Value);
+			instance.LoadScores((string)leaderboardIDIn.Value, (Action<IScore[]>)callbackIn.Value);
 			leaderboardIDOut.Value = leaderboardIDIn.Value;
 			callbackOut.Value = callbackIn.Value;
 			// The instance is output so later Local blocks can reuse it.
-			result.Value = thiss;
+			result.Value = instance;
 			ActivateTrigger();
 		}
 	}

@@ -41,8 +41,8 @@ Output parameters:
 		{
 			// The "as" cast turns a missing or wrong-typed instance into the Error path instead of
 			// an exception.
-			Local thiss = LocalIn.Value as Local;
-			if (thiss == null)
+			Local instance = LocalIn.Value as Local;
+			if (instance == null)
 			{
 				errorMessage.Value = "Local Instance is NULL";
 				ActivateTrigger("Error");
@@ -50,11 +50,11 @@ Output parameters:
 			}
 			// The call is started and Exit fires right away; the callback, not Exit, is where
 			// loaded users arrive.
-			thiss.LoadUsers((string[])userIDsIn.Value, (Action<IUserProfile[]>)callbackIn.Value);
+			instance.LoadUsers((string[])userIDsIn.Value, (Action<IUserProfile[]>)callbackIn.Value);
 			// Inputs are echoed only after the call is made, for chaining.
 			userIDsOut.Value = userIDsIn.Value;
 			callbackOut.Value = callbackIn.Value;
-			result.Value = thiss;
+			result.Value = instance;
 			ActivateTrigger();
 		}
 	}

@@ -44,8 +44,8 @@ Output parameters:
 		public void In()
 		{
 			// A null or non-Local input takes the Error path and nothing is reported.
-			Local thiss = LocalIn.Value as Local;
-			if (thiss == null)
+			Local instance = LocalIn.Value as Local;
+			if (instance == null)
 			{
 				errorMessage.Value = "Local Instance is NULL";
 				ActivateTrigger("Error");
@@ -53,13 +53,13 @@ Output parameters:
 			}
 			// The progress must already be a boxed double; an int or float in the variable makes
 			// the cast throw.
-			thiss.ReportProgress((string)idIn.Value, (double)progressIn.Value, (Action<bool>)callbackIn.Value);
+			instance.ReportProgress((string)idIn.Value, (double)progressIn.Value, (Action<bool>)callbackIn.Value);
 			// Exit fires without waiting; the outcome only reaches the callback.
 			idOut.Value = idIn.Value;
 			progressOut.Value = progressIn.Value;
 			callbackOut.Value = callbackIn.Value;
 			// The instance is passed on so further Local blocks can chain from it.
-			result.Value = thiss;
+			result.Value = instance;
 			ActivateTrigger();
 		}
 	}

@@ -44,20 +44,20 @@ Output parameters:
 		public void In()
 		{
 			// A missing or wrong-typed instance goes to Error without reporting a score.
-			Local thiss = LocalIn.Value as Local;
-			if (thiss == null)
+			Local instance = LocalIn.Value as Local;
+			if (instance == null)
 			{
 				errorMessage.Value = "Local Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			// The score must be a boxed long; a boxed int fails the unboxing cast and throws.
-			thiss.ReportScore((long)scoreIn.Value, (string)boardIn.Value, (Action<bool>)callbackIn.Value);
+			instance.ReportScore((long)scoreIn.Value, (string)boardIn.Value, (Action<bool>)callbackIn.Value);
 			// Exit fires without waiting; success is delivered to the callback.
 			scoreOut.Value = scoreIn.Value;
 			boardOut.Value = boardIn.Value;
 			callbackOut.Value = callbackIn.Value;
-			result.Value = thiss;
+			result.Value = instance;
 			ActivateTrigger();
 		}
 	}

@@ -29,16 +29,16 @@ Input parameters:
 		public void In()
 		{
 			// The "as" cast sends both null and wrong-typed inputs to Error.
-			Local thiss = LocalIn.Value as Local;
-			if (thiss == null)
+			Local instance = LocalIn.Value as Local;
+			if (instance == null)
 			{
 				errorMessage.Value = "Local Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			// The instance is output after the UI call so the graph can keep using it.
-			thiss.ShowAchievementsUI();
-			result.Value = thiss;
+			instance.ShowAchievementsUI();
+			result.Value = instance;
 			ActivateTrigger();
 		}
 	}

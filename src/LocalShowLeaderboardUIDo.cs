@@ -29,16 +29,16 @@ Input parameters:
 		public void In()
 		{
 			// A missing or wrong-typed instance takes the Error path before any UI call.
-			Local thiss = LocalIn.Value as Local;
-			if (thiss == null)
+			Local instance = LocalIn.Value as Local;
+			if (instance == null)
 			{
 				errorMessage.Value = "Local Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			// The instance is forwarded so later blocks can chain from it.
-			thiss.ShowLeaderboardUI();
-			result.Value = thiss;
+			instance.ShowLeaderboardUI();
+			result.Value = instance;
 			ActivateTrigger();
 		}
 	}

@@ -23,11 +23,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The "as" cast yields null for both a null input and a wrong type, and both go to
 			// Error.
-			Local thiss = LocalIn.Value as Local;
-			if (thiss != null)
+			Local instance = LocalIn.Value as Local;
+			if (instance != null)
 			{
 				// Only this path fires Exit; custom triggers are not used by this block.
-				localuserOut.Value = thiss.localUser;
+				localuserOut.Value = instance.localUser;
 				ActivateTrigger();			
 			}
 			else
