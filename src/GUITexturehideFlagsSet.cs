@@ -40,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       {
         // The input must already hold a boxed HideFlags; unboxing another type such as an int
         // throws here.
-        GUITextureTemp1.hideFlags = ((HideFlags)(HideFlags)((this.hideFlagsIn.Value)));
+        GUITextureTemp1.hideFlags = ((HideFlags)((this.hideFlagsIn.Value)));
         // The same object goes out, so later blocks see the changed flags.
         this.GUITextureOut.Value = ((GUITexture)(GUITextureTemp1));
         this.ActivateTrigger();

@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       {
         // nameIn is cast directly, so a value that is not a string throws rather than reaching
         // Error.
-        GUITextureTemp1.name = ((String)(String)((this.nameIn.Value)));
+        GUITextureTemp1.name = ((String)((this.nameIn.Value)));
         // The same object goes out, so later blocks see the renamed instance.
         this.GUITextureOut.Value = ((GUITexture)(GUITextureTemp1));
         this.ActivateTrigger();

@@ -40,7 +40,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       {
         // tagIn is cast directly, so a value that is not a string throws here instead of taking
         // Error.
-        GUITextureTemp1.tag = ((String)(String)((this.tagIn.Value)));
+        GUITextureTemp1.tag = ((String)((this.tagIn.Value)));
         // The same object is sent on, so later blocks see the new tag.
         this.GUITextureOut.Value = ((GUITexture)(GUITextureTemp1));
         this.ActivateTrigger();
