@@ -28,8 +28,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool flagC = true;
-			GUITexture flag = GUITextureIn.Value as GUITexture;
-			bool flagD = flag != null;
+			GUITexture guiTexture = GUITextureIn.Value as GUITexture;
+			bool flagD = guiTexture != null;
 			if (!flagD)
 			{
 				errorMessage.Value = "GUITexture is NULL";
@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				{
 					// RectOffset is a class, so the output refers to an object rather than holding
 					// a separate value.
-					borderOut.Value = flag.border;
+					borderOut.Value = guiTexture.border;
 					ActivateTrigger ();
 				}
 			}

@@ -30,8 +30,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool flagC = true;
-			GUITexture flag = GUITextureIn.Value as GUITexture;
-			bool flagD = flag != null;
+			GUITexture guiTexture = GUITextureIn.Value as GUITexture;
+			bool flagD = guiTexture != null;
 			if(!flagD)
 			{
 				errorMessage.Value = "GUITexture is NULL";
@@ -43,8 +43,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				{
 					// A null borderIn casts without throwing. Any other non-RectOffset type throws
 					// before the output is set.
-					flag.border = (RectOffset)borderIn.Value;
-					GUITextureOut.Value = flag;
+					guiTexture.border = (RectOffset)borderIn.Value;
+					GUITextureOut.Value = guiTexture;
 					ActivateTrigger();
 				}
 			}

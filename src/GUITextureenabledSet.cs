@@ -31,8 +31,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool flagC = true;
-			GUITexture flag = GUITextureIn.Value as GUITexture;
-			bool flagD = flag != null;
+			GUITexture guiTexture = GUITextureIn.Value as GUITexture;
+			bool flagD = guiTexture != null;
 			if(!flagD)
 			{
 				errorMessage.Value = "GUITexture is NULL";
@@ -44,8 +44,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				{
 					// This unboxes a bool. A null or non-bool enabledIn throws here, so nothing is
 					// output and no trigger fires.
-					flag.enabled = (bool)enabledIn.Value;
-					GUITextureOut.Value = flag;
+					guiTexture.enabled = (bool)enabledIn.Value;
+					GUITextureOut.Value = guiTexture;
 					ActivateTrigger();
 				}
 			}

@@ -30,8 +30,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool flagC = true;
-			GUITexture flag = GUITextureIn.Value as GUITexture;
-			bool flagD = flag != null;
+			GUITexture guiTexture = GUITextureIn.Value as GUITexture;
+			bool flagD = guiTexture != null;
 			if (!flagD)
 			{
 				errorMessage.Value = "GUITexture is NULL";
@@ -43,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				{
 					// Exit fires even when the property returns null. Only a missing element
 					// reaches Error.
-					guitextOut.Value = flag.guiText;
+					guitextOut.Value = guiTexture.guiText;
 					ActivateTrigger ();
 				}
 			}

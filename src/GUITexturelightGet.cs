@@ -30,8 +30,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool flagC = true;
-			GUITexture flag = GUITextureIn.Value as GUITexture;
-			bool flagD = flag != null;
+			GUITexture guiTexture = GUITextureIn.Value as GUITexture;
+			bool flagD = guiTexture != null;
 			if (!flagD)
 			{
 				errorMessage.Value = "GUITexture is NULL";
@@ -43,7 +43,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				{
 					// The result is not checked. A null light still leaves through Exit, not
 					// Error.
-					lightOut.Value = flag.light;
+					lightOut.Value = guiTexture.light;
 					ActivateTrigger ();
 				}
 			}

@@ -28,8 +28,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		public void In()
 		{
 			bool flagC = true;
-			GUITexture flag = GUITextureIn.Value as GUITexture;
-			bool flagD = flag != null;
+			GUITexture guiTexture = GUITextureIn.Value as GUITexture;
+			bool flagD = guiTexture != null;
 			if (!flagD)
 			{
 				errorMessage.Value = "GUITexture is NULL";
@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 				{
 					// Rect is a struct, so the output holds a boxed copy. Changing it later does
 					// not move the element.
-					pixelinsetOut.Value = flag.pixelInset;
+					pixelinsetOut.Value = guiTexture.pixelInset;
 					ActivateTrigger ();
 				}
 			}

@@ -30,8 +30,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			bool flagC = true;
 			// The "as" cast gives null for a wrong type as well as for no value, so both cases
 			// take the Error path.
-			GUITexture flag = GUITextureIn.Value as GUITexture;
-			bool flagD = flag != null;
+			GUITexture guiTexture = GUITextureIn.Value as GUITexture;
+			bool flagD = guiTexture != null;
 			if (!flagD)
 			{
 				errorMessage.Value = "GUITexture is NULL";
@@ -41,7 +41,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				if (flagD == flagC)
 				{
-					textureOut.Value = flag.texture;
+					textureOut.Value = guiTexture.texture;
 					ActivateTrigger ();
 				}
 			}
