@@ -44,10 +44,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             bool noerror = true;
             // The "as" cast yields null both for an empty input and for an object of another type,
             // so a wrongly typed input is reported through the same NULL error and never throws.
-            ParticleSystemRenderer ok = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
+            ParticleSystemRenderer particleSystemRenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
             // A renderer whose object has been destroyed also compares equal to null under Unity's
             // overloaded equality, so it goes down the error path too.
-            bool check = (ok != null);
+            bool check = (particleSystemRenderer != null);
             // Exactly one of the two triggers fires per entry: Error when no renderer is supplied,
             // Exit otherwise.
             if (!check)
@@ -61,7 +61,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // ParticleSystemRenderMode is an enum, so the value is stored boxed; readers must
                 // unbox it back to ParticleSystemRenderMode.
-                rendermodeOut.Value = ok.renderMode;
+                rendermodeOut.Value = particleSystemRenderer.renderMode;
                 // The output is assigned before firing, so anything downstream of Exit sees the
                 // new value.
                 ActivateTrigger();
@@ -109,8 +109,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger] public void In()
         {
             bool noerror = true;
-            ParticleSystemRenderer ok = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool check = (ok != null);
+            ParticleSystemRenderer particleSystemRenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
+            bool check = (particleSystemRenderer != null);
             if (!check)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
@@ -121,10 +121,10 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 // The direct unboxing cast throws if renderModeIn holds anything but a boxed
                 // ParticleSystemRenderMode; a plain int does not qualify, and a null value also
                 // throws. Neither case goes through the Error trigger.
-                ok.renderMode = (ParticleSystemRenderMode)renderModeIn.Value;
+                particleSystemRenderer.renderMode = (ParticleSystemRenderMode)renderModeIn.Value;
                 // The output is only written after the property has been set, so a downstream
                 // block never receives a renderer that has not been updated yet.
-                ParticleSystemRendererOut.Value = ok;
+                ParticleSystemRendererOut.Value = particleSystemRenderer;
                 ActivateTrigger();
             }
         }
@@ -162,8 +162,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger] public void In()
         {
             bool noerror = true;
-            ParticleSystemRenderer ok = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool check = (ok != null);
+            ParticleSystemRenderer particleSystemRenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
+            bool check = (particleSystemRenderer != null);
             if (!check)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
@@ -173,7 +173,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // The Single value is boxed as float; Set blocks downstream unbox it with a
                 // (float) cast.
-                lengthscaleOut.Value = ok.lengthScale;
+                lengthscaleOut.Value = particleSystemRenderer.lengthScale;
                 ActivateTrigger();
             }
         }
@@ -215,8 +215,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger] public void In()
         {
             bool noerror = true;
-            ParticleSystemRenderer ok = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool check = (ok != null);
+            ParticleSystemRenderer particleSystemRenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
+            bool check = (particleSystemRenderer != null);
             if (!check)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
@@ -226,8 +226,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // Unboxing to float needs an exact boxed float; a boxed double or int throws
                 // InvalidCastException instead of being converted.
-                ok.lengthScale = (float)lengthScaleIn.Value;
-                ParticleSystemRendererOut.Value = ok;
+                particleSystemRenderer.lengthScale = (float)lengthScaleIn.Value;
+                ParticleSystemRendererOut.Value = particleSystemRenderer;
                 ActivateTrigger();
             }
         }
@@ -265,8 +265,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger] public void In()
         {
             bool noerror = true;
-            ParticleSystemRenderer ok = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool check = (ok != null);
+            ParticleSystemRenderer particleSystemRenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
+            bool check = (particleSystemRenderer != null);
             if (!check)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
@@ -274,7 +274,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else if (check == noerror)
             {
-                velocityscaleOut.Value = ok.velocityScale;
+                velocityscaleOut.Value = particleSystemRenderer.velocityScale;
                 ActivateTrigger();
             }
         }
@@ -316,8 +316,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger] public void In()
         {
             bool noerror = true;
-            ParticleSystemRenderer ok = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool check = (ok != null);
+            ParticleSystemRenderer particleSystemRenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
+            bool check = (particleSystemRenderer != null);
             if (!check)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
@@ -326,8 +326,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             else if (check == noerror)
             {
                 // Same rule as lengthScale: only a boxed float is accepted here.
-                ok.velocityScale = (float)velocityScaleIn.Value;
-                ParticleSystemRendererOut.Value = ok;
+                particleSystemRenderer.velocityScale = (float)velocityScaleIn.Value;
+                ParticleSystemRendererOut.Value = particleSystemRenderer;
                 ActivateTrigger();
             }
         }
@@ -365,8 +365,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger] public void In()
         {
             bool noerror = true;
-            ParticleSystemRenderer ok = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool check = (ok != null);
+            ParticleSystemRenderer particleSystemRenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
+            bool check = (particleSystemRenderer != null);
             if (!check)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
@@ -374,7 +374,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else if (check == noerror)
             {
-                cameravelocityscaleOut.Value = ok.cameraVelocityScale;
+                cameravelocityscaleOut.Value = particleSystemRenderer.cameraVelocityScale;
                 ActivateTrigger();
             }
         }
@@ -416,8 +416,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger] public void In()
         {
             bool noerror = true;
-            ParticleSystemRenderer ok = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool check = (ok != null);
+            ParticleSystemRenderer particleSystemRenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
+            bool check = (particleSystemRenderer != null);
             if (!check)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
@@ -426,8 +426,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             else if (check == noerror)
             {
                 // Same rule: only a boxed float is accepted here, and null throws.
-                ok.cameraVelocityScale = (float)cameraVelocityScaleIn.Value;
-                ParticleSystemRendererOut.Value = ok;
+                particleSystemRenderer.cameraVelocityScale = (float)cameraVelocityScaleIn.Value;
+                ParticleSystemRendererOut.Value = particleSystemRenderer;
                 ActivateTrigger();
             }
         }
@@ -465,8 +465,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger] public void In()
         {
             bool noerror = true;
-            ParticleSystemRenderer ok = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool check = (ok != null);
+            ParticleSystemRenderer particleSystemRenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
+            bool check = (particleSystemRenderer != null);
             if (!check)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
@@ -474,7 +474,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else if (check == noerror)
             {
-                maxparticlesizeOut.Value = ok.maxParticleSize;
+                maxparticlesizeOut.Value = particleSystemRenderer.maxParticleSize;
                 ActivateTrigger();
             }
         }
@@ -516,8 +516,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger] public void In()
         {
             bool noerror = true;
-            ParticleSystemRenderer ok = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool check = (ok != null);
+            ParticleSystemRenderer particleSystemRenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
+            bool check = (particleSystemRenderer != null);
             if (!check)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
@@ -526,8 +526,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             else if (check == noerror)
             {
                 // Same rule: only a boxed float is accepted here.
-                ok.maxParticleSize = (float)maxParticleSizeIn.Value;
-                ParticleSystemRendererOut.Value = ok;
+                particleSystemRenderer.maxParticleSize = (float)maxParticleSizeIn.Value;
+                ParticleSystemRendererOut.Value = particleSystemRenderer;
                 ActivateTrigger();
             }
         }
@@ -565,8 +565,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger] public void In()
         {
             bool noerror = true;
-            ParticleSystemRenderer ok = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool check = (ok != null);
+            ParticleSystemRenderer particleSystemRenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
+            bool check = (particleSystemRenderer != null);
             if (!check)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
@@ -576,7 +576,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // A renderer with no mesh assigned gives a null output here, and Exit still fires;
                 // the null is not reported through Error.
-                meshOut.Value = ok.mesh;
+                meshOut.Value = particleSystemRenderer.mesh;
                 ActivateTrigger();
             }
         }
@@ -618,8 +618,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger] public void In()
         {
             bool noerror = true;
-            ParticleSystemRenderer ok = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool check = (ok != null);
+            ParticleSystemRenderer particleSystemRenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
+            bool check = (particleSystemRenderer != null);
             if (!check)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
@@ -629,8 +629,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // The reference cast lets a null meshIn through and clears the mesh, but a
                 // non-null value of another type throws rather than firing Error.
-                ok.mesh = (Mesh)meshIn.Value;
-                ParticleSystemRendererOut.Value = ok;
+                particleSystemRenderer.mesh = (Mesh)meshIn.Value;
+                ParticleSystemRendererOut.Value = particleSystemRenderer;
                 ActivateTrigger();
             }
         }
@@ -671,8 +671,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger] public void In()
         {
             bool noerror = true;
-            ParticleSystemRenderer ok = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool check = (ok != null);
+            ParticleSystemRenderer particleSystemRenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
+            bool check = (particleSystemRenderer != null);
             if (!check)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
@@ -682,7 +682,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // The value comes from Renderer, the base class, which is why this block is listed
                 // under the "[Inherited]" parent group.
-                ispartofstaticbatchOut.Value = ok.isPartOfStaticBatch;
+                ispartofstaticbatchOut.Value = particleSystemRenderer.isPartOfStaticBatch;
                 ActivateTrigger();
             }
         }
@@ -720,8 +720,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger] public void In()
         {
             bool noerror = true;
-            ParticleSystemRenderer ok = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool check = (ok != null);
+            ParticleSystemRenderer particleSystemRenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
+            bool check = (particleSystemRenderer != null);
             if (!check)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
@@ -731,7 +731,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // Matrix4x4 is a struct, so the output holds a boxed snapshot taken at this moment
                 // and does not follow later moves of the transform.
-                worldtolocalmatrixOut.Value = ok.worldToLocalMatrix;
+                worldtolocalmatrixOut.Value = particleSystemRenderer.worldToLocalMatrix;
                 ActivateTrigger();
             }
         }
@@ -769,8 +769,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger] public void In()
         {
             bool noerror = true;
-            ParticleSystemRenderer ok = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool check = (ok != null);
+            ParticleSystemRenderer particleSystemRenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
+            bool check = (particleSystemRenderer != null);
             if (!check)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
@@ -779,7 +779,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             else if (check == noerror)
             {
                 // This is also a boxed snapshot of the matrix at the time the block runs.
-                localtoworldmatrixOut.Value = ok.localToWorldMatrix;
+                localtoworldmatrixOut.Value = particleSystemRenderer.localToWorldMatrix;
                 ActivateTrigger();
             }
         }
@@ -817,8 +817,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger] public void In()
         {
             bool noerror = true;
-            ParticleSystemRenderer ok = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool check = (ok != null);
+            ParticleSystemRenderer particleSystemRenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
+            bool check = (particleSystemRenderer != null);
             if (!check)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
@@ -828,7 +828,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // This reads only the renderer's own flag; the GameObject's active state is not
                 // consulted.
-                enabledOut.Value = ok.enabled;
+                enabledOut.Value = particleSystemRenderer.enabled;
                 ActivateTrigger();
             }
         }
@@ -870,8 +870,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger] public void In()
         {
             bool noerror = true;
-            ParticleSystemRenderer ok = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool check = (ok != null);
+            ParticleSystemRenderer particleSystemRenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
+            bool check = (particleSystemRenderer != null);
             if (!check)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
@@ -881,8 +881,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // The unboxing cast needs a boxed bool; null or any other type throws instead of
                 // firing Error.
-                ok.enabled = (bool)enabledIn.Value;
-                ParticleSystemRendererOut.Value = ok;
+                particleSystemRenderer.enabled = (bool)enabledIn.Value;
+                ParticleSystemRendererOut.Value = particleSystemRenderer;
                 ActivateTrigger();
             }
         }
@@ -920,8 +920,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger] public void In()
         {
             bool noerror = true;
-            ParticleSystemRenderer ok = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool check = (ok != null);
+            ParticleSystemRenderer particleSystemRenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
+            bool check = (particleSystemRenderer != null);
             if (!check)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
@@ -929,7 +929,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             else if (check == noerror)
             {
-                castshadowsOut.Value = ok.castShadows;
+                castshadowsOut.Value = particleSystemRenderer.castShadows;
                 ActivateTrigger();
             }
         }
@@ -971,8 +971,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger] public void In()
         {
             bool noerror = true;
-            ParticleSystemRenderer ok = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool check = (ok != null);
+            ParticleSystemRenderer particleSystemRenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
+            bool check = (particleSystemRenderer != null);
             if (!check)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
@@ -981,8 +981,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             else if (check == noerror)
             {
                 // Same rule: castShadowsIn must hold a boxed bool.
-                ok.castShadows = (bool)castShadowsIn.Value;
-                ParticleSystemRendererOut.Value = ok;
+                particleSystemRenderer.castShadows = (bool)castShadowsIn.Value;
+                ParticleSystemRendererOut.Value = particleSystemRenderer;
                 ActivateTrigger();
             }
         }
@@ -1020,8 +1020,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger] public void In()
         {
             bool noerror = true;
-            ParticleSystemRenderer ok = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
-            bool check = (ok != null);
+            ParticleSystemRenderer particleSystemRenderer = ParticleSystemRendererIn.Value as ParticleSystemRenderer;
+            bool check = (particleSystemRenderer != null);
             if (!check)
             {
                 errorMessage.Value = "ParticleSystemRenderer is NULL";
@@ -1031,7 +1031,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             {
                 // This file has no matching setter block, so the property can only be read from
                 // visual scripts.
-                receiveshadowsOut.Value = ok.receiveShadows;
+                receiveshadowsOut.Value = particleSystemRenderer.receiveShadows;
                 ActivateTrigger();
             }
         }
