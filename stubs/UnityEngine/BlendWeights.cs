@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.BlendWeights (see README): declared by the core part; its members come with part P4.
+// Stand-in for the engine's UnityEngine.BlendWeights (see README): the code names none of its values; a value set is kept as a number.
 namespace UnityEngine
 {
 	public enum BlendWeights

@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.NetworkView (see README): declared by the core part; its members come with part P8.
+// Stand-in for the engine's UnityEngine.NetworkView (see README): the code names the type but uses none of its members.
 namespace UnityEngine
 {
 	public class NetworkView : Behaviour

@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.ScaleMode (see README): declared by the core part; its members come with part P7.
+// Stand-in for the engine's UnityEngine.ScaleMode (see README): the code names none of its values.
 namespace UnityEngine
 {
 	public enum ScaleMode
