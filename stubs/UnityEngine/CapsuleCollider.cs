@@ -25,7 +25,7 @@ namespace UnityEngine
 			{
 				Ends(this, center, height, direction, out Vector3 start, out Vector3 end);
 				float r = CoreRadius;
-				return (float)System.Math.PI * r * r * ((end - start).magnitude + 4f / 3f * r);
+				return Mathf.PI * r * r * ((end - start).magnitude + 4f / 3f * r);
 			}
 		}
 

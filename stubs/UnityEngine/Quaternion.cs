@@ -79,7 +79,7 @@ namespace UnityEngine
 			float w1 = Mathf.Clamp(q.w, -1f, 1f);
 			angle = 2f * Mathf.Acos(w1) * Mathf.Rad2Deg;
 			float s = Mathf.Sqrt(1f - w1 * w1);
-			axis = s < 1e-6f ? Vector3.right : new Vector3(q.x / s, q.y / s, q.z / s);
+			axis = s < kEpsilon ? Vector3.right : new Vector3(q.x / s, q.y / s, q.z / s);
 		}
 
 		public static float Dot(Quaternion a, Quaternion b) { return a.x * b.x + a.y * b.y + a.z * b.z + a.w * b.w; }
@@ -107,7 +107,7 @@ namespace UnityEngine
 			if (d <= -1f + kEpsilon)
 			{
 				Vector3 axis = Vector3.Cross(a, Vector3.right);
-				if (axis.sqrMagnitude < 1e-6f) axis = Vector3.Cross(a, Vector3.up);
+				if (axis.sqrMagnitude < kEpsilon) axis = Vector3.Cross(a, Vector3.up);
 				return AngleAxis(180f, axis);
 			}
 			Vector3 c = Vector3.Cross(a, b);

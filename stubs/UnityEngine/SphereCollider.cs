@@ -10,6 +10,6 @@ namespace UnityEngine
 
 		internal override Vector3 Core(Vector3 point) => transform.TransformPoint(center);
 
-		internal override float Volume => 4f / 3f * (float)System.Math.PI * CoreRadius * CoreRadius * CoreRadius;
+		internal override float Volume => 4f / 3f * Mathf.PI * CoreRadius * CoreRadius * CoreRadius;
 	}
 }
