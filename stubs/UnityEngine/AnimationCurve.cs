@@ -137,18 +137,13 @@ namespace UnityEngine
 		{
 			float span = end - start;
 			if (mode == WrapMode.Loop)
-				return start + Repeat(time - start, span);
+				return start + Mathf.Repeat(time - start, span);
 			if (mode == WrapMode.PingPong)
 			{
-				float t = Repeat(time - start, span * 2f);
+				float t = Mathf.Repeat(time - start, span * 2f);
 				return start + (t > span ? span * 2f - t : t);
 			}
 			return Math.Min(Math.Max(time, start), end);
-		}
-
-		private static float Repeat(float t, float length)
-		{
-			return t - (float)Math.Floor(t / length) * length;
 		}
 
 		/// <summary>Cubic Hermite between two keys; an infinite tangent holds the first value (a step).</summary>
