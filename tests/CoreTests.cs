@@ -40,13 +40,6 @@ namespace Tests
 		{
 		}
 
-		private static T Script<T>(string name, Transform parent = null) where T : MonoBehaviour
-		{
-			var go = new GameObject(name);
-			go.transform.parent = parent;
-			return go.AddComponent<T>();
-		}
-
 		private static string ConsoleOf(Action run)
 		{
 			TextWriter before = Console.Out;
@@ -137,8 +130,8 @@ namespace Tests
 		public void MessagesReachScriptsByName()
 		{
 			ElrivikComponent graph = TestHost.NewGraph();
-			Recorder root = Script<Recorder>("Root");
-			ChildRecorder child = Script<ChildRecorder>("Child", root.transform);
+			Recorder root = TestHost.Make<Recorder>("Root");
+			ChildRecorder child = TestHost.Make<ChildRecorder>("Child", root.transform);
 			GameObjectSendMessageDo1 send = graph.AddBlock(new GameObjectSendMessageDo1());
 			GameObjectBroadcastMessageDo1 broadcast = graph.AddBlock(new GameObjectBroadcastMessageDo1());
 			send.Link("Exit", broadcast);
@@ -178,7 +171,7 @@ namespace Tests
 		public void InvokeAndCoroutinesRunOverTheFrames()
 		{
 			ElrivikComponent graph = TestHost.NewGraph();
-			Recorder ship = Script<Recorder>("Ship");
+			Recorder ship = TestHost.Make<Recorder>("Ship");
 			MonoBehaviourInvokeDo invoke = graph.AddBlock(new MonoBehaviourInvokeDo());
 			MonoBehaviourStartCoroutineDo1 start = graph.AddBlock(new MonoBehaviourStartCoroutineDo1());
 			invoke.Link("Exit", start);
@@ -202,7 +195,7 @@ namespace Tests
 		public void ADestroyedScriptIsNullOnceTheFrameEnds()
 		{
 			ElrivikComponent graph = TestHost.NewGraph();
-			Recorder ship = Script<Recorder>("Ship");
+			Recorder ship = TestHost.Make<Recorder>("Ship");
 			MonoBehaviourInvokeDo invoke = graph.AddBlock(new MonoBehaviourInvokeDo());
 			invoke.MonoBehaviourIn.Value = ship;
 			invoke.methodNameIn.Value = "Tick";
@@ -225,7 +218,7 @@ namespace Tests
 		public void RequireReceiverLogsAnErrorWhenNoScriptHasTheMethod()
 		{
 			ElrivikComponent graph = TestHost.NewGraph();
-			Recorder ship = Script<Recorder>("Ship");
+			Recorder ship = TestHost.Make<Recorder>("Ship");
 			GameObjectSendMessageDo3 send = graph.AddBlock(new GameObjectSendMessageDo3());
 			send.GameObjectIn.Value = ship.gameObject;
 			send.methodNameIn.Value = "Sink";
@@ -244,8 +237,8 @@ namespace Tests
 		public void FindSkipsInactiveObjectsAndWhatIsBelowThem()
 		{
 			ElrivikComponent graph = TestHost.NewGraph();
-			Recorder parent = Script<Recorder>("Parent");
-			Script<Recorder>("Child", parent.transform);
+			Recorder parent = TestHost.Make<Recorder>("Parent");
+			TestHost.Make<Recorder>("Child", parent.transform);
 			GameObjectFindDo find = graph.AddBlock(new GameObjectFindDo());
 			find.nameIn.Value = "Child";
 
@@ -263,7 +256,7 @@ namespace Tests
 		public void WaitForSecondsCountsScaledGameTime()
 		{
 			ElrivikComponent graph = TestHost.NewGraph();
-			Recorder ship = Script<Recorder>("Ship");
+			Recorder ship = TestHost.Make<Recorder>("Ship");
 			MonoBehaviourStartCoroutineDo1 start = graph.AddBlock(new MonoBehaviourStartCoroutineDo1());
 			start.MonoBehaviourIn.Value = ship;
 			start.methodNameIn.Value = "Steps";

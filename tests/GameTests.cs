@@ -12,6 +12,7 @@ using Social.VK;
 using Social.VK.API;
 using UnityEngine;
 using Xunit;
+using static Tests.TestHost;
 using AccessBus = ACCESS.Message.Manager;
 using AccessFsm = ACCESS.FSM.FSMCore;
 using Bus = Obvobex.AGUI.Message.Manager;
@@ -101,13 +102,6 @@ namespace Tests
 		{
 			typeof(T).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(script, value);
 			return script;
-		}
-
-		private static T Make<T>(string name, Transform parent = null) where T : Component
-		{
-			GameObject go = new GameObject(name);
-			go.transform.parent = parent;
-			return go.AddComponent<T>();
 		}
 
 		/// <summary>

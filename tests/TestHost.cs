@@ -30,6 +30,14 @@ namespace Tests
 			EngineHost.Frame();
 		}
 
+		/// <summary>A new GameObject of the name, under the parent when one is given, with the component added.</summary>
+		public static T Make<T>(string name, Transform parent = null) where T : Component
+		{
+			GameObject go = new GameObject(name);
+			go.transform.parent = parent;
+			return go.AddComponent<T>();
+		}
+
 		/// <summary>Sets the pointer and button 0, then runs a frame.</summary>
 		public static void Mouse(Vector3 position, bool held, float deltaTime = 1f / 60f)
 		{
