@@ -9,9 +9,8 @@ namespace UnityEngine
 		{
 			Camera camera = GetComponent<Camera>();
 			GUIElement hit = null;
-			foreach (Object o in FindObjectsOfType(typeof(GUIElement)))
+			foreach (GUIElement element in FindObjectsOfType(typeof(GUIElement)))
 			{
-				GUIElement element = (GUIElement)o;
 				if (!element.enabled || !element.HitTest(screenPosition, camera)) continue;
 				if (hit == null || element.transform.position.z > hit.transform.position.z) hit = element;
 			}

@@ -142,9 +142,8 @@ namespace UnityEngine
 		/// <summary>The enabled colliders of active GameObjects whose layer is in the mask.</summary>
 		private static IEnumerable<Collider> SceneColliders(int layerMask)
 		{
-			foreach (object found in Object.FindObjectsOfType(typeof(Collider)))
+			foreach (Collider collider in Object.FindObjectsOfType(typeof(Collider)))
 			{
-				Collider collider = (Collider)found;
 				if (collider.enabled && collider.HasShape && collider.gameObject.activeInHierarchy && (layerMask & (1 << collider.gameObject.layer)) != 0)
 					yield return collider;
 			}

@@ -115,9 +115,8 @@ namespace UnityEngine
 		private List<Collider> Colliders()
 		{
 			List<Collider> colliders = new List<Collider>();
-			foreach (Component found in GetComponentsInChildren(typeof(Collider)))
+			foreach (Collider collider in GetComponentsInChildren(typeof(Collider)))
 			{
-				Collider collider = (Collider)found;
 				if (collider.enabled && collider.HasShape && collider.attachedRigidbody == this)
 					colliders.Add(collider);
 			}
