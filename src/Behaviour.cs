@@ -36,8 +36,8 @@ Output parameters:
 		{
 			// The as cast turns both a null and a wrongly typed input into null, so either case
 			// takes the Error path instead of throwing.
-			Behaviour avoidTypeConflicts = BehaviourIn.Value as Behaviour;
-			if(avoidTypeConflicts==null)
+			Behaviour behaviour = BehaviourIn.Value as Behaviour;
+			if(behaviour==null)
 			{
 			errorMessage.Value = "Behaviour Instance is NULL";
 			// The error message is set before the Error exit fires, so blocks wired to Error can
@@ -47,7 +47,7 @@ Output parameters:
 			}
 // The type input is cast to System.Type without a check. A null type or a value of another type
 // fails inside this call, after the instance check has already passed.
-result.Value = avoidTypeConflicts.GetComponent((System.Type)typeIn.Value);
+result.Value = behaviour.GetComponent((System.Type)typeIn.Value);
 //set outputs
 typeOut.Value = typeIn.Value;
 
@@ -83,8 +83,8 @@ Output parameters:
 		[EntryTrigger()]
 		public void In()
 		{
-			Behaviour avoidTypeConflicts = BehaviourIn.Value as Behaviour;
-			if(avoidTypeConflicts==null)
+			Behaviour behaviour = BehaviourIn.Value as Behaviour;
+			if(behaviour==null)
 			{
 			errorMessage.Value = "Behaviour Instance is NULL";
 			ActivateTrigger("Error");
@@ -92,7 +92,7 @@ Output parameters:
 			}
 // This overload looks up the component by its type name string and yields null when nothing
 // matches. The block still takes the Exit path in that case.
-result.Value = avoidTypeConflicts.GetComponent((string)typeIn.Value);
+result.Value = behaviour.GetComponent((string)typeIn.Value);
 //set outputs
 typeOut.Value = typeIn.Value;
 
@@ -128,8 +128,8 @@ Output parameters:
 		[EntryTrigger()]
 		public void In()
 		{
-			Behaviour avoidTypeConflicts = BehaviourIn.Value as Behaviour;
-			if(avoidTypeConflicts==null)
+			Behaviour behaviour = BehaviourIn.Value as Behaviour;
+			if(behaviour==null)
 			{
 			errorMessage.Value = "Behaviour Instance is NULL";
 			ActivateTrigger("Error");
@@ -137,7 +137,7 @@ Output parameters:
 			}
 // This returns the first matching component found on this object or its children, or null when
 // there is none.
-result.Value = avoidTypeConflicts.GetComponentInChildren((System.Type)tIn.Value);
+result.Value = behaviour.GetComponentInChildren((System.Type)tIn.Value);
 //set outputs
 tOut.Value = tIn.Value;
 
@@ -173,15 +173,15 @@ Output parameters:
 		[EntryTrigger()]
 		public void In()
 		{
-			Behaviour avoidTypeConflicts = BehaviourIn.Value as Behaviour;
-			if(avoidTypeConflicts==null)
+			Behaviour behaviour = BehaviourIn.Value as Behaviour;
+			if(behaviour==null)
 			{
 			errorMessage.Value = "Behaviour Instance is NULL";
 			ActivateTrigger("Error");
 				return;
 			}
 // An empty match gives an empty array, not null, so downstream blocks see zero elements.
-result.Value = avoidTypeConflicts.GetComponentsInChildren((System.Type)tIn.Value);
+result.Value = behaviour.GetComponentsInChildren((System.Type)tIn.Value);
 //set outputs
 tOut.Value = tIn.Value;
 
@@ -221,8 +221,8 @@ Output parameters:
 		[EntryTrigger()]
 		public void In()
 		{
-			Behaviour avoidTypeConflicts = BehaviourIn.Value as Behaviour;
-			if(avoidTypeConflicts==null)
+			Behaviour behaviour = BehaviourIn.Value as Behaviour;
+			if(behaviour==null)
 			{
 			errorMessage.Value = "Behaviour Instance is NULL";
 			ActivateTrigger("Error");
@@ -230,7 +230,7 @@ Output parameters:
 			}
 // Both casts unbox directly. A null includeInactive input throws a NullReferenceException here
 // instead of defaulting to false.
-result.Value = avoidTypeConflicts.GetComponentsInChildren((System.Type)tIn.Value,(bool)includeInactiveIn.Value);
+result.Value = behaviour.GetComponentsInChildren((System.Type)tIn.Value,(bool)includeInactiveIn.Value);
 //set outputs
 tOut.Value = tIn.Value;
 includeInactiveOut.Value = includeInactiveIn.Value;
@@ -267,15 +267,15 @@ Output parameters:
 		[EntryTrigger()]
 		public void In()
 		{
-			Behaviour avoidTypeConflicts = BehaviourIn.Value as Behaviour;
-			if(avoidTypeConflicts==null)
+			Behaviour behaviour = BehaviourIn.Value as Behaviour;
+			if(behaviour==null)
 			{
 			errorMessage.Value = "Behaviour Instance is NULL";
 			ActivateTrigger("Error");
 				return;
 			}
 // Only components on this object are searched, not its children.
-result.Value = avoidTypeConflicts.GetComponents((System.Type)typeIn.Value);
+result.Value = behaviour.GetComponents((System.Type)typeIn.Value);
 //set outputs
 typeOut.Value = typeIn.Value;
 
@@ -316,8 +316,8 @@ Output parameters:
 // Unlike the other blocks, this one uses a hard cast and has no null check and no Error exit. A
 // missing instance throws here instead of routing to an error output, and a non-Behaviour value
 // throws an InvalidCastException.
-Behaviour avoidTypeConflicts = (Behaviour)BehaviourIn.Value;
-result.Value = avoidTypeConflicts.CompareTag((string)tagIn.Value);
+Behaviour behaviour = (Behaviour)BehaviourIn.Value;
+result.Value = behaviour.CompareTag((string)tagIn.Value);
 //set outputs
 tagOut.Value = tagIn.Value;
 			// The branch reads the result back from the output variable instead of from a local.
@@ -372,8 +372,8 @@ Output parameters:
 		[EntryTrigger()]
 		public void In()
 		{
-			Behaviour avoidTypeConflicts = BehaviourIn.Value as Behaviour;
-			if(avoidTypeConflicts==null)
+			Behaviour behaviour = BehaviourIn.Value as Behaviour;
+			if(behaviour==null)
 			{
 			errorMessage.Value = "Behaviour Instance is NULL";
 			ActivateTrigger("Error");
@@ -381,14 +381,14 @@ Output parameters:
 			}
 // The options value is unboxed as int first and then converted to the enum. A stored value that is
 // not a boxed int, such as a boxed SendMessageOptions, makes the unbox throw.
-avoidTypeConflicts.SendMessageUpwards((string)methodNameIn.Value,valueIn.Value,(SendMessageOptions)(int)optionsIn.Value);
+behaviour.SendMessageUpwards((string)methodNameIn.Value,valueIn.Value,(SendMessageOptions)(int)optionsIn.Value);
 //set outputs
 methodNameOut.Value = methodNameIn.Value;
 valueOut.Value = valueIn.Value;
 optionsOut.Value = optionsIn.Value;
 // The result output holds the instance the message was sent from, so a chain of blocks can reuse
 // it without wiring the input again.
-result.Value = avoidTypeConflicts;
+result.Value = behaviour;
 
 			ActivateTrigger();
 		}
@@ -425,8 +425,8 @@ Output parameters:
 		[EntryTrigger()]
 		public void In()
 		{
-			Behaviour avoidTypeConflicts = BehaviourIn.Value as Behaviour;
-			if(avoidTypeConflicts==null)
+			Behaviour behaviour = BehaviourIn.Value as Behaviour;
+			if(behaviour==null)
 			{
 			errorMessage.Value = "Behaviour Instance is NULL";
 			ActivateTrigger("Error");
@@ -434,11 +434,11 @@ Output parameters:
 			}
 // Without an options argument, Unity's default applies, which requires a receiver; with no method
 // of that name anywhere up the hierarchy, Unity logs an error.
-avoidTypeConflicts.SendMessageUpwards((string)methodNameIn.Value,valueIn.Value);
+behaviour.SendMessageUpwards((string)methodNameIn.Value,valueIn.Value);
 //set outputs
 methodNameOut.Value = methodNameIn.Value;
 valueOut.Value = valueIn.Value;
-result.Value = avoidTypeConflicts;
+result.Value = behaviour;
 
 			ActivateTrigger();
 		}
@@ -471,18 +471,18 @@ Output parameters:
 		[EntryTrigger()]
 		public void In()
 		{
-			Behaviour avoidTypeConflicts = BehaviourIn.Value as Behaviour;
-			if(avoidTypeConflicts==null)
+			Behaviour behaviour = BehaviourIn.Value as Behaviour;
+			if(behaviour==null)
 			{
 			errorMessage.Value = "Behaviour Instance is NULL";
 			ActivateTrigger("Error");
 				return;
 			}
 // With no value and no options, the receiving method is called without arguments.
-avoidTypeConflicts.SendMessageUpwards((string)methodNameIn.Value);
+behaviour.SendMessageUpwards((string)methodNameIn.Value);
 //set outputs
 methodNameOut.Value = methodNameIn.Value;
-result.Value = avoidTypeConflicts;
+result.Value = behaviour;
 
 			ActivateTrigger();
 		}
@@ -519,18 +519,18 @@ Output parameters:
 		[EntryTrigger()]
 		public void In()
 		{
-			Behaviour avoidTypeConflicts = BehaviourIn.Value as Behaviour;
-			if(avoidTypeConflicts==null)
+			Behaviour behaviour = BehaviourIn.Value as Behaviour;
+			if(behaviour==null)
 			{
 			errorMessage.Value = "Behaviour Instance is NULL";
 			ActivateTrigger("Error");
 				return;
 			}
-avoidTypeConflicts.SendMessageUpwards((string)methodNameIn.Value,(SendMessageOptions)(int)optionsIn.Value);
+behaviour.SendMessageUpwards((string)methodNameIn.Value,(SendMessageOptions)(int)optionsIn.Value);
 //set outputs
 methodNameOut.Value = methodNameIn.Value;
 optionsOut.Value = optionsIn.Value;
-result.Value = avoidTypeConflicts;
+result.Value = behaviour;
 
 			ActivateTrigger();
 		}
@@ -571,8 +571,8 @@ Output parameters:
 		[EntryTrigger()]
 		public void In()
 		{
-			Behaviour avoidTypeConflicts = BehaviourIn.Value as Behaviour;
-			if(avoidTypeConflicts==null)
+			Behaviour behaviour = BehaviourIn.Value as Behaviour;
+			if(behaviour==null)
 			{
 			errorMessage.Value = "Behaviour Instance is NULL";
 			ActivateTrigger("Error");
@@ -580,12 +580,12 @@ Output parameters:
 			}
 // The options input must hold a boxed int. The double cast throws on any other boxed type, even
 // one that is numerically equal.
-avoidTypeConflicts.SendMessage((string)methodNameIn.Value,valueIn.Value,(SendMessageOptions)(int)optionsIn.Value);
+behaviour.SendMessage((string)methodNameIn.Value,valueIn.Value,(SendMessageOptions)(int)optionsIn.Value);
 //set outputs
 methodNameOut.Value = methodNameIn.Value;
 valueOut.Value = valueIn.Value;
 optionsOut.Value = optionsIn.Value;
-result.Value = avoidTypeConflicts;
+result.Value = behaviour;
 
 			ActivateTrigger();
 		}
@@ -622,8 +622,8 @@ Output parameters:
 		[EntryTrigger()]
 		public void In()
 		{
-			Behaviour avoidTypeConflicts = BehaviourIn.Value as Behaviour;
-			if(avoidTypeConflicts==null)
+			Behaviour behaviour = BehaviourIn.Value as Behaviour;
+			if(behaviour==null)
 			{
 			errorMessage.Value = "Behaviour Instance is NULL";
 			ActivateTrigger("Error");
@@ -631,11 +631,11 @@ Output parameters:
 			}
 // The value is passed through as is, with no cast, so any object, including null, reaches the
 // receiver.
-avoidTypeConflicts.SendMessage((string)methodNameIn.Value,valueIn.Value);
+behaviour.SendMessage((string)methodNameIn.Value,valueIn.Value);
 //set outputs
 methodNameOut.Value = methodNameIn.Value;
 valueOut.Value = valueIn.Value;
-result.Value = avoidTypeConflicts;
+result.Value = behaviour;
 
 			ActivateTrigger();
 		}
@@ -668,8 +668,8 @@ Output parameters:
 		[EntryTrigger()]
 		public void In()
 		{
-			Behaviour avoidTypeConflicts = BehaviourIn.Value as Behaviour;
-			if(avoidTypeConflicts==null)
+			Behaviour behaviour = BehaviourIn.Value as Behaviour;
+			if(behaviour==null)
 			{
 			errorMessage.Value = "Behaviour Instance is NULL";
 			ActivateTrigger("Error");
@@ -677,10 +677,10 @@ Output parameters:
 			}
 // SendMessage reaches only the components on this object's GameObject, not its parents or
 // children.
-avoidTypeConflicts.SendMessage((string)methodNameIn.Value);
+behaviour.SendMessage((string)methodNameIn.Value);
 //set outputs
 methodNameOut.Value = methodNameIn.Value;
-result.Value = avoidTypeConflicts;
+result.Value = behaviour;
 
 			ActivateTrigger();
 		}
@@ -717,18 +717,18 @@ Output parameters:
 		[EntryTrigger()]
 		public void In()
 		{
-			Behaviour avoidTypeConflicts = BehaviourIn.Value as Behaviour;
-			if(avoidTypeConflicts==null)
+			Behaviour behaviour = BehaviourIn.Value as Behaviour;
+			if(behaviour==null)
 			{
 			errorMessage.Value = "Behaviour Instance is NULL";
 			ActivateTrigger("Error");
 				return;
 			}
-avoidTypeConflicts.SendMessage((string)methodNameIn.Value,(SendMessageOptions)(int)optionsIn.Value);
+behaviour.SendMessage((string)methodNameIn.Value,(SendMessageOptions)(int)optionsIn.Value);
 //set outputs
 methodNameOut.Value = methodNameIn.Value;
 optionsOut.Value = optionsIn.Value;
-result.Value = avoidTypeConflicts;
+result.Value = behaviour;
 
 			ActivateTrigger();
 		}
@@ -769,8 +769,8 @@ Output parameters:
 		[EntryTrigger()]
 		public void In()
 		{
-			Behaviour avoidTypeConflicts = BehaviourIn.Value as Behaviour;
-			if(avoidTypeConflicts==null)
+			Behaviour behaviour = BehaviourIn.Value as Behaviour;
+			if(behaviour==null)
 			{
 			errorMessage.Value = "Behaviour Instance is NULL";
 			ActivateTrigger("Error");
@@ -778,12 +778,12 @@ Output parameters:
 			}
 // The int unbox applies to options here as well. BroadcastMessage reaches the receivers on this
 // object's GameObject and all of its children.
-avoidTypeConflicts.BroadcastMessage((string)methodNameIn.Value,parameterIn.Value,(SendMessageOptions)(int)optionsIn.Value);
+behaviour.BroadcastMessage((string)methodNameIn.Value,parameterIn.Value,(SendMessageOptions)(int)optionsIn.Value);
 //set outputs
 methodNameOut.Value = methodNameIn.Value;
 parameterOut.Value = parameterIn.Value;
 optionsOut.Value = optionsIn.Value;
-result.Value = avoidTypeConflicts;
+result.Value = behaviour;
 
 			ActivateTrigger();
 		}
