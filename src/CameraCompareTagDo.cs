@@ -39,10 +39,10 @@ Output parameters:
 		{
 			// A direct cast, unlike the "as" cast in the other blocks: a null input reaches
 			// CompareTag as null, and a non-Camera value throws.
-			var _CameraIn = (Camera)CameraIn.Value;
+			var camera = (Camera)CameraIn.Value;
 			// The result is stored before branching, so the result output is set whichever trigger
 			// fires.
-			result.Value = _CameraIn.CompareTag ((string)tagIn.Value);
+			result.Value = camera.CompareTag ((string)tagIn.Value);
 			tagOut.Value = tagIn.Value;
 			if ((bool)result.Value)
 			{

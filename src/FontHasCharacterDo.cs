@@ -34,8 +34,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			// The direct cast has no null guard, so a missing Font throws here and errorMessage is
 			// never set.
-			UnityEngine.Font Font22 = (UnityEngine.Font)FontIn.Value;
-result.Value = Font22.HasCharacter(
+			UnityEngine.Font font = (UnityEngine.Font)FontIn.Value;
+result.Value = font.HasCharacter(
 (char)cIn.Value
 );
 cOut.Value = cIn.Value;

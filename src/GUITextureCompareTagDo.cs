@@ -36,8 +36,8 @@ Output parameters:
     [EntryTrigger]
     public void In() {
       // A direct cast is used, so an input of the wrong type throws instead of being reported.
-      GUITexture GUITextureTemp1 = ((GUITexture)(this.GUITextureIn.Value));
-      this.result.Value = ((Boolean)GUITextureTemp1.CompareTag(((String)(this.tagIn.Value))));
+      GUITexture guiTexture = ((GUITexture)(this.GUITextureIn.Value));
+      this.result.Value = ((Boolean)guiTexture.CompareTag(((String)(this.tagIn.Value))));
       // The tag is passed through unchanged for later blocks.
       this.tagOut.Value = this.tagIn.Value;
       if (((Boolean)(this.result.Value)))

@@ -45,9 +45,9 @@ Output parameters:
 		{
 			// Unlike the other nodes, this one has no null check and uses a hard cast. A missing
 			// texture throws here, since there is no error output.
-			Texture2D pObject = (Texture2D)Texture2DIn.Value;
+			Texture2D texture2D = (Texture2D)Texture2DIn.Value;
 			// On success the texture is resized and reformatted to match the decoded image.
-			result.Value = pObject.LoadImage( (Byte[])dataIn.Value );
+			result.Value = texture2D.LoadImage( (Byte[])dataIn.Value );
 			dataOut.Value = dataIn.Value;
 			if ( (Boolean)result.Value )
 			{
