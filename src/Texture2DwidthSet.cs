@@ -35,24 +35,24 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger]
 		public void In()
 		{
-			bool result = true;
-			Texture2D Texture2DIn = this.Texture2DIn.Value as Texture2D;
-			bool pass = Texture2DIn != null;
+			bool expected = true;
+			Texture2D texture2D = this.Texture2DIn.Value as Texture2D;
+			bool hasTexture2D = texture2D != null;
 
 			// On error, Texture2DOut keeps whatever it held before; it is not cleared.
-			if(pass == false)
+			if(hasTexture2D == false)
 			{
 				errorMessage.Value = "Texture2D is NULL";
 				base.ActivateTrigger("Error");				
 			}
 			else
 			{
-				if(pass == result)
+				if(hasTexture2D == expected)
 				{
 					// widthIn must unbox to int; another boxed numeric type throws here.
-					Texture2DIn.width = (int)widthIn.Value;
+					texture2D.width = (int)widthIn.Value;
 					// Same reference as the input, so downstream blocks see the changed texture.
-					Texture2DOut.Value = Texture2DIn;
+					Texture2DOut.Value = texture2D;
 					
 					base.ActivateTrigger();
 				}
