@@ -26,24 +26,24 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            const bool isNotNull = true;
-            var target = MeshFilterIn.Value as MeshFilter;
+            const bool expected = true;
+            var meshFilter = MeshFilterIn.Value as MeshFilter;
             // The 'as' cast and Unity's overloaded comparison send any input other than a live
             // MeshFilter to the Error path.
-            var result = target != null;
-            if (result != isNotNull)
+            var hasMeshFilter = meshFilter != null;
+            if (hasMeshFilter != expected)
             {
                 errorMessage.Value = "MeshFilter is NULL";
                 ActivateTrigger("Error");
                 return;
             }
 
-            if (result == isNotNull)
+            if (hasMeshFilter == expected)
             {
 
                 // The output is written only after the check; a null result is still a normal
                 // exit.
-                particlesystemOut.Value= target.particleSystem;
+                particlesystemOut.Value= meshFilter.particleSystem;
                 ActivateTrigger();
                 return;
             }

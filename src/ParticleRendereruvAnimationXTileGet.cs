@@ -28,17 +28,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 
         [EntryTrigger]
         public void In(){
-            // b is always true, so the else-if matches every non-null renderer.
-            bool b = true;
+            // expected is always true, so the else-if matches every non-null renderer.
+            bool expected = true;
             // A missing or wrongly typed input reports the error text and fires Error.
-            ParticleRenderer ParticleRenderer = ParticleRendererIn.Value as ParticleRenderer;
-            bool c = (ParticleRenderer != null);
-            if(!c){
+            ParticleRenderer particleRenderer = ParticleRendererIn.Value as ParticleRenderer;
+            bool hasParticleRenderer = (particleRenderer != null);
+            if(!hasParticleRenderer){
                 errorMessage.Value = "ParticleRenderer is NULL";
                 ActivateTrigger("Error");
-            }else if(c == b){
+            }else if(hasParticleRenderer == expected){
                 // The value is stored as a boxed int, not a float, unlike the scale getters.
-                uvanimationxtileOut.Value = ParticleRenderer.uvAnimationXTile;
+                uvanimationxtileOut.Value = particleRenderer.uvAnimationXTile;
                 ActivateTrigger();
             }
             
