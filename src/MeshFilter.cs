@@ -40,18 +40,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{
-			// hasToLog is always true and __MeshFilterIn is true in the else branch, so the inner
+			// expected is always true and hasMeshFilter is true in the else branch, so the inner
 			// test below always passes once the instance is non-null.
-			bool hasToLog = true;
+			bool expected = true;
 			var MeshFilterInValue = MeshFilterIn.Value as MeshFilter;
-			bool __MeshFilterIn = true;
+			bool hasMeshFilter = true;
 			if( MeshFilterInValue == null ){
-				__MeshFilterIn = false;
+				hasMeshFilter = false;
 				// The message is written before Error fires, so handlers on that port can read it.
 				errorMessage.Value = "MeshFilter is NULL";;
 				ActivateTrigger("Error");
 			} else {
-				if( __MeshFilterIn == hasToLog )
+				if( hasMeshFilter == expected )
 				{
                     // A null name passes the string cast, but any other non-string value throws
                     // InvalidCastException, and then no trigger fires.
@@ -89,15 +89,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{
-			bool hasToLog = true;
+			bool expected = true;
 			var MeshFilterInValue = MeshFilterIn.Value as MeshFilter;
-			bool __MeshFilterIn = true;
+			bool hasMeshFilter = true;
 			if( MeshFilterInValue == null ){
-				__MeshFilterIn = false;
+				hasMeshFilter = false;
 				errorMessage.Value = "MeshFilter is NULL";;
 				ActivateTrigger("Error");
 			} else {
-				if( __MeshFilterIn == hasToLog )
+				if( hasMeshFilter == expected )
 				{
                     // The value is stored boxed as HideFlags, so readers must unbox it as that
                     // enum.
@@ -133,15 +133,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		[EntryTrigger()]
 		public void In()
 		{
-			bool hasToLog = true;
+			bool expected = true;
 			var MeshFilterInValue = MeshFilterIn.Value as MeshFilter;
-			bool __MeshFilterIn = true;
+			bool hasMeshFilter = true;
 			if( MeshFilterInValue == null ){
-				__MeshFilterIn = false;
+				hasMeshFilter = false;
 				errorMessage.Value = "MeshFilter is NULL";;
 				ActivateTrigger("Error");
 			} else {
-				if( __MeshFilterIn == hasToLog )
+				if( hasMeshFilter == expected )
 				{
                     // Unboxing throws when hideFlagsIn is null or holds a value of another type.
                     // In that case the flags are left unchanged and no trigger fires.
