@@ -419,17 +419,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 	
 	        [EntryTrigger]
 	        public void In() {        
-	            // b is always true, so whenever a is true the else-if branch below runs. Exactly
-	            // one exit fires on each entry.
-	            bool b = true;
+	            // expected is always true, so whenever hasMonoBehaviour is true the else-if branch below
+	            // runs. Exactly one exit fires on each entry.
+	            bool expected = true;
 	            // A wrong type or a destroyed component makes mono null and sends flow to Error.
 	            MonoBehaviour mono = MonoBehaviourIn.Value as MonoBehaviour;
-	            bool a = mono != null;
-	            if (a == false) {
+	            bool hasMonoBehaviour = mono != null;
+	            if (hasMonoBehaviour == false) {
 	                errorMessage.Value = "MonoBehaviour is NULL";
 	                ActivateTrigger("Error");
 	            } else 
-	                if (a == b) {
+	                if (hasMonoBehaviour == expected) {
 	                // This reads the GameObject the component is attached to.
 	                gameobjectOut.Value = mono.gameObject;
 	                ActivateTrigger();
@@ -459,14 +459,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 	
 	        [EntryTrigger]
 	        public void In() {        
-	            bool b = true;
+	            bool expected = true;
 	            MonoBehaviour mono = MonoBehaviourIn.Value as MonoBehaviour;
-	            bool a = mono != null;
-	            if (a == false) {
+	            bool hasMonoBehaviour = mono != null;
+	            if (hasMonoBehaviour == false) {
 	                errorMessage.Value = "MonoBehaviour is NULL";
 	                ActivateTrigger("Error");
 	            } else 
-	                if (a == b) {
+	                if (hasMonoBehaviour == expected) {
 	                // The tag belongs to the GameObject, so every component on it reports the same
 	                // value.
 	                tagOut.Value = mono.tag;
@@ -497,15 +497,15 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 	
 	        [EntryTrigger]
 	        public void In() {        
-	            // b is always true, so exactly one of the two branches runs on each entry.
-	            bool b = true;
+	            // expected is always true, so exactly one of the two branches runs on each entry.
+	            bool expected = true;
 	            MonoBehaviour mono = MonoBehaviourIn.Value as MonoBehaviour;
-	            bool a = mono != null;
-	            if (a == false) {
+	            bool hasMonoBehaviour = mono != null;
+	            if (hasMonoBehaviour == false) {
 	                errorMessage.Value = "MonoBehaviour is NULL";
 	                ActivateTrigger("Error");
 	            } else 
-	                if (a == b) {
+	                if (hasMonoBehaviour == expected) {
 	                // Unity throws when the tag is not defined in the project's tag list. In that
 	                // case MonoBehaviourOut is not written and no trigger fires.
 	                mono.tag = (string) tagIn.Value;
@@ -539,14 +539,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 	
 	        [EntryTrigger]
 	        public void In() {        
-	            bool b = true;
+	            bool expected = true;
 	            MonoBehaviour mono = MonoBehaviourIn.Value as MonoBehaviour;
-	            bool a = mono != null;
-	            if (a == false) {
+	            bool hasMonoBehaviour = mono != null;
+	            if (hasMonoBehaviour == false) {
 	                errorMessage.Value = "MonoBehaviour is NULL";
 	                ActivateTrigger("Error");
 	            } else 
-	                if (a == b) {
+	                if (hasMonoBehaviour == expected) {
 	                // A component's name is the name of its GameObject.
 	                nameOut.Value = mono.name;
 	                ActivateTrigger();
@@ -576,14 +576,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 	
 	        [EntryTrigger]
 	        public void In() {        
-	            bool b = true;
+	            bool expected = true;
 	            MonoBehaviour mono = MonoBehaviourIn.Value as MonoBehaviour;
-	            bool a = mono != null;
-	            if (a == false) {
+	            bool hasMonoBehaviour = mono != null;
+	            if (hasMonoBehaviour == false) {
 	                errorMessage.Value = "MonoBehaviour is NULL";
 	                ActivateTrigger("Error");
 	            } else 
-	                if (a == b) {
+	                if (hasMonoBehaviour == expected) {
 	                // Setting the name renames the GameObject, which changes the name seen by
 	                // every component on it.
 	                mono.name = (string) nameIn.Value;
@@ -616,14 +616,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 	
 	        [EntryTrigger]
 	        public void In() {        
-	            bool b = true;
+	            bool expected = true;
 	            MonoBehaviour mono = MonoBehaviourIn.Value as MonoBehaviour;
-	            bool a = mono != null;
-	            if (a == false) {
+	            bool hasMonoBehaviour = mono != null;
+	            if (hasMonoBehaviour == false) {
 	                errorMessage.Value = "MonoBehaviour is NULL";
 	                ActivateTrigger("Error");
 	            } else 
-	                if (a == b) {
+	                if (hasMonoBehaviour == expected) {
 	                // The value is stored as a boxed HideFlags enum.
 	                hideflagsOut.Value = mono.hideFlags;
 	                ActivateTrigger();
@@ -653,14 +653,14 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 	
 	        [EntryTrigger]
 	        public void In() {        
-	            bool b = true;
+	            bool expected = true;
 	            MonoBehaviour mono = MonoBehaviourIn.Value as MonoBehaviour;
-	            bool a = mono != null;
-	            if (a == false) {
+	            bool hasMonoBehaviour = mono != null;
+	            if (hasMonoBehaviour == false) {
 	                errorMessage.Value = "MonoBehaviour is NULL";
 	                ActivateTrigger("Error");
 	            } else 
-	                if (a == b) {
+	                if (hasMonoBehaviour == expected) {
 	                // Unboxing accepts a boxed HideFlags or a boxed Int32, since that is the
 	                // enum's underlying type. Any other type throws before the flags change.
 	                mono.hideFlags = (HideFlags) hideFlagsIn.Value;
