@@ -26,13 +26,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In()
 			{
-				const bool NOT_NULL = true;
+				const bool expected = true;
 				// "as" gives null both for a missing input and for one of another type, and both
 				// lead to the Error trigger.
-				SphereCollider AUTOUNBOX = SphereColliderIn.Value as SphereCollider;
+				SphereCollider sphereCollider = SphereColliderIn.Value as SphereCollider;
 				// The comparison uses Unity's equality because of the static type, so a destroyed
 				// collider is treated as null.
-				bool isNotNull = (AUTOUNBOX != null);
+				bool isNotNull = (sphereCollider != null);
 				if (!isNotNull)
 				{
 					// The message is set before firing Error so that connected blocks can read it.
@@ -41,11 +41,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 					// Returning here means Exit never fires in the same call as Error.
 					return;
 				}
-				if (isNotNull == NOT_NULL)
+				if (isNotNull == expected)
 				{
 					// The property is read from the live component, so the output reflects its
 					// state at the moment this block runs.
-					networkviewOut.Value = AUTOUNBOX.networkView;
+					networkviewOut.Value = sphereCollider.networkView;
 					ActivateTrigger();
 				}
 			}
@@ -69,18 +69,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In()
 			{
-				const bool NOT_NULL = true;
-				SphereCollider AUTOUNBOX = SphereColliderIn.Value as SphereCollider;
-				bool isNotNull = (AUTOUNBOX != null);
+				const bool expected = true;
+				SphereCollider sphereCollider = SphereColliderIn.Value as SphereCollider;
+				bool isNotNull = (sphereCollider != null);
 				if (!isNotNull)
 				{
 					errorMessage.Value = "SphereCollider is NULL";
 					ActivateTrigger("Error");
 					return;
 				}
-				if (isNotNull == NOT_NULL)
+				if (isNotNull == expected)
 				{
-					guitextureOut.Value = AUTOUNBOX.guiTexture;
+					guitextureOut.Value = sphereCollider.guiTexture;
 					ActivateTrigger();
 				}
 			}
@@ -104,18 +104,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In()
 			{
-				const bool NOT_NULL = true;
-				SphereCollider AUTOUNBOX = SphereColliderIn.Value as SphereCollider;
-				bool isNotNull = (AUTOUNBOX != null);
+				const bool expected = true;
+				SphereCollider sphereCollider = SphereColliderIn.Value as SphereCollider;
+				bool isNotNull = (sphereCollider != null);
 				if (!isNotNull)
 				{
 					errorMessage.Value = "SphereCollider is NULL";
 					ActivateTrigger("Error");
 					return;
 				}
-				if (isNotNull == NOT_NULL)
+				if (isNotNull == expected)
 				{
-					colliderOut.Value = AUTOUNBOX.collider;
+					colliderOut.Value = sphereCollider.collider;
 					ActivateTrigger();
 				}
 			}
@@ -139,18 +139,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In()
 			{
-				const bool NOT_NULL = true;
-				SphereCollider AUTOUNBOX = SphereColliderIn.Value as SphereCollider;
-				bool isNotNull = (AUTOUNBOX != null);
+				const bool expected = true;
+				SphereCollider sphereCollider = SphereColliderIn.Value as SphereCollider;
+				bool isNotNull = (sphereCollider != null);
 				if (!isNotNull)
 				{
 					errorMessage.Value = "SphereCollider is NULL";
 					ActivateTrigger("Error");
 					return;
 				}
-				if (isNotNull == NOT_NULL)
+				if (isNotNull == expected)
 				{
-					hingejointOut.Value = AUTOUNBOX.hingeJoint;
+					hingejointOut.Value = sphereCollider.hingeJoint;
 					ActivateTrigger();
 				}
 			}
@@ -174,18 +174,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In()
 			{
-				const bool NOT_NULL = true;
-				SphereCollider AUTOUNBOX = SphereColliderIn.Value as SphereCollider;
-				bool isNotNull = (AUTOUNBOX != null);
+				const bool expected = true;
+				SphereCollider sphereCollider = SphereColliderIn.Value as SphereCollider;
+				bool isNotNull = (sphereCollider != null);
 				if (!isNotNull)
 				{
 					errorMessage.Value = "SphereCollider is NULL";
 					ActivateTrigger("Error");
 					return;
 				}
-				if (isNotNull == NOT_NULL)
+				if (isNotNull == expected)
 				{
-					particleemitterOut.Value = AUTOUNBOX.particleEmitter;
+					particleemitterOut.Value = sphereCollider.particleEmitter;
 					ActivateTrigger();
 				}
 			}
@@ -208,18 +208,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In()
 			{
-				const bool NOT_NULL = true;
-				SphereCollider AUTOUNBOX = SphereColliderIn.Value as SphereCollider;
-				bool isNotNull = (AUTOUNBOX != null);
+				const bool expected = true;
+				SphereCollider sphereCollider = SphereColliderIn.Value as SphereCollider;
+				bool isNotNull = (sphereCollider != null);
 				if (!isNotNull)
 				{
 					errorMessage.Value = "SphereCollider is NULL";
 					ActivateTrigger("Error");
 					return;
 				}
-				if (isNotNull == NOT_NULL)
+				if (isNotNull == expected)
 				{
-					particlesystemOut.Value = AUTOUNBOX.particleSystem;
+					particlesystemOut.Value = sphereCollider.particleSystem;
 					ActivateTrigger();
 				}
 			}
@@ -243,18 +243,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In()
 			{
-				const bool NOT_NULL = true;
-				SphereCollider AUTOUNBOX = SphereColliderIn.Value as SphereCollider;
-				bool isNotNull = (AUTOUNBOX != null);
+				const bool expected = true;
+				SphereCollider sphereCollider = SphereColliderIn.Value as SphereCollider;
+				bool isNotNull = (sphereCollider != null);
 				if (!isNotNull)
 				{
 					errorMessage.Value = "SphereCollider is NULL";
 					ActivateTrigger("Error");
 					return;
 				}
-				if (isNotNull == NOT_NULL)
+				if (isNotNull == expected)
 				{
-					gameobjectOut.Value = AUTOUNBOX.gameObject;
+					gameobjectOut.Value = sphereCollider.gameObject;
 					ActivateTrigger();
 				}
 			}
@@ -278,18 +278,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In()
 			{
-				const bool NOT_NULL = true;
-				SphereCollider AUTOUNBOX = SphereColliderIn.Value as SphereCollider;
-				bool isNotNull = (AUTOUNBOX != null);
+				const bool expected = true;
+				SphereCollider sphereCollider = SphereColliderIn.Value as SphereCollider;
+				bool isNotNull = (sphereCollider != null);
 				if (!isNotNull)
 				{
 					errorMessage.Value = "SphereCollider is NULL";
 					ActivateTrigger("Error");
 					return;
 				}
-				if (isNotNull == NOT_NULL)
+				if (isNotNull == expected)
 				{
-					tagOut.Value = AUTOUNBOX.tag;
+					tagOut.Value = sphereCollider.tag;
 					ActivateTrigger();
 				}
 			}
@@ -314,24 +314,24 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In()
 			{
-				const bool NOT_NULL = true;
+				const bool expected = true;
 				// A wrong-typed input fails the "as" cast and reports the same NULL message.
-				SphereCollider AUTOUNBOX = SphereColliderIn.Value as SphereCollider;
-				bool isNotNull = (AUTOUNBOX != null);
+				SphereCollider sphereCollider = SphereColliderIn.Value as SphereCollider;
+				bool isNotNull = (sphereCollider != null);
 				if (!isNotNull)
 				{
 					errorMessage.Value = "SphereCollider is NULL";
 					ActivateTrigger("Error");
 					return;
 				}
-				if (isNotNull == NOT_NULL)
+				if (isNotNull == expected)
 				{
 					// The cast lets a null tag through as null but throws on a non-string value.
 					// Unity also rejects tags that are not defined in the project.
-					AUTOUNBOX.tag = (String) tagIn.Value;
+					sphereCollider.tag = (String) tagIn.Value;
 					// The output is the same instance that was modified, so downstream blocks see
 					// the new tag.
-					SphereColliderOut.Value = AUTOUNBOX;
+					SphereColliderOut.Value = sphereCollider;
 					ActivateTrigger();
 				}
 			}
@@ -355,18 +355,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In()
 			{
-				const bool NOT_NULL = true;
-				SphereCollider AUTOUNBOX = SphereColliderIn.Value as SphereCollider;
-				bool isNotNull = (AUTOUNBOX != null);
+				const bool expected = true;
+				SphereCollider sphereCollider = SphereColliderIn.Value as SphereCollider;
+				bool isNotNull = (sphereCollider != null);
 				if (!isNotNull)
 				{
 					errorMessage.Value = "SphereCollider is NULL";
 					ActivateTrigger("Error");
 					return;
 				}
-				if (isNotNull == NOT_NULL)
+				if (isNotNull == expected)
 				{
-					nameOut.Value = AUTOUNBOX.name;
+					nameOut.Value = sphereCollider.name;
 					ActivateTrigger();
 				}
 			}
@@ -391,23 +391,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In()
 			{
-				const bool NOT_NULL = true;
-				SphereCollider AUTOUNBOX = SphereColliderIn.Value as SphereCollider;
-				bool isNotNull = (AUTOUNBOX != null);
+				const bool expected = true;
+				SphereCollider sphereCollider = SphereColliderIn.Value as SphereCollider;
+				bool isNotNull = (sphereCollider != null);
 				if (!isNotNull)
 				{
 					errorMessage.Value = "SphereCollider is NULL";
 					ActivateTrigger("Error");
 					return;
 				}
-				if (isNotNull == NOT_NULL)
+				if (isNotNull == expected)
 				{
 					// A non-string value throws InvalidCastException, and null reaches the setter
 					// unchanged.
-					AUTOUNBOX.name = (String) nameIn.Value;
+					sphereCollider.name = (String) nameIn.Value;
 					// The same instance is passed on, so the rename is visible through both
 					// variables.
-					SphereColliderOut.Value = AUTOUNBOX;
+					SphereColliderOut.Value = sphereCollider;
 					ActivateTrigger();
 				}
 			}
@@ -431,18 +431,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In()
 			{
-				const bool NOT_NULL = true;
-				SphereCollider AUTOUNBOX = SphereColliderIn.Value as SphereCollider;
-				bool isNotNull = (AUTOUNBOX != null);
+				const bool expected = true;
+				SphereCollider sphereCollider = SphereColliderIn.Value as SphereCollider;
+				bool isNotNull = (sphereCollider != null);
 				if (!isNotNull)
 				{
 					errorMessage.Value = "SphereCollider is NULL";
 					ActivateTrigger("Error");
 					return;
 				}
-				if (isNotNull == NOT_NULL)
+				if (isNotNull == expected)
 				{
-					hideflagsOut.Value = AUTOUNBOX.hideFlags;
+					hideflagsOut.Value = sphereCollider.hideFlags;
 					ActivateTrigger();
 				}
 			}
@@ -467,23 +467,23 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			[EntryTrigger]
 			public void In()
 			{
-				const bool NOT_NULL = true;
-				SphereCollider AUTOUNBOX = SphereColliderIn.Value as SphereCollider;
-				bool isNotNull = (AUTOUNBOX != null);
+				const bool expected = true;
+				SphereCollider sphereCollider = SphereColliderIn.Value as SphereCollider;
+				bool isNotNull = (sphereCollider != null);
 				if (!isNotNull)
 				{
 					errorMessage.Value = "SphereCollider is NULL";
 					ActivateTrigger("Error");
 					return;
 				}
-				if (isNotNull == NOT_NULL)
+				if (isNotNull == expected)
 				{
 					// Unboxing to the enum throws on null, so a missing hideFlagsIn value never
 					// reaches the setter.
-					AUTOUNBOX.hideFlags = (HideFlags) hideFlagsIn.Value;
+					sphereCollider.hideFlags = (HideFlags) hideFlagsIn.Value;
 					// The same component is forwarded after the flags change, so later blocks act
 					// on the updated instance.
-					SphereColliderOut.Value = AUTOUNBOX;
+					SphereColliderOut.Value = sphereCollider;
 					ActivateTrigger();
 				}
 			}
