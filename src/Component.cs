@@ -30,26 +30,26 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In() {
-			bool ok = true;
+			bool expected = true;
 			// The "as" cast yields null both when the input is empty and when it holds a
 			// non-Component value, so both cases go to Error instead of throwing. Unity's
 			// overloaded == also treats a destroyed component as null here.
-			Component Component = ComponentIn.Value as Component;
-			// ok is the constant true, so setcheck == ok inside the else branch always holds once
-			// the null test has passed.
-			bool setcheck = Component != null;
-			if (!setcheck) {
+			Component component = ComponentIn.Value as Component;
+			// expected is the constant true, so hasComponent == expected inside the else branch
+			// always holds once the null test has passed.
+			bool hasComponent = component != null;
+			if (!hasComponent) {
 				// errorMessage is written before the trigger fires, so blocks on the Error path
 				// can read it.
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			} else {
-				if (setcheck == ok) {
+				if (hasComponent == expected) {
 					// A direct cast: a non-string value throws InvalidCastException, while a null
 					// value passes through and is assigned as null.
-					Component.name = (System.String)nameIn.Value;
+					component.name = (System.String)nameIn.Value;
 					// The output is the same instance that was modified, not a copy.
-					ComponentOut.Value = Component;
+					ComponentOut.Value = component;
 					ActivateTrigger();
 				}
 			}
@@ -75,17 +75,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In() {
-			bool ok = true;
-			Component Component = ComponentIn.Value as Component;
-			bool setcheck = Component != null;
-			if (!setcheck) {
+			bool expected = true;
+			Component component = ComponentIn.Value as Component;
+			bool hasComponent = component != null;
+			if (!hasComponent) {
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			} else {
-				if (setcheck == ok) {
+				if (hasComponent == expected) {
 					// hideFlags is an enum, so the value is boxed into the Variable. Readers need
 					// to unbox it as HideFlags.
-					hideflagsOut.Value = Component.hideFlags;
+					hideflagsOut.Value = component.hideFlags;
 					ActivateTrigger();
 				}
 			}
@@ -112,18 +112,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 
 		[EntryTrigger]
 		public void In() {
-			bool ok = true;
-			Component Component = ComponentIn.Value as Component;
-			bool setcheck = Component != null;
-			if (!setcheck) {
+			bool expected = true;
+			Component component = ComponentIn.Value as Component;
+			bool hasComponent = component != null;
+			if (!hasComponent) {
 				errorMessage.Value = "Component is NULL";
 				ActivateTrigger("Error");
 			} else {
-				if (setcheck == ok) {
+				if (hasComponent == expected) {
 					// Unboxing to HideFlags throws if the Variable is null or holds a boxed value
 					// of another type, even a plain int.
-					Component.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
-					ComponentOut.Value = Component;
+					component.hideFlags = (UnityEngine.HideFlags)hideFlagsIn.Value;
+					ComponentOut.Value = component;
 					ActivateTrigger();
 				}
 			}
@@ -136,7 +136,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
 	/// </summary>
 	[System.Obsolete]
 	[VisualLogicBlock("GetComponent","UnityEngine/Component",ParentName = "Component Do")]
-	[VisualLogicBlockDescription(@"Component.GetComponent()
+	[VisualLogicBlockDescription(@"component.GetComponent()
 
 Input parameters:
  - Component Instance (Component)
@@ -160,8 +160,8 @@ Output parameters:
 
 		[EntryTrigger]
 		public void In() {
-			Component Component = ComponentIn.Value as Component;
-			if(Component == null ) {
+			Component component = ComponentIn.Value as Component;
+			if(component == null ) {
 				errorMessage.Value = "Component Instance is NULL";
 				ActivateTrigger("Error");
 				// The early return keeps Exit from firing after Error, and leaves result and
@@ -169,7 +169,7 @@ Output parameters:
 				return;
 			}
 			// result may be null when no match exists; blocks downstream must check it themselves.
-			result.Value = Component.GetComponent((System.Type)typeIn.Value);
+			result.Value = component.GetComponent((System.Type)typeIn.Value);
 			// The input is echoed to typeOut after the call, so the pass-through value is always
 			// the one this lookup used.
 			typeOut.Value = typeIn.Value;
@@ -182,7 +182,7 @@ Output parameters:
 	/// Same lookup as the block above, but the type is given by name as a string. It shares the
 	/// display name "GetComponent" and is told apart only by its parameter list.
 	/// </summary>
-	[VisualLogicBlockDescription(@"Component.GetComponent()
+	[VisualLogicBlockDescription(@"component.GetComponent()
 
 Input parameters:
  - Component Instance (Component)
@@ -208,14 +208,14 @@ Output parameters:
 
 		[EntryTrigger]
 		public void In() {
-			Component Component = ComponentIn.Value as Component;
-			if(Component == null ) {
+			Component component = ComponentIn.Value as Component;
+			if(component == null ) {
 				errorMessage.Value = "Component Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			// A name that matches no component returns null rather than raising an error.
-			result.Value = Component.GetComponent((string)typeIn.Value);
+			result.Value = component.GetComponent((string)typeIn.Value);
 			typeOut.Value = typeIn.Value;
 			ActivateTrigger();
 		}
@@ -226,7 +226,7 @@ Output parameters:
 	/// </summary>
 	[VisualLogicBlock("GetComponentInChildren","UnityEngine/Component",ParentName = "Component Do")]
 	[System.Obsolete]
-	[VisualLogicBlockDescription(@"Component.GetComponentInChildren()
+	[VisualLogicBlockDescription(@"component.GetComponentInChildren()
 
 Input parameters:
  - Component Instance (Component)
@@ -250,13 +250,13 @@ Output parameters:
 
 		[EntryTrigger]
 		public void In() {
-			Component Component = ComponentIn.Value as Component;
-			if(Component == null ) {
+			Component component = ComponentIn.Value as Component;
+			if(component == null ) {
 				errorMessage.Value = "Component Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			result.Value = Component.GetComponentInChildren((System.Type)tIn.Value);
+			result.Value = component.GetComponentInChildren((System.Type)tIn.Value);
 			tOut.Value = tIn.Value;
 			ActivateTrigger();
 		}
@@ -269,7 +269,7 @@ Output parameters:
 	/// </summary>
 	[System.Obsolete]
 	[VisualLogicBlock("GetComponentsInChildren","UnityEngine/Component",ParentName = "Component Do")]
-	[VisualLogicBlockDescription(@"Component.GetComponentsInChildren()
+	[VisualLogicBlockDescription(@"component.GetComponentsInChildren()
 
 Input parameters:
  - Component Instance (Component)
@@ -293,13 +293,13 @@ Output parameters:
 
 		[EntryTrigger]
 		public void In() {
-			Component Component = ComponentIn.Value as Component;
-			if(Component == null ) {
+			Component component = ComponentIn.Value as Component;
+			if(component == null ) {
 				errorMessage.Value = "Component Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			result.Value = Component.GetComponentsInChildren((System.Type)tIn.Value);
+			result.Value = component.GetComponentsInChildren((System.Type)tIn.Value);
 			tOut.Value = tIn.Value;
 			ActivateTrigger();
 		}
@@ -312,7 +312,7 @@ Output parameters:
 	/// </summary>
 	[System.Obsolete]
 	[VisualLogicBlock("GetComponentsInChildren","UnityEngine/Component",ParentName = "Component Do")]
-	[VisualLogicBlockDescription(@"Component.GetComponentsInChildren()
+	[VisualLogicBlockDescription(@"component.GetComponentsInChildren()
 
 Input parameters:
  - Component Instance (Component)
@@ -340,15 +340,15 @@ Output parameters:
 
 		[EntryTrigger]
 		public void In() {
-			Component Component = ComponentIn.Value as Component;
-			if(Component == null ) {
+			Component component = ComponentIn.Value as Component;
+			if(component == null ) {
 				errorMessage.Value = "Component Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			// Unboxing includeInactiveIn to bool throws if the Variable is null, so the input must
 			// be connected or given a default value.
-			result.Value = Component.GetComponentsInChildren((System.Type)tIn.Value, (System.Boolean)includeInactiveIn.Value);
+			result.Value = component.GetComponentsInChildren((System.Type)tIn.Value, (System.Boolean)includeInactiveIn.Value);
 			tOut.Value = tIn.Value;
 			// The flag is echoed along with t so later blocks can reuse both without new wiring.
 			includeInactiveOut.Value = includeInactiveIn.Value;
@@ -361,7 +361,7 @@ Output parameters:
 	/// Returns every component of the given type on this GameObject only, without searching
 	/// children.
 	/// </summary>
-	[VisualLogicBlockDescription(@"Component.GetComponents()
+	[VisualLogicBlockDescription(@"component.GetComponents()
 
 Input parameters:
  - Component Instance (Component)
@@ -387,13 +387,13 @@ Output parameters:
 
 		[EntryTrigger]
 		public void In() {
-			Component Component = ComponentIn.Value as Component;
-			if(Component == null ) {
+			Component component = ComponentIn.Value as Component;
+			if(component == null ) {
 				errorMessage.Value = "Component Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			result.Value = Component.GetComponents((System.Type)typeIn.Value);
+			result.Value = component.GetComponents((System.Type)typeIn.Value);
 			typeOut.Value = typeIn.Value;
 			ActivateTrigger();
 		}
@@ -404,7 +404,7 @@ Output parameters:
 	/// Branches on the tag. The outputs are TRUE and FALSE, and there is no Error trigger.
 	/// </summary>
 	[VisualLogicBlock("CompareTag","UnityEngine/Component",ParentName = "Component Do")]
-	[VisualLogicBlockDescription(@"Component.CompareTag()
+	[VisualLogicBlockDescription(@"component.CompareTag()
 
 Input parameters:
  - Component Instance (Component)
@@ -431,9 +431,9 @@ Output parameters:
 		public void In() {
 			// A direct cast: a non-Component value throws InvalidCastException here instead of
 			// taking a branch.
-			Component Component = (Component) ComponentIn.Value;
+			Component component = (Component) ComponentIn.Value;
 			// result is stored before branching so that both branches can read the Boolean.
-			result.Value = Component.CompareTag((System.String)tagIn.Value);
+			result.Value = component.CompareTag((System.String)tagIn.Value);
 			tagOut.Value = tagIn.Value;
 			// Reads the value back from result rather than from a local, so it unboxes what was
 			// just stored.
@@ -452,7 +452,7 @@ Output parameters:
 	/// hierarchy. With RequireReceiver, Unity logs an error when no receiver exists.
 	/// </summary>
 	[VisualLogicBlock("SendMessageUpwards","UnityEngine/Component",ParentName = "Component Do")]
-	[VisualLogicBlockDescription(@"Component.SendMessageUpwards()
+	[VisualLogicBlockDescription(@"component.SendMessageUpwards()
 
 Input parameters:
  - Component Instance (Component)
@@ -484,21 +484,21 @@ Output parameters:
 
 		[EntryTrigger]
 		public void In() {
-			Component Component = ComponentIn.Value as Component;
-			if(Component == null ) {
+			Component component = ComponentIn.Value as Component;
+			if(component == null ) {
 				errorMessage.Value = "Component Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			// value is passed as object with no cast, so any type, or null, reaches the receiver
 			// unchanged.
-			Component.SendMessageUpwards((System.String)methodNameIn.Value, valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+			component.SendMessageUpwards((System.String)methodNameIn.Value, valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 			optionsOut.Value = optionsIn.Value;
 			// result carries the sender component forward, because the message call returns
 			// nothing.
-			result.Value = Component;
+			result.Value = component;
 			ActivateTrigger();
 		}
 	}
@@ -508,7 +508,7 @@ Output parameters:
 	/// SendMessageUpwards overload without options, so Unity's default options for this overload
 	/// apply.
 	/// </summary>
-	[VisualLogicBlockDescription(@"Component.SendMessageUpwards()
+	[VisualLogicBlockDescription(@"component.SendMessageUpwards()
 
 Input parameters:
  - Component Instance (Component)
@@ -537,16 +537,16 @@ Output parameters:
 
 		[EntryTrigger]
 		public void In() {
-			Component Component = ComponentIn.Value as Component;
-			if(Component == null ) {
+			Component component = ComponentIn.Value as Component;
+			if(component == null ) {
 				errorMessage.Value = "Component Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			Component.SendMessageUpwards((System.String)methodNameIn.Value, valueIn.Value);
+			component.SendMessageUpwards((System.String)methodNameIn.Value, valueIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
-			result.Value = Component;
+			result.Value = component;
 			ActivateTrigger();
 		}
 	}
@@ -556,7 +556,7 @@ Output parameters:
 	/// SendMessageUpwards overload with only the method name, so the receiver gets no argument.
 	/// </summary>
 	[VisualLogicBlock("SendMessageUpwards","UnityEngine/Component",ParentName = "Component Do")]
-	[VisualLogicBlockDescription(@"Component.SendMessageUpwards()
+	[VisualLogicBlockDescription(@"component.SendMessageUpwards()
 
 Input parameters:
  - Component Instance (Component)
@@ -580,15 +580,15 @@ Output parameters:
 
 		[EntryTrigger]
 		public void In() {
-			Component Component = ComponentIn.Value as Component;
-			if(Component == null ) {
+			Component component = ComponentIn.Value as Component;
+			if(component == null ) {
 				errorMessage.Value = "Component Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			Component.SendMessageUpwards((System.String)methodNameIn.Value);
+			component.SendMessageUpwards((System.String)methodNameIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
-			result.Value = Component;
+			result.Value = component;
 			ActivateTrigger();
 		}
 	}
@@ -598,7 +598,7 @@ Output parameters:
 	/// SendMessageUpwards overload with options but no value.
 	/// </summary>
 	[VisualLogicBlock("SendMessageUpwards","UnityEngine/Component",ParentName = "Component Do")]
-	[VisualLogicBlockDescription(@"Component.SendMessageUpwards()
+	[VisualLogicBlockDescription(@"component.SendMessageUpwards()
 
 Input parameters:
  - Component Instance (Component)
@@ -626,18 +626,18 @@ Output parameters:
 
 		[EntryTrigger]
 		public void In() {
-			Component Component = ComponentIn.Value as Component;
-			if(Component == null ) {
+			Component component = ComponentIn.Value as Component;
+			if(component == null ) {
 				errorMessage.Value = "Component Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			// Unboxing optionsIn throws if the Variable is null or is not a boxed
 			// SendMessageOptions.
-			Component.SendMessageUpwards((System.String)methodNameIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+			component.SendMessageUpwards((System.String)methodNameIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			optionsOut.Value = optionsIn.Value;
-			result.Value = Component;
+			result.Value = component;
 			ActivateTrigger();
 		}
 	}
@@ -647,7 +647,7 @@ Output parameters:
 	/// GameObject, not on its parents.
 	/// </summary>
 	[VisualLogicBlock("SendMessage","UnityEngine/Component",ParentName = "Component Do")]
-	[VisualLogicBlockDescription(@"Component.SendMessage()
+	[VisualLogicBlockDescription(@"component.SendMessage()
 
 Input parameters:
  - Component Instance (Component)
@@ -679,19 +679,19 @@ Output parameters:
 
 		[EntryTrigger]
 		public void In() {
-			Component Component = ComponentIn.Value as Component;
-			if(Component == null ) {
+			Component component = ComponentIn.Value as Component;
+			if(component == null ) {
 				errorMessage.Value = "Component Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
 			// The call runs to completion before the pass-through outputs are written, so any
 			// state the receivers change can already be seen downstream.
-			Component.SendMessage((System.String)methodNameIn.Value, valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+			component.SendMessage((System.String)methodNameIn.Value, valueIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
 			optionsOut.Value = optionsIn.Value;
-			result.Value = Component;
+			result.Value = component;
 			ActivateTrigger();
 		}
 	}
@@ -700,7 +700,7 @@ Output parameters:
 	/// <summary>
 	/// SendMessage overload without options.
 	/// </summary>
-	[VisualLogicBlockDescription(@"Component.SendMessage()
+	[VisualLogicBlockDescription(@"component.SendMessage()
 
 Input parameters:
  - Component Instance (Component)
@@ -729,16 +729,16 @@ Output parameters:
 
 		[EntryTrigger]
 		public void In() {
-			Component Component = ComponentIn.Value as Component;
-			if(Component == null ) {
+			Component component = ComponentIn.Value as Component;
+			if(component == null ) {
 				errorMessage.Value = "Component Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			Component.SendMessage((System.String)methodNameIn.Value, valueIn.Value);
+			component.SendMessage((System.String)methodNameIn.Value, valueIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			valueOut.Value = valueIn.Value;
-			result.Value = Component;
+			result.Value = component;
 			ActivateTrigger();
 		}
 	}
@@ -747,7 +747,7 @@ Output parameters:
 	/// <summary>
 	/// SendMessage overload with only the method name.
 	/// </summary>
-	[VisualLogicBlockDescription(@"Component.SendMessage()
+	[VisualLogicBlockDescription(@"component.SendMessage()
 
 Input parameters:
  - Component Instance (Component)
@@ -772,15 +772,15 @@ Output parameters:
 
 		[EntryTrigger]
 		public void In() {
-			Component Component = ComponentIn.Value as Component;
-			if(Component == null ) {
+			Component component = ComponentIn.Value as Component;
+			if(component == null ) {
 				errorMessage.Value = "Component Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			Component.SendMessage((System.String)methodNameIn.Value);
+			component.SendMessage((System.String)methodNameIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
-			result.Value = Component;
+			result.Value = component;
 			ActivateTrigger();
 		}
 	}
@@ -791,7 +791,7 @@ Output parameters:
 	/// </summary>
 	[System.Obsolete]
 	[VisualLogicBlock("SendMessage","UnityEngine/Component",ParentName = "Component Do")]
-	[VisualLogicBlockDescription(@"Component.SendMessage()
+	[VisualLogicBlockDescription(@"component.SendMessage()
 
 Input parameters:
  - Component Instance (Component)
@@ -818,16 +818,16 @@ Output parameters:
 
 		[EntryTrigger]
 		public void In() {
-			Component Component = ComponentIn.Value as Component;
-			if(Component == null ) {
+			Component component = ComponentIn.Value as Component;
+			if(component == null ) {
 				errorMessage.Value = "Component Instance is NULL";
 				ActivateTrigger("Error");
 				return;
 			}
-			Component.SendMessage((System.String)methodNameIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
+			component.SendMessage((System.String)methodNameIn.Value, (UnityEngine.SendMessageOptions)optionsIn.Value);
 			methodNameOut.Value = methodNameIn.Value;
 			optionsOut.Value = optionsIn.Value;
-			result.Value = Component;
+			result.Value = component;
 			ActivateTrigger();
 		}
 	}
