@@ -35,11 +35,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.ParticleSystem ParticleSystemIn = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
+            UnityEngine.ParticleSystem particleSystem = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
             // The "as" cast above turns both a missing value and a value of some other type into
             // null, so both go to Error instead of throwing. Because this is a UnityEngine.Object,
             // the overloaded == also treats a destroyed particle system as null.
-            if (ParticleSystemIn == null)
+            if (particleSystem == null)
             {
                 // The message text is the same in every block of this file, so graphs can match on
                 // it.
@@ -51,7 +51,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // input is cast, not checked, so a value that is not a System.Type throws
             // InvalidCastException. The returned array may be empty when nothing of that type is
             // attached, and that still goes to Exit.
-            result.Value = (UnityEngine.Component[])((UnityEngine.Component)ParticleSystemIn).GetComponents(((System.Type)typeIn.Value));
+            result.Value = (UnityEngine.Component[])((UnityEngine.Component)particleSystem).GetComponents(((System.Type)typeIn.Value));
             // The type is passed through unchanged so later nodes can reuse it without wiring the
             // original input again; it is written after the lookup, so a throw above leaves it
             // untouched.
@@ -102,8 +102,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             // This block uses a direct cast, not "as", so a value of another type throws
             // InvalidCastException here rather than producing an error message. The errorMessage
             // variable is never written by this block.
-            UnityEngine.ParticleSystem ParticleSystemIn = (UnityEngine.ParticleSystem)this.ParticleSystemIn.Value;
-            result.Value = (System.Boolean)((UnityEngine.Component)ParticleSystemIn).CompareTag(((System.String)tagIn.Value));
+            UnityEngine.ParticleSystem particleSystem = (UnityEngine.ParticleSystem)this.ParticleSystemIn.Value;
+            result.Value = (System.Boolean)((UnityEngine.Component)particleSystem).CompareTag(((System.String)tagIn.Value));
             tagOut.Value = tagIn.Value;
             // The parameterless ActivateTrigger is the TRUE path here, TRUE being the first output
             // registered in OnInitializeDefaultData; any other outcome goes to FALSE. Keep these
@@ -165,8 +165,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.ParticleSystem ParticleSystemIn = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
-            if (ParticleSystemIn == null)
+            UnityEngine.ParticleSystem particleSystem = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
+            if (particleSystem == null)
             {
                 // On the Error path none of the pass-through outputs or result are written, so
                 // they keep whatever they held before.
@@ -174,13 +174,13 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
                 this.ActivateTrigger("Error");
                 return;
             }
-            ((UnityEngine.Component)ParticleSystemIn).SendMessageUpwards(((System.String)methodNameIn.Value), ((System.Object)valueIn.Value), ((UnityEngine.SendMessageOptions)optionsIn.Value));
+            ((UnityEngine.Component)particleSystem).SendMessageUpwards(((System.String)methodNameIn.Value), ((System.Object)valueIn.Value), ((UnityEngine.SendMessageOptions)optionsIn.Value));
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;
             optionsOut.Value = optionsIn.Value;
             // The instance itself is returned in result so further blocks can chain on the same
             // particle system without a second connection.
-            result.Value = ParticleSystemIn;
+            result.Value = particleSystem;
             this.ActivateTrigger();
         }
 
@@ -227,19 +227,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.ParticleSystem ParticleSystemIn = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
-            if (ParticleSystemIn == null)
+            UnityEngine.ParticleSystem particleSystem = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
+            if (particleSystem == null)
             {
                 errorMessage.Value = (object)"ParticleSystem Instance is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
-            ((UnityEngine.Component)ParticleSystemIn).SendMessageUpwards(((System.String)methodNameIn.Value), ((System.Object)valueIn.Value));
+            ((UnityEngine.Component)particleSystem).SendMessageUpwards(((System.String)methodNameIn.Value), ((System.Object)valueIn.Value));
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;
             // Result carries the instance onward for chaining, the same as in the other message
             // blocks.
-            result.Value = ParticleSystemIn;
+            result.Value = particleSystem;
             this.ActivateTrigger();
         }
 
@@ -282,18 +282,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.ParticleSystem ParticleSystemIn = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
-            if (ParticleSystemIn == null)
+            UnityEngine.ParticleSystem particleSystem = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
+            if (particleSystem == null)
             {
                 errorMessage.Value = (object)"ParticleSystem Instance is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
-            ((UnityEngine.Component)ParticleSystemIn).SendMessageUpwards(((System.String)methodNameIn.Value));
+            ((UnityEngine.Component)particleSystem).SendMessageUpwards(((System.String)methodNameIn.Value));
             methodNameOut.Value = methodNameIn.Value;
             // Result holds the same particle system that came in, so a chain of message blocks can
             // share one source.
-            result.Value = ParticleSystemIn;
+            result.Value = particleSystem;
             this.ActivateTrigger();
         }
 
@@ -340,18 +340,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.ParticleSystem ParticleSystemIn = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
-            if (ParticleSystemIn == null)
+            UnityEngine.ParticleSystem particleSystem = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
+            if (particleSystem == null)
             {
                 errorMessage.Value = (object)"ParticleSystem Instance is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
-            ((UnityEngine.Component)ParticleSystemIn).SendMessageUpwards(((System.String)methodNameIn.Value), ((UnityEngine.SendMessageOptions)optionsIn.Value));
+            ((UnityEngine.Component)particleSystem).SendMessageUpwards(((System.String)methodNameIn.Value), ((UnityEngine.SendMessageOptions)optionsIn.Value));
             methodNameOut.Value = methodNameIn.Value;
             optionsOut.Value = optionsIn.Value;
             // Result is the input instance; the call returns nothing of its own.
-            result.Value = ParticleSystemIn;
+            result.Value = particleSystem;
             this.ActivateTrigger();
         }
 
@@ -401,19 +401,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.ParticleSystem ParticleSystemIn = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
-            if (ParticleSystemIn == null)
+            UnityEngine.ParticleSystem particleSystem = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
+            if (particleSystem == null)
             {
                 errorMessage.Value = (object)"ParticleSystem Instance is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
-            ((UnityEngine.Component)ParticleSystemIn).SendMessage(((System.String)methodNameIn.Value), ((System.Object)valueIn.Value), ((UnityEngine.SendMessageOptions)optionsIn.Value));
+            ((UnityEngine.Component)particleSystem).SendMessage(((System.String)methodNameIn.Value), ((System.Object)valueIn.Value), ((UnityEngine.SendMessageOptions)optionsIn.Value));
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;
             optionsOut.Value = optionsIn.Value;
             // The instance is echoed in result for chaining, since SendMessage returns void.
-            result.Value = ParticleSystemIn;
+            result.Value = particleSystem;
             this.ActivateTrigger();
         }
 
@@ -459,18 +459,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.ParticleSystem ParticleSystemIn = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
-            if (ParticleSystemIn == null)
+            UnityEngine.ParticleSystem particleSystem = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
+            if (particleSystem == null)
             {
                 errorMessage.Value = (object)"ParticleSystem Instance is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
-            ((UnityEngine.Component)ParticleSystemIn).SendMessage(((System.String)methodNameIn.Value), ((System.Object)valueIn.Value));
+            ((UnityEngine.Component)particleSystem).SendMessage(((System.String)methodNameIn.Value), ((System.Object)valueIn.Value));
             methodNameOut.Value = methodNameIn.Value;
             valueOut.Value = valueIn.Value;
             // Result holds the input instance for the next block in the chain.
-            result.Value = ParticleSystemIn;
+            result.Value = particleSystem;
             this.ActivateTrigger();
         }
 
@@ -512,17 +512,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.ParticleSystem ParticleSystemIn = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
-            if (ParticleSystemIn == null)
+            UnityEngine.ParticleSystem particleSystem = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
+            if (particleSystem == null)
             {
                 errorMessage.Value = (object)"ParticleSystem Instance is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
-            ((UnityEngine.Component)ParticleSystemIn).SendMessage(((System.String)methodNameIn.Value));
+            ((UnityEngine.Component)particleSystem).SendMessage(((System.String)methodNameIn.Value));
             methodNameOut.Value = methodNameIn.Value;
             // Result repeats the input instance so later blocks can continue from it.
-            result.Value = ParticleSystemIn;
+            result.Value = particleSystem;
             this.ActivateTrigger();
         }
 
@@ -568,18 +568,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.ParticleSystem ParticleSystemIn = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
-            if (ParticleSystemIn == null)
+            UnityEngine.ParticleSystem particleSystem = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
+            if (particleSystem == null)
             {
                 errorMessage.Value = (object)"ParticleSystem Instance is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
-            ((UnityEngine.Component)ParticleSystemIn).SendMessage(((System.String)methodNameIn.Value), ((UnityEngine.SendMessageOptions)optionsIn.Value));
+            ((UnityEngine.Component)particleSystem).SendMessage(((System.String)methodNameIn.Value), ((UnityEngine.SendMessageOptions)optionsIn.Value));
             methodNameOut.Value = methodNameIn.Value;
             optionsOut.Value = optionsIn.Value;
             // Result passes the instance on, as the other overloads do.
-            result.Value = ParticleSystemIn;
+            result.Value = particleSystem;
             this.ActivateTrigger();
         }
 
@@ -629,19 +629,19 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.ParticleSystem ParticleSystemIn = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
-            if (ParticleSystemIn == null)
+            UnityEngine.ParticleSystem particleSystem = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
+            if (particleSystem == null)
             {
                 errorMessage.Value = (object)"ParticleSystem Instance is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
-            ((UnityEngine.Component)ParticleSystemIn).BroadcastMessage(((System.String)methodNameIn.Value), ((System.Object)parameterIn.Value), ((UnityEngine.SendMessageOptions)optionsIn.Value));
+            ((UnityEngine.Component)particleSystem).BroadcastMessage(((System.String)methodNameIn.Value), ((System.Object)parameterIn.Value), ((UnityEngine.SendMessageOptions)optionsIn.Value));
             methodNameOut.Value = methodNameIn.Value;
             parameterOut.Value = parameterIn.Value;
             optionsOut.Value = optionsIn.Value;
             // Result echoes the instance; BroadcastMessage itself returns nothing.
-            result.Value = ParticleSystemIn;
+            result.Value = particleSystem;
             this.ActivateTrigger();
         }
 
@@ -687,18 +687,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.ParticleSystem ParticleSystemIn = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
-            if (ParticleSystemIn == null)
+            UnityEngine.ParticleSystem particleSystem = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
+            if (particleSystem == null)
             {
                 errorMessage.Value = (object)"ParticleSystem Instance is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
-            ((UnityEngine.Component)ParticleSystemIn).BroadcastMessage(((System.String)methodNameIn.Value), ((System.Object)parameterIn.Value));
+            ((UnityEngine.Component)particleSystem).BroadcastMessage(((System.String)methodNameIn.Value), ((System.Object)parameterIn.Value));
             methodNameOut.Value = methodNameIn.Value;
             parameterOut.Value = parameterIn.Value;
             // The instance goes out in result for chaining.
-            result.Value = ParticleSystemIn;
+            result.Value = particleSystem;
             this.ActivateTrigger();
         }
 
@@ -740,17 +740,17 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.ParticleSystem ParticleSystemIn = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
-            if (ParticleSystemIn == null)
+            UnityEngine.ParticleSystem particleSystem = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
+            if (particleSystem == null)
             {
                 errorMessage.Value = (object)"ParticleSystem Instance is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
-            ((UnityEngine.Component)ParticleSystemIn).BroadcastMessage(((System.String)methodNameIn.Value));
+            ((UnityEngine.Component)particleSystem).BroadcastMessage(((System.String)methodNameIn.Value));
             methodNameOut.Value = methodNameIn.Value;
             // Result carries the same instance forward.
-            result.Value = ParticleSystemIn;
+            result.Value = particleSystem;
             this.ActivateTrigger();
         }
 
@@ -796,18 +796,18 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.ParticleSystem ParticleSystemIn = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
-            if (ParticleSystemIn == null)
+            UnityEngine.ParticleSystem particleSystem = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
+            if (particleSystem == null)
             {
                 errorMessage.Value = (object)"ParticleSystem Instance is NULL";
                 this.ActivateTrigger("Error");
                 return;
             }
-            ((UnityEngine.Component)ParticleSystemIn).BroadcastMessage(((System.String)methodNameIn.Value), ((UnityEngine.SendMessageOptions)optionsIn.Value));
+            ((UnityEngine.Component)particleSystem).BroadcastMessage(((System.String)methodNameIn.Value), ((UnityEngine.SendMessageOptions)optionsIn.Value));
             methodNameOut.Value = methodNameIn.Value;
             optionsOut.Value = optionsIn.Value;
             // Result passes the instance to the next block.
-            result.Value = ParticleSystemIn;
+            result.Value = particleSystem;
             this.ActivateTrigger();
         }
 
@@ -846,8 +846,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.ParticleSystem ParticleSystemIn = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
-            if (ParticleSystemIn == null)
+            UnityEngine.ParticleSystem particleSystem = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
+            if (particleSystem == null)
             {
                 // On the Error path result is left unchanged and may still hold an earlier ID.
                 errorMessage.Value = (object)"ParticleSystem Instance is NULL";
@@ -856,7 +856,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
             }
             // Instance IDs are unique among the loaded objects of a session, but they are not
             // stable across sessions, so they are not meant for saving.
-            result.Value = (System.Int32)((UnityEngine.Object)ParticleSystemIn).GetInstanceID();
+            result.Value = (System.Int32)((UnityEngine.Object)particleSystem).GetInstanceID();
             this.ActivateTrigger();
         }
 
