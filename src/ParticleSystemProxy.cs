@@ -35,7 +35,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.ParticleSystem particleSystem = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
+            UnityEngine.ParticleSystem particleSystem = this.ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             // The "as" cast above turns both a missing value and a value of some other type into
             // null, so both go to Error instead of throwing. Because this is a UnityEngine.Object,
             // the overloaded == also treats a destroyed particle system as null.
@@ -165,7 +165,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.ParticleSystem particleSystem = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
+            UnityEngine.ParticleSystem particleSystem = this.ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             if (particleSystem == null)
             {
                 // On the Error path none of the pass-through outputs or result are written, so
@@ -227,7 +227,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.ParticleSystem particleSystem = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
+            UnityEngine.ParticleSystem particleSystem = this.ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             if (particleSystem == null)
             {
                 errorMessage.Value = (object)"ParticleSystem Instance is NULL";
@@ -282,7 +282,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.ParticleSystem particleSystem = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
+            UnityEngine.ParticleSystem particleSystem = this.ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             if (particleSystem == null)
             {
                 errorMessage.Value = (object)"ParticleSystem Instance is NULL";
@@ -340,7 +340,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.ParticleSystem particleSystem = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
+            UnityEngine.ParticleSystem particleSystem = this.ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             if (particleSystem == null)
             {
                 errorMessage.Value = (object)"ParticleSystem Instance is NULL";
@@ -401,7 +401,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.ParticleSystem particleSystem = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
+            UnityEngine.ParticleSystem particleSystem = this.ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             if (particleSystem == null)
             {
                 errorMessage.Value = (object)"ParticleSystem Instance is NULL";
@@ -459,7 +459,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.ParticleSystem particleSystem = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
+            UnityEngine.ParticleSystem particleSystem = this.ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             if (particleSystem == null)
             {
                 errorMessage.Value = (object)"ParticleSystem Instance is NULL";
@@ -512,7 +512,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.ParticleSystem particleSystem = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
+            UnityEngine.ParticleSystem particleSystem = this.ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             if (particleSystem == null)
             {
                 errorMessage.Value = (object)"ParticleSystem Instance is NULL";
@@ -568,7 +568,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.ParticleSystem particleSystem = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
+            UnityEngine.ParticleSystem particleSystem = this.ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             if (particleSystem == null)
             {
                 errorMessage.Value = (object)"ParticleSystem Instance is NULL";
@@ -629,7 +629,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.ParticleSystem particleSystem = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
+            UnityEngine.ParticleSystem particleSystem = this.ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             if (particleSystem == null)
             {
                 errorMessage.Value = (object)"ParticleSystem Instance is NULL";
@@ -687,7 +687,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.ParticleSystem particleSystem = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
+            UnityEngine.ParticleSystem particleSystem = this.ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             if (particleSystem == null)
             {
                 errorMessage.Value = (object)"ParticleSystem Instance is NULL";
@@ -740,7 +740,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.ParticleSystem particleSystem = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
+            UnityEngine.ParticleSystem particleSystem = this.ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             if (particleSystem == null)
             {
                 errorMessage.Value = (object)"ParticleSystem Instance is NULL";
@@ -796,7 +796,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.ParticleSystem particleSystem = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
+            UnityEngine.ParticleSystem particleSystem = this.ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             if (particleSystem == null)
             {
                 errorMessage.Value = (object)"ParticleSystem Instance is NULL";
@@ -846,7 +846,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
         [EntryTrigger]
         public void In()
         {
-            UnityEngine.ParticleSystem particleSystem = (UnityEngine.ParticleSystem)(this.ParticleSystemIn.Value as UnityEngine.ParticleSystem);
+            UnityEngine.ParticleSystem particleSystem = this.ParticleSystemIn.Value as UnityEngine.ParticleSystem;
             if (particleSystem == null)
             {
                 // On the Error path result is left unchanged and may still hold an earlier ID.
