@@ -741,20 +741,20 @@ public class ColliderenabledGet : LogicBlock {
     {
         // This is always true, so the else-if below reduces to "instance is not null". With a
         // valid collider the enabled read always runs.
-        var outputValue = Convert.ToBoolean(true);
+        var expected = Convert.ToBoolean(true);
         
         // "as" yields null for an empty input or any non-Collider value, so both take the Error
         // exit rather than throwing.
         UnityEngine.Collider instance = ColliderIn.Value as UnityEngine.Collider;
         // UnityEngine.Object overloads ==, so a destroyed collider also compares equal to null and
         // is routed to Error.
-        bool boolIsValidVariable = instance != null;
-        if (!boolIsValidVariable)
+        bool hasCollider = instance != null;
+        if (!hasCollider)
         {
             errorMessage.Value = "Collider is NULL";
             ActivateTrigger("Error");
         }
-        else if (boolIsValidVariable == Convert.ToBoolean(outputValue))
+        else if (hasCollider == Convert.ToBoolean(expected))
         {
             // The enabled flag is read at the moment of entry. It is not tracked afterwards.
             enabledOut.Value = instance.enabled;
