@@ -754,7 +754,7 @@ public class ColliderenabledGet : LogicBlock {
             errorMessage.Value = "Collider is NULL";
             ActivateTrigger("Error");
         }
-        else if (hasCollider == Convert.ToBoolean(expected))
+        else if (hasCollider == expected)
         {
             // The enabled flag is read at the moment of entry. It is not tracked afterwards.
             enabledOut.Value = instance.enabled;
