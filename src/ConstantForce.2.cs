@@ -124,7 +124,7 @@ Output parameters:
 			result.Value = instance.CompareTag((string)tagIn.Value);
 			// The tag is echoed before any trigger fires, so blocks on either branch can read it.
 			tagOut.Value = tagIn.Value;
-			// The value is unboxed from the Variable; line 92 always stores a bool here.
+			// The value is unboxed from the Variable; the CompareTag call above always stores a bool.
 			if((bool)result.Value)
 			{
 				ActivateTrigger();
