@@ -35,15 +35,15 @@ Output parameters:
     [EntryTrigger]
     public void In() {
       // A missing input or one of another type becomes null and is reported on Error.
-      GUITexture GUITextureTemp1 = this.GUITextureIn.Value as GUITexture;
-      if (GUITextureTemp1 == null) {
+      GUITexture guiTexture = this.GUITextureIn.Value as GUITexture;
+      if (guiTexture == null) {
         this.errorMessage.Value = ((String)("GUITexture Instance is NULL"));
         this.ActivateTrigger("Error");
         return;
       }
       // typeIn must be a string; a name with no match gives a null result that still goes out
       // normally.
-      this.result.Value = ((Component)GUITextureTemp1.GetComponent(((String)(this.typeIn.Value))));
+      this.result.Value = ((Component)guiTexture.GetComponent(((String)(this.typeIn.Value))));
       // The name is passed through unchanged for later blocks.
       this.typeOut.Value = this.typeIn.Value;
       this.ActivateTrigger();

@@ -35,14 +35,14 @@ Output parameters:
     [EntryTrigger]
     public void In() {
       // A missing input or one of another type becomes null and is reported on Error.
-      GUITexture GUITextureTemp1 = this.GUITextureIn.Value as GUITexture;
-      if (GUITextureTemp1 == null) {
+      GUITexture guiTexture = this.GUITextureIn.Value as GUITexture;
+      if (guiTexture == null) {
         this.errorMessage.Value = ((String)("GUITexture Instance is NULL"));
         this.ActivateTrigger("Error");
         return;
       }
       // A result of null is not treated as an error and still goes out on the normal exit.
-      this.result.Value = ((Component)GUITextureTemp1.GetComponentInChildren(((Type)(this.tIn.Value))));
+      this.result.Value = ((Component)guiTexture.GetComponentInChildren(((Type)(this.tIn.Value))));
       // The type is passed through unchanged for later blocks.
       this.tOut.Value = this.tIn.Value;
       this.ActivateTrigger();

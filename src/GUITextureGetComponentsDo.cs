@@ -35,15 +35,15 @@ Output parameters:
     [EntryTrigger]
     public void In() {
       // A missing input or one of another type becomes null and is reported on Error.
-      GUITexture GUITextureTemp1 = this.GUITextureIn.Value as GUITexture;
-      if (GUITextureTemp1 == null) {
+      GUITexture guiTexture = this.GUITextureIn.Value as GUITexture;
+      if (guiTexture == null) {
         this.errorMessage.Value = ((String)("GUITexture Instance is NULL"));
         this.ActivateTrigger("Error");
         return;
       }
       // The Type is cast directly, so a value of another kind throws here rather than reaching
       // Error.
-      this.result.Value = ((Component[])GUITextureTemp1.GetComponents(((Type)(this.typeIn.Value))));
+      this.result.Value = ((Component[])guiTexture.GetComponents(((Type)(this.typeIn.Value))));
       // The type is passed through unchanged for later blocks.
       this.typeOut.Value = this.typeIn.Value;
       this.ActivateTrigger();

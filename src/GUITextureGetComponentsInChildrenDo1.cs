@@ -39,15 +39,15 @@ Output parameters:
     [EntryTrigger]
     public void In() {
       // A missing input or one of another type becomes null and is reported on Error.
-      GUITexture GUITextureTemp1 = this.GUITextureIn.Value as GUITexture;
-      if (GUITextureTemp1 == null) {
+      GUITexture guiTexture = this.GUITextureIn.Value as GUITexture;
+      if (guiTexture == null) {
         this.errorMessage.Value = ((String)("GUITexture Instance is NULL"));
         this.ActivateTrigger("Error");
         return;
       }
       // includeInactiveIn is unboxed as Boolean, so it must hold a real bool; null or another type
       // throws here.
-      this.result.Value = ((Component[])GUITextureTemp1.GetComponentsInChildren(((Type)(this.tIn.Value)), ((Boolean)(this.includeInactiveIn.Value))));
+      this.result.Value = ((Component[])guiTexture.GetComponentsInChildren(((Type)(this.tIn.Value)), ((Boolean)(this.includeInactiveIn.Value))));
       // Both inputs are passed through unchanged so the chain can reuse them.
       this.tOut.Value = this.tIn.Value;
       this.includeInactiveOut.Value = this.includeInactiveIn.Value;

@@ -34,14 +34,14 @@ Output parameters:
     [EntryTrigger]
     public void In() {
       // A missing input or one of another type becomes null here and is reported on Error.
-      GUITexture GUITextureTemp1 = this.GUITextureIn.Value as GUITexture;
-      if (GUITextureTemp1 == null) {
+      GUITexture guiTexture = this.GUITextureIn.Value as GUITexture;
+      if (guiTexture == null) {
         this.errorMessage.Value = ((String)("GUITexture Instance is NULL"));
         this.ActivateTrigger("Error");
         return;
       }
       // The camera input is cast directly, so a value of another type throws here.
-      this.result.Value = ((Rect)GUITextureTemp1.GetScreenRect(((Camera)(this.cameraIn.Value))));
+      this.result.Value = ((Rect)guiTexture.GetScreenRect(((Camera)(this.cameraIn.Value))));
       // The camera is passed through unchanged for later blocks.
       this.cameraOut.Value = this.cameraIn.Value;
       this.ActivateTrigger();

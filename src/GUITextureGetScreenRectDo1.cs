@@ -30,14 +30,14 @@ Output parameters:
     [EntryTrigger]
     public void In() {
       // A missing input or one of another type becomes null and is reported on Error.
-      GUITexture GUITextureTemp1 = this.GUITextureIn.Value as GUITexture;
-      if (GUITextureTemp1 == null) {
+      GUITexture guiTexture = this.GUITextureIn.Value as GUITexture;
+      if (guiTexture == null) {
         this.errorMessage.Value = ((String)("GUITexture Instance is NULL"));
         this.ActivateTrigger("Error");
         return;
       }
       // The Rect value is boxed into result.
-      this.result.Value = ((Rect)GUITextureTemp1.GetScreenRect());
+      this.result.Value = ((Rect)guiTexture.GetScreenRect());
       this.ActivateTrigger();
     }
   }

@@ -40,8 +40,8 @@ Output parameters:
     [EntryTrigger]
     public void In() {
       // A direct cast is used, so an input of the wrong type throws instead of being reported.
-      GUITexture GUITextureTemp1 = ((GUITexture)(this.GUITextureIn.Value));
-      this.result.Value = ((Boolean)GUITextureTemp1.HitTest(((Vector3)(this.screenPositionIn.Value)), ((Camera)(this.cameraIn.Value))));
+      GUITexture guiTexture = ((GUITexture)(this.GUITextureIn.Value));
+      this.result.Value = ((Boolean)guiTexture.HitTest(((Vector3)(this.screenPositionIn.Value)), ((Camera)(this.cameraIn.Value))));
       // The inputs are passed through unchanged so the chain can reuse them.
       this.screenPositionOut.Value = this.screenPositionIn.Value;
       this.cameraOut.Value = this.cameraIn.Value;

@@ -36,8 +36,8 @@ Output parameters:
     [EntryTrigger]
     public void In() {
       // A direct cast is used, so an input of the wrong type throws instead of being reported.
-      GUITexture GUITextureTemp1 = ((GUITexture)(this.GUITextureIn.Value));
-      this.result.Value = ((Boolean)GUITextureTemp1.HitTest(((Vector3)(this.screenPositionIn.Value))));
+      GUITexture guiTexture = ((GUITexture)(this.GUITextureIn.Value));
+      this.result.Value = ((Boolean)guiTexture.HitTest(((Vector3)(this.screenPositionIn.Value))));
       // The position is passed through unchanged for later blocks.
       this.screenPositionOut.Value = this.screenPositionIn.Value;
       if (((Boolean)(this.result.Value)))

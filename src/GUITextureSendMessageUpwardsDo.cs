@@ -43,21 +43,21 @@ Output parameters:
     public void In() {
       // A missing input or one of another type becomes null and is reported on Error before any
       // message is sent.
-      GUITexture GUITextureTemp1 = this.GUITextureIn.Value as GUITexture;
-      if (GUITextureTemp1 == null) {
+      GUITexture guiTexture = this.GUITextureIn.Value as GUITexture;
+      if (guiTexture == null) {
         this.errorMessage.Value = ((String)("GUITexture Instance is NULL"));
         this.ActivateTrigger("Error");
         return;
       }
       // Each argument goes through Converter.ToType rather than a plain cast, so inputs of other
       // stored types can be converted to the needed parameter types.
-      GUITextureTemp1.SendMessageUpwards(((String)Converter.ToType(typeof(String), this.methodNameIn.Value)), ((System.Object)Converter.ToType(typeof(System.Object), this.valueIn.Value)), ((SendMessageOptions)Converter.ToType(typeof(SendMessageOptions), this.optionsIn.Value)));
+      guiTexture.SendMessageUpwards(((String)Converter.ToType(typeof(String), this.methodNameIn.Value)), ((System.Object)Converter.ToType(typeof(System.Object), this.valueIn.Value)), ((SendMessageOptions)Converter.ToType(typeof(SendMessageOptions), this.optionsIn.Value)));
       // Inputs are passed through unchanged, and they go out only after the call returns.
       this.methodNameOut.Value = this.methodNameIn.Value;
       this.valueOut.Value = this.valueIn.Value;
       this.optionsOut.Value = this.optionsIn.Value;
       // result holds the same GUITexture instance, so later blocks can keep working on it.
-      this.result.Value = ((GUITexture)(GUITextureTemp1));
+      this.result.Value = ((GUITexture)(guiTexture));
       this.ActivateTrigger();
     }
   }

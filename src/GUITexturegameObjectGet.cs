@@ -25,8 +25,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       bool TF = true;
       // A cast with 'as' gives null for a missing input or one that is not a GUITexture, so both
       // go to the Error path.
-      GUITexture GUITextureTemp1 = this.GUITextureIn.Value as GUITexture;
-      Nullable<bool> GUITextureTemp2 = GUITextureTemp1 != null;
+      GUITexture guiTexture = this.GUITextureIn.Value as GUITexture;
+      Nullable<bool> GUITextureTemp2 = guiTexture != null;
       Nullable<bool> GUITextureTemp3;
       // TF is always true here, so Temp3 is always the non-null check result and never null.
       if (TF != false) { GUITextureTemp3 = GUITextureTemp2; }
@@ -39,7 +39,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       if (GUITextureTemp3 != null)
       {
         // Reached only when the input was a GUITexture.
-        this.gameobjectOut.Value = ((GameObject)((GUITextureTemp1.gameObject)));
+        this.gameobjectOut.Value = ((GameObject)((guiTexture.gameObject)));
         this.ActivateTrigger();
       }
     }

@@ -25,8 +25,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
     public void In() {
       bool TF = true;
       // A missing input or one of another type becomes null and goes to Error before any write.
-      GUITexture GUITextureTemp1 = this.GUITextureIn.Value as GUITexture;
-      Nullable<bool> GUITextureTemp2 = GUITextureTemp1 != null;
+      GUITexture guiTexture = this.GUITextureIn.Value as GUITexture;
+      Nullable<bool> GUITextureTemp2 = guiTexture != null;
       Nullable<bool> GUITextureTemp3;
       // TF is always true, so Temp3 always carries the null check result.
       if (TF != false) { GUITextureTemp3 = GUITextureTemp2; }
@@ -40,9 +40,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       {
         // The input must already hold a boxed HideFlags; unboxing another type such as an int
         // throws here.
-        GUITextureTemp1.hideFlags = ((HideFlags)((this.hideFlagsIn.Value)));
+        guiTexture.hideFlags = ((HideFlags)((this.hideFlagsIn.Value)));
         // The same object goes out, so later blocks see the changed flags.
-        this.GUITextureOut.Value = ((GUITexture)(GUITextureTemp1));
+        this.GUITextureOut.Value = ((GUITexture)(guiTexture));
         this.ActivateTrigger();
       }
     }

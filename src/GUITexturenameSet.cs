@@ -26,8 +26,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       bool TF = true;
       // A missing input or one of another type becomes null and goes to Error before anything is
       // changed.
-      GUITexture GUITextureTemp1 = this.GUITextureIn.Value as GUITexture;
-      Nullable<bool> GUITextureTemp2 = GUITextureTemp1 != null;
+      GUITexture guiTexture = this.GUITextureIn.Value as GUITexture;
+      Nullable<bool> GUITextureTemp2 = guiTexture != null;
       Nullable<bool> GUITextureTemp3;
       // TF is always true, so Temp3 always holds the null check result.
       if (TF != false) { GUITextureTemp3 = GUITextureTemp2; }
@@ -41,9 +41,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       {
         // nameIn is cast directly, so a value that is not a string throws rather than reaching
         // Error.
-        GUITextureTemp1.name = ((String)((this.nameIn.Value)));
+        guiTexture.name = ((String)((this.nameIn.Value)));
         // The same object goes out, so later blocks see the renamed instance.
-        this.GUITextureOut.Value = ((GUITexture)(GUITextureTemp1));
+        this.GUITextureOut.Value = ((GUITexture)(guiTexture));
         this.ActivateTrigger();
       }
     }

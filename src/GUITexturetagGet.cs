@@ -24,8 +24,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
     public void In() {
       bool TF = true;
       // A missing input or one of another type becomes null here and takes the Error path.
-      GUITexture GUITextureTemp1 = this.GUITextureIn.Value as GUITexture;
-      Nullable<bool> GUITextureTemp2 = GUITextureTemp1 != null;
+      GUITexture guiTexture = this.GUITextureIn.Value as GUITexture;
+      Nullable<bool> GUITextureTemp2 = guiTexture != null;
       Nullable<bool> GUITextureTemp3;
       // TF is always true, so Temp3 always equals Temp2 and the null branch below never runs.
       if (TF != false) { GUITextureTemp3 = GUITextureTemp2; }
@@ -38,7 +38,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       if (GUITextureTemp3 != null)
       {
         // Runs only for a non-null GUITexture.
-        this.tagOut.Value = ((String)((GUITextureTemp1.tag)));
+        this.tagOut.Value = ((String)((guiTexture.tag)));
         this.ActivateTrigger();
       }
     }

@@ -25,8 +25,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
     public void In() {
       bool TF = true;
       // A missing input or one of another type becomes null and goes to Error before any write.
-      GUITexture GUITextureTemp1 = this.GUITextureIn.Value as GUITexture;
-      Nullable<bool> GUITextureTemp2 = GUITextureTemp1 != null;
+      GUITexture guiTexture = this.GUITextureIn.Value as GUITexture;
+      Nullable<bool> GUITextureTemp2 = guiTexture != null;
       Nullable<bool> GUITextureTemp3;
       // TF is always true, so Temp3 always carries the null check result.
       if (TF != false) { GUITextureTemp3 = GUITextureTemp2; }
@@ -40,9 +40,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks {
       {
         // tagIn is cast directly, so a value that is not a string throws here instead of taking
         // Error.
-        GUITextureTemp1.tag = ((String)((this.tagIn.Value)));
+        guiTexture.tag = ((String)((this.tagIn.Value)));
         // The same object is sent on, so later blocks see the new tag.
-        this.GUITextureOut.Value = ((GUITexture)(GUITextureTemp1));
+        this.GUITextureOut.Value = ((GUITexture)(guiTexture));
         this.ActivateTrigger();
       }
     }

@@ -47,15 +47,15 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			Texture2D pObject = Texture2DIn.Value as Texture2D;
-			if ( pObject == null )
+			Texture2D texture2D = Texture2DIn.Value as Texture2D;
+			if ( texture2D == null )
 			{
 				errorMessage.Value = "Texture2D Instance is NULL";
 				ActivateTrigger( "Error" );
 				return;
 			}
 			// The inputs must be stored as Single: a boxed double or int throws on unboxing.
-			result.Value = pObject.GetPixelBilinear( (Single)uIn.Value, (Single)vIn.Value );
+			result.Value = texture2D.GetPixelBilinear( (Single)uIn.Value, (Single)vIn.Value );
 			uOut.Value = uIn.Value;
 			vOut.Value = vIn.Value;
 

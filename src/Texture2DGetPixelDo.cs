@@ -47,8 +47,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			Texture2D pObject = Texture2DIn.Value as Texture2D;
-			if ( pObject == null )
+			Texture2D texture2D = Texture2DIn.Value as Texture2D;
+			if ( texture2D == null )
 			{
 				errorMessage.Value = "Texture2D Instance is NULL";
 				ActivateTrigger( "Error" );
@@ -56,7 +56,7 @@ Output parameters:
 			}
 			// The Int32 casts unbox the inputs, so a value stored as any other numeric type throws
 			// here.
-			result.Value = pObject.GetPixel( (Int32)xIn.Value, (Int32)yIn.Value );
+			result.Value = texture2D.GetPixel( (Int32)xIn.Value, (Int32)yIn.Value );
 			xOut.Value = xIn.Value;
 			yOut.Value = yIn.Value;
 

@@ -38,15 +38,15 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			Texture2D pObject = Texture2DIn.Value as Texture2D;
-			if ( pObject == null )
+			Texture2D texture2D = Texture2DIn.Value as Texture2D;
+			if ( texture2D == null )
 			{
 				errorMessage.Value = "Texture2D Instance is NULL";
 				ActivateTrigger( "Error" );
 				return;
 			}
 			// The result has width*height entries, for example 4096 for a 64x64 texture.
-			result.Value = pObject.GetPixels();
+			result.Value = texture2D.GetPixels();
 
 			ActivateTrigger();
 		}

@@ -42,8 +42,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			Texture2D pObject = Texture2DIn.Value as Texture2D;
-			if ( pObject == null )
+			Texture2D texture2D = Texture2DIn.Value as Texture2D;
+			if ( texture2D == null )
 			{
 				errorMessage.Value = "Texture2D Instance is NULL";
 				ActivateTrigger( "Error" );
@@ -51,7 +51,7 @@ Output parameters:
 			}
 			// The array covers only that level. For a 256x256 texture, level 3 is 32x32, giving
 			// 1024 colours.
-			result.Value = pObject.GetPixels( (Int32)miplevelIn.Value );
+			result.Value = texture2D.GetPixels( (Int32)miplevelIn.Value );
 			miplevelOut.Value = miplevelIn.Value;
 
 			ActivateTrigger();

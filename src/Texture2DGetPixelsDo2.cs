@@ -59,8 +59,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			Texture2D pObject = Texture2DIn.Value as Texture2D;
-			if ( pObject == null )
+			Texture2D texture2D = Texture2DIn.Value as Texture2D;
+			if ( texture2D == null )
 			{
 				errorMessage.Value = "Texture2D Instance is NULL";
 				ActivateTrigger( "Error" );
@@ -68,7 +68,7 @@ Output parameters:
 			}
 			// The result has blockWidth*blockHeight entries, for example 10x5 gives 50. The block
 			// must fit inside the level starting at x, y.
-			result.Value = pObject.GetPixels( (Int32)xIn.Value, (Int32)yIn.Value, (Int32)blockWidthIn.Value, (Int32)blockHeightIn.Value, (Int32)miplevelIn.Value );
+			result.Value = texture2D.GetPixels( (Int32)xIn.Value, (Int32)yIn.Value, (Int32)blockWidthIn.Value, (Int32)blockHeightIn.Value, (Int32)miplevelIn.Value );
 			xOut.Value = xIn.Value;
 			yOut.Value = yIn.Value;
 			blockWidthOut.Value = blockWidthIn.Value;

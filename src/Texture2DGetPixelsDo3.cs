@@ -55,8 +55,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			Texture2D pObject = Texture2DIn.Value as Texture2D;
-			if ( pObject == null )
+			Texture2D texture2D = Texture2DIn.Value as Texture2D;
+			if ( texture2D == null )
 			{
 				errorMessage.Value = "Texture2D Instance is NULL";
 				ActivateTrigger( "Error" );
@@ -64,7 +64,7 @@ Output parameters:
 			}
 			// The result has blockWidth*blockHeight entries, for example 4x4 gives 16. The block
 			// must lie within the texture bounds starting at x, y.
-			result.Value = pObject.GetPixels( (Int32)xIn.Value, (Int32)yIn.Value, (Int32)blockWidthIn.Value, (Int32)blockHeightIn.Value );
+			result.Value = texture2D.GetPixels( (Int32)xIn.Value, (Int32)yIn.Value, (Int32)blockWidthIn.Value, (Int32)blockHeightIn.Value );
 			xOut.Value = xIn.Value;
 			yOut.Value = yIn.Value;
 			blockWidthOut.Value = blockWidthIn.Value;

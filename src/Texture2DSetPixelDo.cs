@@ -50,8 +50,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			Texture2D pObject = Texture2DIn.Value as Texture2D;
-			if ( pObject == null )
+			Texture2D texture2D = Texture2DIn.Value as Texture2D;
+			if ( texture2D == null )
 			{
 				errorMessage.Value = "Texture2D Instance is NULL";
 				ActivateTrigger( "Error" );
@@ -59,13 +59,13 @@ Output parameters:
 			}
 			// The change stays on the CPU copy until Apply is called on the texture, which this
 			// node never does.
-			pObject.SetPixel( (Int32)xIn.Value, (Int32)yIn.Value, (Color)colorIn.Value );
+			texture2D.SetPixel( (Int32)xIn.Value, (Int32)yIn.Value, (Color)colorIn.Value );
 			xOut.Value = xIn.Value;
 			yOut.Value = yIn.Value;
 			colorOut.Value = colorIn.Value;
 			// result holds the same texture instance that was modified, so later nodes see the new
 			// pixel.
-			result.Value = pObject;
+			result.Value = texture2D;
 
 			ActivateTrigger();
 		}

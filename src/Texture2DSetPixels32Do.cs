@@ -46,8 +46,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			Texture2D pObject = Texture2DIn.Value as Texture2D;
-			if ( pObject == null )
+			Texture2D texture2D = Texture2DIn.Value as Texture2D;
+			if ( texture2D == null )
 			{
 				errorMessage.Value = "Texture2D Instance is NULL";
 				ActivateTrigger( "Error" );
@@ -55,10 +55,10 @@ Output parameters:
 			}
 			// A Color[] input fails this cast, because Color32[] and Color[] are distinct array
 			// types.
-			pObject.SetPixels32( (Color32[])colorsIn.Value, (Int32)miplevelIn.Value );
+			texture2D.SetPixels32( (Color32[])colorsIn.Value, (Int32)miplevelIn.Value );
 			colorsOut.Value = colorsIn.Value;
 			miplevelOut.Value = miplevelIn.Value;
-			result.Value = pObject;
+			result.Value = texture2D;
 
 			ActivateTrigger();
 		}

@@ -41,17 +41,17 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			Texture2D pObject = Texture2DIn.Value as Texture2D;
-			if ( pObject == null )
+			Texture2D texture2D = Texture2DIn.Value as Texture2D;
+			if ( texture2D == null )
 			{
 				errorMessage.Value = "Texture2D Instance is NULL";
 				ActivateTrigger( "Error" );
 				return;
 			}
 			// The array length must equal width*height, for example 1024 for a 32x32 texture.
-			pObject.SetPixels32( (Color32[])colorsIn.Value );
+			texture2D.SetPixels32( (Color32[])colorsIn.Value );
 			colorsOut.Value = colorsIn.Value;
-			result.Value = pObject;
+			result.Value = texture2D;
 
 			ActivateTrigger();
 		}

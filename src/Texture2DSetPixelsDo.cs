@@ -41,8 +41,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			Texture2D pObject = Texture2DIn.Value as Texture2D;
-			if ( pObject == null )
+			Texture2D texture2D = Texture2DIn.Value as Texture2D;
+			if ( texture2D == null )
 			{
 				errorMessage.Value = "Texture2D Instance is NULL";
 				ActivateTrigger( "Error" );
@@ -50,9 +50,9 @@ Output parameters:
 			}
 			// The array length must match the texture's pixel count, for example 16 for a 4x4
 			// texture.
-			pObject.SetPixels( (Color[])colorsIn.Value );
+			texture2D.SetPixels( (Color[])colorsIn.Value );
 			colorsOut.Value = colorsIn.Value;
-			result.Value = pObject;
+			result.Value = texture2D;
 
 			ActivateTrigger();
 		}

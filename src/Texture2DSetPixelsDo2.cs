@@ -62,8 +62,8 @@ Output parameters:
 		[EntryTrigger]
 		public void In()
 		{
-			Texture2D pObject = Texture2DIn.Value as Texture2D;
-			if ( pObject == null )
+			Texture2D texture2D = Texture2DIn.Value as Texture2D;
+			if ( texture2D == null )
 			{
 				errorMessage.Value = "Texture2D Instance is NULL";
 				ActivateTrigger( "Error" );
@@ -71,14 +71,14 @@ Output parameters:
 			}
 			// The colour array must hold at least blockWidth*blockHeight entries, for example 8x4
 			// needs 32. The block must also fit inside the level starting at x, y.
-			pObject.SetPixels( (Int32)xIn.Value, (Int32)yIn.Value, (Int32)blockWidthIn.Value, (Int32)blockHeightIn.Value, (Color[])colorsIn.Value, (Int32)miplevelIn.Value );
+			texture2D.SetPixels( (Int32)xIn.Value, (Int32)yIn.Value, (Int32)blockWidthIn.Value, (Int32)blockHeightIn.Value, (Color[])colorsIn.Value, (Int32)miplevelIn.Value );
 			xOut.Value = xIn.Value;
 			yOut.Value = yIn.Value;
 			blockWidthOut.Value = blockWidthIn.Value;
 			blockHeightOut.Value = blockHeightIn.Value;
 			colorsOut.Value = colorsIn.Value;
 			miplevelOut.Value = miplevelIn.Value;
-			result.Value = pObject;
+			result.Value = texture2D;
 
 			ActivateTrigger();
 		}

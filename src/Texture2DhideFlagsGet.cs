@@ -34,11 +34,11 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			bool bIsValidate = true;
 
-			Texture2D pObject = Texture2DIn.Value as Texture2D;
+			Texture2D texture2D = Texture2DIn.Value as Texture2D;
 
 			// The "as" cast yields null for a missing input and for a non-texture value alike, so
 			// both go to Error.
-			bIsValidate = pObject != null;
+			bIsValidate = texture2D != null;
 			if ( !bIsValidate )
 			{
 				errorMessage.Value = "Texture2D is NULL";
@@ -46,7 +46,7 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			}
 			else if ( bIsValidate == true )
 			{
-				hideflagsOut.Value = pObject.hideFlags;
+				hideflagsOut.Value = texture2D.hideFlags;
 				ActivateTrigger();
 			}
 		}

@@ -35,9 +35,9 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 		{
 			bool bIsValidate = true;
 
-			Texture2D pObject = Texture2DIn.Value as Texture2D;
+			Texture2D texture2D = Texture2DIn.Value as Texture2D;
 
-			bIsValidate = pObject != null;
+			bIsValidate = texture2D != null;
 			if ( !bIsValidate )
 			{
 				errorMessage.Value = "Texture2D is NULL";
@@ -47,8 +47,8 @@ namespace Obvobex.Elrivik.UnityEngineBlocks
 			{
 				// The unboxing cast throws if the input does not hold a HideFlags value. Nothing
 				// downstream runs in that case, because the throw comes before any output is set.
-				pObject.hideFlags = (HideFlags)hideFlagsIn.Value;
-				Texture2DOut.Value = pObject;
+				texture2D.hideFlags = (HideFlags)hideFlagsIn.Value;
+				Texture2DOut.Value = texture2D;
 
 				ActivateTrigger();
 			}
