@@ -130,9 +130,10 @@ public class SceneManager : MonoBehaviour, Receiver {
         }
 
         // All listeners and states are cleared before the load, so persistent objects must
-        // register again afterwards.
+        // register again afterwards; the loading state is set again so that the load stays guarded.
         Message.ClearListeners();
         FSMCore.ClearAllStates();
+        FSMCore.SetActive(FSMStates.LOADING_LoadingScene, this);
         
         Obvobex.AGUI.Message.Manager.ClearListeners();
         Obvobex.AGUI.FSM.FSMCore.ClearAllStates();

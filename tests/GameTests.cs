@@ -264,7 +264,9 @@ namespace Tests
 
 			scenes.LoadLevel("Level_2_1");
 			scenes.LoadLevel("Geo_1_7");
-			Frames(30);
+			Frames(5);
+			scenes.LoadLevel("Geo_1_7");
+			Frames(25);
 			Assert.False(old);
 			Assert.True(SceneManager.GetLoadingScreen().GetSelfGameObject().camera.enabled);
 
