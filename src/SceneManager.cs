@@ -250,7 +250,7 @@ public class SceneManager : MonoBehaviour, Receiver {
         OnLevelWasLoadedEvents.ForEach( (action) => {
             // Listeners whose target has been destroyed or is null are skipped but stay in the
             // list.
-            if(action != null && action.Target != null)    
+            if(action != null && action.Target != null && !(action.Target is Object && (Object)action.Target == null))    
             action();
         } );
     }

@@ -555,6 +555,18 @@ namespace Tests
 			Assert.Equal(new[] { "Vote_RewardPlayer" }, heard);
 		}
 
+		[Fact]
+		public void RatePrompt_DestroyedWithoutLeavingTheLoadListeners_IsNotWokenByTheNextLoad()
+		{
+			NewRun();
+			OnVoteHandler vote = NewVotePrompt();
+			Frames(33, 10f);
+			UnityEngine.Object.Destroy(vote.gameObject);
+			SceneManager.Instance.LoadLevel("Level_2_1");
+			Frames(3);
+			Assert.Equal(0, Widgets());
+		}
+
 		[Theory]
 		[InlineData("Vote_Button_Canceled", true)]
 		[InlineData("Vote_Button_Confirm", true)]
