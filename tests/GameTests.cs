@@ -264,7 +264,9 @@ namespace Tests
 
 			scenes.LoadLevel("Level_2_1");
 			scenes.LoadLevel("Geo_1_7");
-			Frames(30);
+			Frames(5);
+			scenes.LoadLevel("Geo_1_7");
+			Frames(25);
 			Assert.False(old);
 			Assert.True(SceneManager.GetLoadingScreen().GetSelfGameObject().camera.enabled);
 
@@ -551,6 +553,18 @@ namespace Tests
 			vote.SendMessage("OnApplicationPause", false);
 			vote.SendMessage("OnApplicationPause", false);
 			Assert.Equal(new[] { "Vote_RewardPlayer" }, heard);
+		}
+
+		[Fact]
+		public void RatePrompt_DestroyedWithoutLeavingTheLoadListeners_IsNotWokenByTheNextLoad()
+		{
+			NewRun();
+			OnVoteHandler vote = NewVotePrompt();
+			Frames(33, 10f);
+			UnityEngine.Object.Destroy(vote.gameObject);
+			SceneManager.Instance.LoadLevel("Level_2_1");
+			Frames(3);
+			Assert.Equal(0, Widgets());
 		}
 
 		[Theory]
